@@ -32,7 +32,7 @@ namespace TalsaZo
                 if (VerificationType == "EditLectAndPeriod")
                 {
                     strSelectStatement = "SELECT RefIdColStaff " +
-                             "   FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.ClassGroups " +
+                             "   FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassGroups " +
                              "  WHERE RegistrationYear = @RegistrationYear " +
                              "          AND ExamMonth = @ExamMonth " +
                              "          AND ClassGroupName = @ClassGroupName " +
@@ -42,7 +42,7 @@ namespace TalsaZo
                 else
                 {
                     strSelectStatement = "SELECT RefIdColStaff " +
-                             "   FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.ClassGroups " +
+                             "   FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassGroups " +
                              "  WHERE RegistrationYear = @RegistrationYear " +
                              "          AND ExamMonth = @ExamMonth " +
                              "          AND ClassGroupName = @ClassGroupName " +
@@ -350,7 +350,7 @@ namespace TalsaZo
                 string strSelectStatement = "";
 
                 strSelectStatement = "SELECT  Town" +
-                              "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.PostalCodes" +
+                              "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.PostalCodes" +
                               " WHERE PostBoxCode = @PostalCode OR StreetCode = @PostalCode" +
                               " ORDER BY Town ";
 

@@ -242,7 +242,7 @@ namespace TalsaZo
                 // The query uses the server-wide connection and a database-qualified table name.
                 // The prefix must name a database reachable through
                 // strSql_NoneDatabaseSpecificConnString.
-                strSql = "SELECT TOP(1) PastelAccountDec FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentInformation " +
+                strSql = "SELECT TOP(1) PastelAccountDec FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentInformation " +
                         " WHERE CampusCode = " + clsProgramVariables.iUserKampusKode.ToString() + " ORDER BY PastelAccountDec DESC ";
                 SqlCommand myAccountNoCommand = new SqlCommand();
                 myAccountNoCommand.CommandText = strSql;

@@ -139,9 +139,9 @@ namespace TalsaZo
             sKSurface.Canvas.Flush();
             var resizedSkImage = SKImage.FromBitmap(resizedBitmap);
             var qualitySpecificSKImageData = resizedSkImage.Encode(SKEncodedImageFormat.Jpeg, 100);
-            var stream = qualitySpecificSKImageData.AsStream();
+            var IOstream = qualitySpecificSKImageData.AsStream();
             var ms = new MemoryStream();
-            stream.CopyTo(ms);
+            IOstream.CopyTo(ms);
             this.blobResizedImage = ms.ToArray();
 
         }
@@ -835,9 +835,9 @@ namespace TalsaZo
             sKSurface.Canvas.Flush();
             var resizedSkImage = SKImage.FromBitmap(resizedBitmap);
             var qualitySpecificSKImageData = resizedSkImage.Encode(SKEncodedImageFormat.Jpeg, 100);
-            var stream = qualitySpecificSKImageData.AsStream();
+            var IOstream = qualitySpecificSKImageData.AsStream();
             var ms = new MemoryStream();
-            stream.CopyTo(ms);
+            IOstream.CopyTo(ms);
             this.blobResizedImage = ms.ToArray();
 
         }

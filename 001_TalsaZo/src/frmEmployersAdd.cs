@@ -78,7 +78,7 @@ namespace TalsaZo
             mySqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
             mySqlConnection.Open();
             string strSQL;
-            strSQL = "SELECT  TOP(1) RefIdStudentEmployerNo FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.EmployerInformation  ORDER BY RefIdStudentEmployerNo DESC ";
+            strSQL = "SELECT  TOP(1) RefIdStudentEmployerNo FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.EmployerInformation  ORDER BY RefIdStudentEmployerNo DESC ";
 
             SqlCommand myCommand = new SqlCommand();
             myCommand.CommandText = strSQL;
@@ -119,7 +119,7 @@ namespace TalsaZo
             mySqlConnection.Open();
 
             string strSQL;
-            strSQL = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.EmployerInformation (RefIdStudentEmployerNo,PastelAccountNo,CompanyName,UserSpoor ,SpoorDate ) VALUES ( @RefIdStudentEmployerNo,@PastelAccountNo,@CompanyName,@UserSpoor ,@SpoorDate) ";
+            strSQL = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.EmployerInformation (RefIdStudentEmployerNo,PastelAccountNo,CompanyName,UserSpoor ,SpoorDate ) VALUES ( @RefIdStudentEmployerNo,@PastelAccountNo,@CompanyName,@UserSpoor ,@SpoorDate) ";
 
             SqlCommand sqlcomHolder = new SqlCommand();
             sqlcomHolder.CommandText = strSQL;

@@ -100,7 +100,7 @@ cboEmployerSatus;
 			mySqlConnection.Open();
 
 			string strSql = "";
-			strSql = "SELECT CompanyName,PastelAccountNo,EmployerSatus,Primkey \t                                        ,CollegeReferenceWithCompany ,CompanyTel ,CompanyCell\t                                                ,CompanyFax ,CompanyEmail ,Website ,ContactPerson ,ContactTel ,ContactCell\t                            ,ContactEmail ,ResStreetAddress ,ResSuburb ,ResTown ,ResProvince ,ResPostalCode\t                    ,PostStreetAddress ,PostSuburb ,PostTown ,PostPostalCode ,PostProvince \t                            FROM " + clsProgramVariables.strSqlServerDatabasePrefix + @"BeldeLioInfo.dbo.EmployerInformation  
+			strSql = "SELECT CompanyName,PastelAccountNo,EmployerSatus,Primkey \t                                        ,CollegeReferenceWithCompany ,CompanyTel ,CompanyCell\t                                                ,CompanyFax ,CompanyEmail ,Website ,ContactPerson ,ContactTel ,ContactCell\t                            ,ContactEmail ,ResStreetAddress ,ResSuburb ,ResTown ,ResProvince ,ResPostalCode\t                    ,PostStreetAddress ,PostSuburb ,PostTown ,PostPostalCode ,PostProvince \t                            FROM " + clsProgramVariables.strSqlServerDatabasePrefix + @"ChilliCollegeInfo.dbo.EmployerInformation  
                                     WHERE Primkey = @Primkey                                                                               ";
 
 			SqlCommand objCommand = new SqlCommand();
@@ -210,7 +210,7 @@ cboEmployerSatus;
 
 			string strSql ="";
 
-			strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + @"BeldeLioInfo.dbo.EmployerInformation 
+			strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + @"ChilliCollegeInfo.dbo.EmployerInformation 
 								SET CompanyName = @CompanyName 
 								,PastelAccountNo = @PastelAccountNo 
 								,EmployerSatus = @EmployerSatus 

@@ -187,7 +187,7 @@ namespace TalsaZo {
             ",ExamDuration1 ,ExamDuration2 ,ExamDuration3 ,SubjectExpireDate " +
             ",SubjectStartDate ,ExamDate1  ,ExamTime1 ,ExamDate2 ,ExamTime2 " +
             ",ExamDate3  ,ExamTime3 " +
-            "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ExamDates WHERE ExamMonth = @ExamMonth " +
+            "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ExamDates WHERE ExamMonth = @ExamMonth " +
             "ORDER BY CourseLevel ,CourseDescription ,SubjectLevel ,SubjectDescription ";
 
             SqlCommand cmdTemp = new SqlCommand();
@@ -301,7 +301,7 @@ namespace TalsaZo {
 
                 if (TagItem == true) {
 
-                    strSql = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ExamDates   " +
+                    strSql = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ExamDates   " +
                         " (   CourseType ,CourseCode ,CourseDescription " +
                                     ",CourseLevel ,SubjectCode ,SubjectDescription ,SubjectLevel " +
                                     ",SubjectType ,CompulsarySubject " +

@@ -292,8 +292,8 @@ namespace TalsaZo
             " ,Pass_Mark_Indicator " +
             " ,ImportSpoor " +
             " ,ImportDateTime " +
-            " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.PreVelnovioExmResults " +
-            " INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.CourseInformation " +
+            " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.PreVelnovioExmResults " +
+            " INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation " +
             " ON Course_Number = CourseCode " +
             " AND Subject_Code = SubjectCode " +
             " ORDER BY Surname_Initials,ID_Number " +

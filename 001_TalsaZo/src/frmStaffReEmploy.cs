@@ -33,7 +33,7 @@ namespace TalsaZo
 			"          ,Primkey,IdentityNumber,EmploymentHistory " +
 			"             ,EmploymentStartDate,EmploymentEndDate,ResignReason " +
 			"   ,ResignUser, ResignSpoorDate " +
-			"   FROM " +clsProgramVariables.strSqlServerDatabasePrefix+ "BeldeLioInfo.dbo.StaffInformation" +
+			"   FROM " +clsProgramVariables.strSqlServerDatabasePrefix+ "ChilliCollegeInfo.dbo.StaffInformation" +
 			"               WHERE Primkey = @Primkey" +
 			"              ";
 				
@@ -181,7 +181,7 @@ namespace TalsaZo
 			string strStaffUpdate = "";
 			// This clears the resign fields and sets the status to Active. After it runs, the old
 			// stint survives only in the history text built above.
-			strStaffUpdate = "UPDATE "+ clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StaffInformation " +
+			strStaffUpdate = "UPDATE "+ clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StaffInformation " +
 			"    SET EmploymentEndDate = null " +
 			"       ,EmploymentStatus = 'Active' " +
 			"        ,ResignReason = null " +

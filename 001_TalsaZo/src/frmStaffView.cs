@@ -79,7 +79,7 @@ namespace TalsaZo
                                       ",CampusDeployedAt " +
                                       ",StaffCell " +
 
-                                      "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StaffInformation " +
+                                      "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StaffInformation " +
                                        "WHERE Primkey = @Primkey " +
                                       "            " ;
 

@@ -101,7 +101,7 @@ namespace TalsaZo
                    " ,AlternateCourseSubjects " +
 
                    "  " +
-                   " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister " +
+                   " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister " +
                    "  " +
                    " WHERE IdNumber = @IdNumber " +
                    "  AND ApplicationStatusOption <> '111' ";
@@ -385,7 +385,7 @@ namespace TalsaZo
                 strSelectStudentDeclaration = " SELECT " +
                                             "  QualificationImage " +
                                             "  ,QualImageType " +
-                                            " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister " +
+                                            " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister " +
                                             "  " +
                                             " WHERE IdNumber = @IdNo ";
             }
@@ -394,7 +394,7 @@ namespace TalsaZo
                 strSelectStudentDeclaration = " SELECT " +
                                            "  ProofOfAddressImage " +
                                            "  ,ProofOfAddressImageType " +
-                                           " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister " +
+                                           " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister " +
                                            "  " +
                                            " WHERE IdNumber = @IdNo ";
             }
@@ -403,7 +403,7 @@ namespace TalsaZo
                 strSelectStudentDeclaration = " SELECT " +
                                          "  IDDocImage " +
                                          "  ,IDImageType " +
-                                         " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister " +
+                                         " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister " +
                                          "  " +
                                          " WHERE IdNumber = @IdNo ";
             }
@@ -520,7 +520,7 @@ namespace TalsaZo
                     " ,Course2Subjects" +
                     " ,Course3Subjects" +
                     "  " +
-                    " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister " +
+                    " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister " +
                     "  ";
 
                 SqlCommand cmndstStudentSelect = new SqlCommand();

@@ -18,7 +18,7 @@ namespace TalsaZo
 
                 string tmySqlQuery01 = "";
                 tmySqlQuery01 = "SELECT TOP(1) CourseDescription " +
-                                "FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation " +
+                                "FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation " +
                                 "WHERE CourseCode = @CourseCode ";
 
                 SqlCommand tmySqlCommand = new SqlCommand();
@@ -54,7 +54,7 @@ namespace TalsaZo
 
                 string tmySqlQuery01 = "";
                 tmySqlQuery01 = "SELECT TOP(1) SubjectDescription " +
-                                "FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation " +
+                                "FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation " +
                                 "WHERE SubjectCode = @SubjCode ";
 
                 SqlCommand tmySqlCommand = new SqlCommand();
@@ -119,7 +119,7 @@ namespace TalsaZo
                                   ",VerificationStatus, ApplicationStatusOption " +
                                   ",ApplicationStatusUser " +
                                   ",TrackApplicationProgress " +
-                                  "FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.OnlineApplicationToRegister " +
+                                  "FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister " +
                                   "WHERE PrimkeyNA = @PrimkeyNA " +
                                   "AND ExamMonth2 = @ExamMonth2 "
                                   ;
@@ -259,8 +259,8 @@ namespace TalsaZo
                 // GROUP BY collapses the one-row-per-subject join into one entry per class group
                 // name.
                 tmySqlQuery02 = "SELECT ClassGroupName " +
-                                " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassGroups " +
-                                "INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation " +
+                                " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassGroups " +
+                                "INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation " +
                                 "ON ClassGroups.RefIdCourseSubj = CourseInformation.RefIdCourseSubj " +
                                 "WHERE ClassGroups.CampusCode = @CampusCode " +
                                 "AND  ClassGroups.RegistrationYear = @RegistrationYear " +
@@ -374,7 +374,7 @@ namespace TalsaZo
                 string tmySqlQuery01 = "";
                 // Only options flagged as in use are offered, in alphabetical order.
                 tmySqlQuery01 = "SELECT ClassFeePaymentOption " +
-                                "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFeePaymentOptions " +
+                                "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFeePaymentOptions " +
                                 "WHERE PaymentOptionInUse = 'true' " +
                                 "      ORDER BY ClassFeePaymentOption ";
 
@@ -421,8 +421,8 @@ namespace TalsaZo
                 // Grouping by code and description gives one list entry per course, even though
                 // the join returns one row per subject.
                 tmySqlQuery01 = "SELECT CourseCode, CourseDescription " +
-                                " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassGroups " +
-                                "INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation " +
+                                " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassGroups " +
+                                "INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation " +
                                 "ON ClassGroups.RefIdCourseSubj = CourseInformation.RefIdCourseSubj " +
                                 "WHERE ClassGroups.CampusCode = @CampusCode " +
                                 "AND  ClassGroups.RegistrationYear = @RegistrationYear " +
@@ -522,8 +522,8 @@ namespace TalsaZo
                             ",SubjectLevel " +
                             "" +
 
-                            " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassGroups " +
-                            " INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation " +
+                            " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassGroups " +
+                            " INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation " +
                             " ON ClassGroups.RefIdCourseSubj = CourseInformation.RefIdCourseSubj " +
                             " WHERE ClassGroups.ClassGroupName = @ClassGroupName " +
                             " AND CourseCode = @CourseCode  " +

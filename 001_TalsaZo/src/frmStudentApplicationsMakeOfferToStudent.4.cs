@@ -306,7 +306,7 @@ public partial class frmStudentApplicationsMakeOfferToStudent : System.Windows.F
         mySqlConnection.Open();
 
         string strSQLcommand = "";
-        strSQLcommand = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister " +
+        strSQLcommand = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister " +
                         " SET ApplicationStatusOption = @ApplicationStatusOption " +
                         " ,ApplicationStatusEmail = @ApplicationStatusEmail " +
                         " ,ApplicationStatusUser = @ApplicationStatusUser " +

@@ -68,7 +68,7 @@ namespace TalsaZo
                 strSql = "";
                 // AND binds tighter than OR, so this matches the ID and year with the exam period
                 // in either ExamMonth1 or ExamMonth2.
-                strSql = "SELECT PrimkeyNA, Title ,Surname ,Initials ,FirstName ,CellPhone ,EmailAddress, TrackApplicationProgress FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.OnlineApplicationToRegister WHERE IdNumber = @IdNumber AND RegistrationYear = @RegistrationYear AND ExamMonth1 = @ExamMonth OR  IdNumber = @IdNumber AND RegistrationYear = @RegistrationYear AND ExamMonth2 = @ExamMonth ";
+                strSql = "SELECT PrimkeyNA, Title ,Surname ,Initials ,FirstName ,CellPhone ,EmailAddress, TrackApplicationProgress FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE IdNumber = @IdNumber AND RegistrationYear = @RegistrationYear AND ExamMonth1 = @ExamMonth OR  IdNumber = @IdNumber AND RegistrationYear = @RegistrationYear AND ExamMonth2 = @ExamMonth ";
 
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandText = strSql;
@@ -119,7 +119,7 @@ namespace TalsaZo
                 // Rereads the stored history by primary key so the upload appends to current data.
                 // Before an applicant is loaded the key box is empty, so the Guid conversion fails
                 // and the error is shown.
-                strSql = "SELECT TrackApplicationProgress FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.OnlineApplicationToRegister WHERE PrimkeyNA = @PrimkeyNA ";
+                strSql = "SELECT TrackApplicationProgress FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE PrimkeyNA = @PrimkeyNA ";
 
                 SqlCommand cmd = new SqlCommand();
                 cmd.CommandText = strSql;
@@ -285,7 +285,7 @@ namespace TalsaZo
                         string strSql;
 
                         strSql = "";
-                        strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.OnlineApplicationToRegister SET TrackApplicationProgress = @TrackApplicationProgress  ," + strDocType + " = @DocumentImage  ," + strTableImageNme + " = @DocType WHERE PrimkeyNA = @PrimkeyNA ";
+                        strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister SET TrackApplicationProgress = @TrackApplicationProgress  ," + strDocType + " = @DocumentImage  ," + strTableImageNme + " = @DocType WHERE PrimkeyNA = @PrimkeyNA ";
 
                         SqlCommand cmd = new SqlCommand();
                         cmd.CommandText = strSql;

@@ -116,7 +116,7 @@ namespace TalsaZo
                      + " ,Course1Code, Course1Level, Course1Subjects, Course2Code, Course2Level, Course2Subjects "
                      + " ,AlternateExamMonth, AlternateCourseCode, AlternateCourseLevel, AlternateCourseSubjects "
                      + " ,VerificationStatus, ApplicationStatusOption ,ApplicationStatusUser "
-                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                      + " WHERE "
 
                      + "   VerificationStatus = '-' "
@@ -145,7 +145,7 @@ namespace TalsaZo
                      + " ,Course1Code, Course1Level, Course1Subjects, Course2Code, Course2Level, Course2Subjects "
                      + " ,AlternateExamMonth, AlternateCourseCode, AlternateCourseLevel, AlternateCourseSubjects "
                      + " ,VerificationStatus, ApplicationStatusOption ,ApplicationStatusUser "
-                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                      + " WHERE "
 
                      + "   Left(VerificationStatus,4) = 'Fail' "
@@ -173,7 +173,7 @@ namespace TalsaZo
                      + " ,Course1Code, Course1Level, Course1Subjects, Course2Code, Course2Level, Course2Subjects "
                      + " ,AlternateExamMonth, AlternateCourseCode, AlternateCourseLevel, AlternateCourseSubjects "
                      + " ,VerificationStatus, ApplicationStatusOption ,ApplicationStatusUser "
-                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                      + " WHERE "
 
                      + "   Left(VerificationStatus,4) = 'Pass' "
@@ -202,7 +202,7 @@ namespace TalsaZo
                      + " ,Course1Code, Course1Level, Course1Subjects, Course2Code, Course2Level, Course2Subjects "
                      + " ,AlternateExamMonth, AlternateCourseCode, AlternateCourseLevel, AlternateCourseSubjects "
                      + " ,VerificationStatus, ApplicationStatusOption ,ApplicationStatusUser "
-                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                      + " WHERE "
 
                      + "   Left(VerificationStatus,4) = 'Pass' "
@@ -232,7 +232,7 @@ namespace TalsaZo
                      + " ,Course1Code, Course1Level, Course1Subjects, Course2Code, Course2Level, Course2Subjects "
                      + " ,AlternateExamMonth, AlternateCourseCode, AlternateCourseLevel, AlternateCourseSubjects "
                      + " ,VerificationStatus, ApplicationStatusOption ,ApplicationStatusUser "
-                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                      + " WHERE "
 
                      + "   Left(VerificationStatus,4) = 'Pass' "
@@ -262,7 +262,7 @@ namespace TalsaZo
                      + " ,Course1Code, Course1Level, Course1Subjects, Course2Code, Course2Level, Course2Subjects "
                      + " ,AlternateExamMonth, AlternateCourseCode, AlternateCourseLevel, AlternateCourseSubjects "
                      + " ,VerificationStatus, ApplicationStatusOption ,ApplicationStatusUser "
-                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                      + " WHERE "
 
                      + "  RegistrationYear = @RegYear "
@@ -288,7 +288,7 @@ namespace TalsaZo
                      + " ,Course1Code, Course1Level, Course1Subjects, Course2Code, Course2Level, Course2Subjects "
                      + " ,AlternateExamMonth, AlternateCourseCode, AlternateCourseLevel, AlternateCourseSubjects "
                      + " ,VerificationStatus, ApplicationStatusOption ,ApplicationStatusUser "
-                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                     + " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                      + " WHERE "
 
                      + "  RegistrationYear = @RegYear "
@@ -597,7 +597,7 @@ namespace TalsaZo
 + " ,VerificationStatus, ApplicationStatusOption ,ApplicationStatusUser "
                     + " ,TrackApplicationProgress "
 
-                        + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                        + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                         + " WHERE PrimkeyNA = @PrimkeyNA "
                         ;
 
@@ -979,7 +979,7 @@ namespace TalsaZo
                 String strSQL;
 
                 strSQL = "SELECT TOP(1) CourseDescription "
-                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.CourseInformation "
+                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation "
                     + " WHERE CourseCode = @CourseCode "
                     ;
 
@@ -1022,7 +1022,7 @@ namespace TalsaZo
                 String strSQL;
 
                 strSQL = "SELECT TOP(1) SubjectDescription "
-                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.CourseInformation "
+                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation "
                     + " WHERE SubjectCode = @SubjCode "
                     ;
 
@@ -1088,7 +1088,7 @@ namespace TalsaZo
             {
                 strSQL = "SELECT " 
                     + " QualificationImage, QualImageType"
-                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                     + " WHERE PrimkeyNA = @PrimkeyNA "
                     ;
             }
@@ -1096,7 +1096,7 @@ namespace TalsaZo
             {
                 strSQL = "SELECT " 
                     + " ProofOfAddressImage, ProofOfAddressImageType "
-                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                     + " WHERE PrimkeyNA = @PrimkeyNA "
                     ;
             }
@@ -1104,7 +1104,7 @@ namespace TalsaZo
             {
                 strSQL = "SELECT "
                     + " StudyPermitImage ,StudyPermitImageType "
-                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                     + " WHERE PrimkeyNA = @PrimkeyNA "
                     ;
             }
@@ -1113,7 +1113,7 @@ namespace TalsaZo
                 // Reached for "IdDoc" and for any name not matched above.
                 strSQL = "SELECT " 
                     + " IDDocImage, IDImageType "
-                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.OnlineApplicationToRegister "
+                    + " FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister "
                     + " WHERE PrimkeyNA = @PrimkeyNA "
                     ;
             }

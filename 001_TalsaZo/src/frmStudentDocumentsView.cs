@@ -311,7 +311,7 @@ namespace TalsaZo
                 string strSql = "";
                 // The database is named in the query with the configured prefix and a three-part
                 // name. The connection string therefore does not need to select a database.
-                strSql = "SELECT StudentNo,IdentityNumber,Surname,Initials " + "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.StudentInformation " + "WHERE StudentNo  = @StudentNo  " + " ";
+                strSql = "SELECT StudentNo,IdentityNumber,Surname,Initials " + "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentInformation " + "WHERE StudentNo  = @StudentNo  " + " ";
                 global::System.Data.SqlClient.SqlCommand myCommand = new global::System.Data.SqlClient.SqlCommand();
                 myCommand.CommandText = strSql;
                 myCommand.Connection = mySqlConnection;
@@ -379,7 +379,7 @@ namespace TalsaZo
                     ",UserSpoor " + 
                     ",SpoorDate " + 
                     ",PrimKey_SD " + 
-                    "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.StudentDocuments " + "WHERE StudentNo = @StudentNo " + "ORDER BY DocCategory ASC " + " ";
+                    "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentDocuments " + "WHERE StudentNo = @StudentNo " + "ORDER BY DocCategory ASC " + " ";
                 global::System.Data.SqlClient.SqlCommand myCommand = new global::System.Data.SqlClient.SqlCommand();
                 myCommand.CommandText = strSql;
                 myCommand.Connection = mySqlConnection;
@@ -555,7 +555,7 @@ namespace TalsaZo
                 mySqlConnection = new global::System.Data.SqlClient.SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
                 mySqlConnection.Open();
                 strSql = "SELECT DocImage " +
-                    "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ElneZo.dbo.StudentDocuments " +
+                    "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentDocuments " +
                     "WHERE  Primkey_SD = @Primkey " + 
                     " ";
                 global::System.Data.SqlClient.SqlCommand myCommand = new global::System.Data.SqlClient.SqlCommand();

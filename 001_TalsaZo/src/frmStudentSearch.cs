@@ -406,7 +406,7 @@ namespace TalsaZo
             
             strSelectCommand = "SELECT " + "StudentNo" + "," + "IdentityNumber" + "," + "Surname" +
                  "," + "Initials" + "," + "Primkey" + "," + "PastelAccountNo" + "," + "LastRegistrationYear" + "," + "LastExamMonth" + " FROM " +
-                 clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentInformation " +
+                 clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentInformation " +
                  "WHERE StudentNo > 101020110000000 " ;
 			
             
@@ -805,19 +805,19 @@ namespace TalsaZo
                 if (txtIdNoQuickLoad.Text.Length == 13)
                 {
                     strSelectString = "SELECT StudentNo,IdentityNumber,Surname,Initials,Primkey FROM " +
-                    clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentInformation " +
+                    clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentInformation " +
                     "WHERE IdentityNumber  = @IdNo  ";
                 }
                 else if (txtStudNoQuickLoad.Text.Length == 15)
                 {
                     strSelectString = "SELECT StudentNo,IdentityNumber,Surname,Initials,Primkey FROM " +
-                        clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentInformation " +
+                        clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentInformation " +
                         "WHERE StudentNo  = @StudentNo  ";
                 }
                 else if (txtPastelAccSearch.Text.Length == 6)
                 {
                     strSelectString = "SELECT StudentNo,IdentityNumber,Surname,Initials,Primkey FROM " +
-                        clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentInformation " +
+                        clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentInformation " +
                         "WHERE PastelAccountNo  = @PastelAccountNo  ";
                 }
                
@@ -938,7 +938,7 @@ namespace TalsaZo
 
 
                 strSelectString = "SELECT StudentNo FROM " +
-                clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentInformation " +
+                clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentInformation " +
                 "WHERE DHETAlternateID  = @DHETAlternateID  ";
                 
                

@@ -127,7 +127,7 @@ namespace TalsaZo
                 strSQL += " ,Initials ";
                 strSQL += " ,PastelAccountNo ";
                 strSQL += " ,Blacklisted ";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentInformation ";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentInformation ";
                 strSQL += " WHERE StudentNo  = @StudentNo  ";
 
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand();
@@ -199,7 +199,7 @@ namespace TalsaZo
                 strSQL += " ,ExamMonth2 ";
                 strSQL += " ,Course2Code, Course2Level, Course2Subjects ";
                 strSQL += " ,OfferExamMonth, OfferCourseCode, OfferCourseLevel, OfferCourseSubjects";
-                strSQL += " FROM "; strSQL += " " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.OnlineApplicationToRegister";
+                strSQL += " FROM "; strSQL += " " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister";
                 strSQL += " WHERE IdNumber = @IdNumber ";
                 strSQL += "  AND ApplicationStatusOption <> '111'";
                 strSQL += "  AND RegistrationYear = @RegYear ";
@@ -317,7 +317,7 @@ namespace TalsaZo
                 string strSQL = "";
                 strSQL = "SELECT TOP(1) CourseDescription ,";
                 strSQL += " CourseLevel";
-                strSQL += " FROM " + " " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation";
+                strSQL += " FROM " + " " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation";
                 strSQL += " WHERE CourseCode = @CourseCode";
 
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand();
@@ -353,7 +353,7 @@ namespace TalsaZo
 
                 string strSQL = "";
                 strSQL = "SELECT TOP(1) SubjectDescription";
-                strSQL += " FROM " + " " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation";
+                strSQL += " FROM " + " " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation";
                 strSQL += " WHERE SubjectCode = @SubjCode";
 
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand();
@@ -394,7 +394,7 @@ namespace TalsaZo
 
                 string strSQL = "";
                 strSQL = "SELECT ShowAllExamMonths ";
-                strSQL += "                             FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CampusDefaults ";
+                strSQL += "                             FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CampusDefaults ";
                 strSQL += "      WHERE CampusCode = @CampusCode                 ";
 
                 System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand();
@@ -673,8 +673,8 @@ namespace TalsaZo
                 mySqlConnection.Open();
 
                 string strSQL = "";
-                strSQL = "SELECT ClassGroupName "; strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassGroups ";
-                strSQL += "     INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation ";
+                strSQL = "SELECT ClassGroupName "; strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassGroups ";
+                strSQL += "     INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation ";
                 strSQL += "     ON ClassGroups.RefIdCourseSubj = CourseInformation.RefIdCourseSubj ";
                 strSQL += "     WHERE ClassGroups.CampusCode = @CampusCode ";
                 strSQL += "     AND  ClassGroups.RegistrationYear = @RegistrationYear ";
@@ -749,7 +749,7 @@ namespace TalsaZo
 
                 string strSQL = "";
                 strSQL = "SELECT ClassFeePaymentOption  ";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFeePaymentOptions ";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFeePaymentOptions ";
                 strSQL += " WHERE PaymentOptionInUse = 'true' ";
                 strSQL += "      ORDER BY ClassFeePaymentOption ";
 
@@ -912,8 +912,8 @@ namespace TalsaZo
 
                 string strSQL = "";
                 strSQL = "SELECT CourseCode, CourseDescription ";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassGroups ";
-                strSQL += "     INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation ";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassGroups ";
+                strSQL += "     INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation ";
                 strSQL += "     ON ClassGroups.RefIdCourseSubj = CourseInformation.RefIdCourseSubj ";
                 strSQL += "     WHERE ClassGroups.CampusCode = @CampusCode ";
                 strSQL += "     AND  ClassGroups.RegistrationYear = @RegistrationYear ";
@@ -1008,7 +1008,7 @@ namespace TalsaZo
                 strSQL = "SELECT ";
                 strSQL += " (";
                 strSQL += "     SELECT COUNT( StudentNo)";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentSubjects";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentSubjects";
                 strSQL += "                WHERE StudentSubjects.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "    AND   StudentSubjects.RefIdClassGroup = ClassGroups.RefIdClassGroup ";
                 strSQL += " ) ";
@@ -1021,14 +1021,14 @@ namespace TalsaZo
                 strSQL += "       ,CompulsarySubject, SubjectType, SubjectExpireDate ";
                 strSQL += " ,(";
                 strSQL += "     SELECT StaffNumber";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StaffInformation";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StaffInformation";
                 strSQL += "                WHERE StaffInformation.RefIdColStaff = ClassGroups.RefIdColStaff ";
                 strSQL += " ) ";
                 strSQL += " AS Lecturer "; strSQL += "";
                 strSQL += " ,ClassGroups.RefIdColStaff,ClassPeriod ";
                 strSQL += " ,(";
                 strSQL += "     SELECT RoomNo";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Classrooms";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Classrooms";
                 strSQL += "                WHERE Classrooms.RefIdClassRoom = ClassGroups.RefIdClassRoom ";
                 strSQL += " ) ";
                 strSQL += " AS Venue "; strSQL += "";
@@ -1037,7 +1037,7 @@ namespace TalsaZo
                 strSQL += " ,SubjectEntryRequirement4 ,SubjectEntryRequirement5 ,SubjectEntryRequirement6 ";
                 strSQL += " ,(";
                 strSQL += "     SELECT RefIdClassFees";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
                 strSQL += "                AND ClassFees.ExamMonth = ClassGroups.ExamMonth ";
@@ -1047,7 +1047,7 @@ namespace TalsaZo
                 strSQL += " AS RefIdClassFees ";
                 strSQL += " ,(";
                 strSQL += "     SELECT Amount";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
                 strSQL += "                AND ClassFees.ExamMonth = ClassGroups.ExamMonth ";
@@ -1057,8 +1057,8 @@ namespace TalsaZo
                 strSQL += " AS ClassFeeAmount "; strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT CostCampus";
-                strSQL += "    FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
-                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Ledgers";
+                strSQL += "    FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
+                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Ledgers";
                 strSQL += "   ON ClassFees.RefIdLedgerNumbers = Ledgers.RefIdLedgerNumbers";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
@@ -1069,8 +1069,8 @@ namespace TalsaZo
                 strSQL += " AS CostCampus "; strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT CostCentre";
-                strSQL += "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
-                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Ledgers";
+                strSQL += "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
+                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Ledgers";
                 strSQL += "   ON ClassFees.RefIdLedgerNumbers = Ledgers.RefIdLedgerNumbers";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
@@ -1081,8 +1081,8 @@ namespace TalsaZo
                 strSQL += " AS CostCentre "; strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT LedgerNumber";
-                strSQL += "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
-                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Ledgers";
+                strSQL += "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
+                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Ledgers";
                 strSQL += "   ON ClassFees.RefIdLedgerNumbers = Ledgers.RefIdLedgerNumbers";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
@@ -1094,7 +1094,7 @@ namespace TalsaZo
                 strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT BookAmount";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
                 strSQL += "                AND ClassFees.ExamMonth = ClassGroups.ExamMonth ";
@@ -1105,7 +1105,7 @@ namespace TalsaZo
                 strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT BookDescription";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
                 strSQL += "                AND ClassFees.ExamMonth = ClassGroups.ExamMonth ";
@@ -1115,8 +1115,8 @@ namespace TalsaZo
                 strSQL += " AS BookDescription"; strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT CostCampus";
-                strSQL += "    FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
-                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Ledgers";
+                strSQL += "    FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
+                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Ledgers";
                 strSQL += "   ON ClassFees.RefIDBookLegder = Ledgers.RefIdLedgerNumbers";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
@@ -1127,8 +1127,8 @@ namespace TalsaZo
                 strSQL += " AS BookCostCampus "; strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT CostCentre";
-                strSQL += "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
-                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Ledgers";
+                strSQL += "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
+                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Ledgers";
                 strSQL += "   ON ClassFees.RefIDBookLegder = Ledgers.RefIdLedgerNumbers";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
@@ -1139,8 +1139,8 @@ namespace TalsaZo
                 strSQL += " AS BookCostCentre "; strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT LedgerNumber";
-                strSQL += "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
-                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Ledgers";
+                strSQL += "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
+                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Ledgers";
                 strSQL += "   ON ClassFees.RefIDBookLegder = Ledgers.RefIdLedgerNumbers";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
@@ -1151,7 +1151,7 @@ namespace TalsaZo
                 strSQL += " AS BookLedgerNo "; strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT SundaryAmount";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
                 strSQL += "                AND ClassFees.ExamMonth = ClassGroups.ExamMonth ";
@@ -1162,7 +1162,7 @@ namespace TalsaZo
                 strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT SundaryDescription";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
                 strSQL += "                AND ClassFees.ExamMonth = ClassGroups.ExamMonth ";
@@ -1172,8 +1172,8 @@ namespace TalsaZo
                 strSQL += " AS SundaryDescription"; strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT CostCampus";
-                strSQL += "    FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
-                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Ledgers";
+                strSQL += "    FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
+                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Ledgers";
                 strSQL += "   ON ClassFees.RefIDSundaryLegder = Ledgers.RefIdLedgerNumbers";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
@@ -1184,8 +1184,8 @@ namespace TalsaZo
                 strSQL += " AS SundaryCostCampus "; strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT CostCentre";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
-                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Ledgers";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
+                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Ledgers";
                 strSQL += "   ON ClassFees.RefIDSundaryLegder = Ledgers.RefIdLedgerNumbers";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
@@ -1196,8 +1196,8 @@ namespace TalsaZo
                 strSQL += " AS SundaryCostCentre "; strSQL += "";
                 strSQL += " ,(";
                 strSQL += "     SELECT LedgerNumber";
-                strSQL += "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassFees";
-                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Ledgers";
+                strSQL += "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassFees";
+                strSQL += "           INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Ledgers";
                 strSQL += "   ON ClassFees.RefIDSundaryLegder = Ledgers.RefIdLedgerNumbers";
                 strSQL += "                WHERE ClassFees.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "                AND ClassFees.RegistrationYear = ClassGroups.RegistrationYear ";
@@ -1206,8 +1206,8 @@ namespace TalsaZo
                 strSQL += "                AND ClassFees.ClassFeeSatus = 'Active' ";
                 strSQL += " ) ";
                 strSQL += " AS SundaryLedgerNo "; strSQL += "";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassGroups";
-                strSQL += "    INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassGroups";
+                strSQL += "    INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation";
                 strSQL += "     ON ClassGroups.RefIdCourseSubj = CourseInformation.RefIdCourseSubj";
                 strSQL += "     WHERE ClassGroups.ClassGroupName = @ClassGroupName";
                 strSQL += "     AND CourseCode = @CourseCode ";
@@ -1223,7 +1223,7 @@ namespace TalsaZo
                 strSQL = "SELECT ";
                 strSQL += " (";
                 strSQL += "     SELECT COUNT( StudentNo)";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentSubjects";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentSubjects";
                 strSQL += "                WHERE StudentSubjects.RefIdCourseSubj = ClassGroups.RefIdCourseSubj ";
                 strSQL += "    AND   StudentSubjects.RefIdClassGroup = ClassGroups.RefIdClassGroup ";
                 strSQL += " ) ";
@@ -1236,14 +1236,14 @@ namespace TalsaZo
                 strSQL += "       ,CompulsarySubject, SubjectType, SubjectExpireDate ";
                 strSQL += " ,(";
                 strSQL += "     SELECT StaffNumber";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StaffInformation";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StaffInformation";
                 strSQL += "                WHERE StaffInformation.RefIdColStaff = ClassGroups.RefIdColStaff ";
                 strSQL += " ) ";
                 strSQL += " AS Lecturer "; strSQL += "";
                 strSQL += " ,ClassGroups.RefIdColStaff,ClassPeriod ";
                 strSQL += " ,(";
                 strSQL += "     SELECT RoomNo";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.Classrooms";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Classrooms";
                 strSQL += "                WHERE Classrooms.RefIdClassRoom = ClassGroups.RefIdClassRoom ";
                 strSQL += " ) ";
                 strSQL += " AS Venue "; strSQL += "";
@@ -1284,8 +1284,8 @@ namespace TalsaZo
                 strSQL += " AS SundaryCostCentre "; strSQL += "";
                 strSQL += " ,('') ";
                 strSQL += " AS SundaryLedgerNo "; strSQL += "";
-                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.ClassGroups";
-                strSQL += "    INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation";
+                strSQL += " FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.ClassGroups";
+                strSQL += "    INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation";
                 strSQL += "     ON ClassGroups.RefIdCourseSubj = CourseInformation.RefIdCourseSubj";
                 strSQL += "     WHERE ClassGroups.ClassGroupName = @ClassGroupName";
                 strSQL += "     AND CourseCode = @CourseCode ";
@@ -2092,8 +2092,8 @@ namespace TalsaZo
 
                 string strSQL = "";
                 strSQL = "SELECT FinalMark ,PassIndicator ,CompetencyIndicator ";
-                strSQL += "                           FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentSubjects ";
-                strSQL += "        INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.CourseInformation ";
+                strSQL += "                           FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentSubjects ";
+                strSQL += "        INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation ";
                 strSQL += " ON StudentSubjects.RefIdCourseSubj = CourseInformation.RefIdCourseSubj ";
                 strSQL += "            WHERE StudentNo = @StudentNo ";
                 strSQL += "                             AND SubjectCode = @SubjectCode";
@@ -2136,7 +2136,7 @@ namespace TalsaZo
 
             string strSQL = "";
             strSQL = "SELECT TOP(1) RefIdStudSubj";
-            strSQL += " FROM " + " " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentSubjects";
+            strSQL += " FROM " + " " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentSubjects";
             strSQL += "   WHERE CampusCode = @CampusCode";
             strSQL += " ORDER BY RefIdStudSubj DESC ";
             System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand();
@@ -2170,7 +2170,7 @@ namespace TalsaZo
 
             string strSQL = "";
             strSQL = "SELECT TOP(1) InvoiceNumber";
-            strSQL += " FROM " + " " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudInvoice";
+            strSQL += " FROM " + " " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudInvoice";
             strSQL += "   WHERE CampusCode = @CampusCode";
             strSQL += " ORDER BY InvoiceNumber DESC ";
             System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand();
@@ -2402,7 +2402,7 @@ namespace TalsaZo
                     }
 
 
-                    strSQL = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentSubjects ";
+                    strSQL = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentSubjects ";
                     strSQL += "      (   ";
                     strSQL += "RefIdStudSubj ";
                     strSQL += ",CampusCode ";
@@ -2516,7 +2516,7 @@ namespace TalsaZo
 
                     if (clsProgramVariables.blTuitionFeesRequiredForInvoicing == true)
                     {
-                        strSQL = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudInvoice ";
+                        strSQL = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudInvoice ";
                         strSQL += "         (  ";
                         strSQL += " StudentNo  ";
                         strSQL += ",PastelAccountNo  ";
@@ -2613,7 +2613,7 @@ namespace TalsaZo
                         //bookfees invoicing
                         if (dblBookAmount != 0)
                         {
-                            strSQL = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudInvoice ";
+                            strSQL = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudInvoice ";
                             strSQL += "         (  ";
                             strSQL += " StudentNo  ";
                             strSQL += ",PastelAccountNo  ";
@@ -2712,7 +2712,7 @@ namespace TalsaZo
                         //sundary fees invoicing
                         if (dblSunAmount != 0)
                         {
-                            strSQL = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudInvoice ";
+                            strSQL = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudInvoice ";
                             strSQL += "         (  ";
                             strSQL += " StudentNo  ";
                             strSQL += ",PastelAccountNo  ";
@@ -2813,7 +2813,7 @@ namespace TalsaZo
 
             if (UpdateStudentCardInfo == true)
             {
-                strSQL = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "BeldeLioInfo.dbo.StudentInformation ";
+                strSQL = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentInformation ";
                 strSQL += "    SET LastRegistrationYear = @RegistrationYear  ";
                 strSQL += "    ,LastExamMonth = @ExamMonth                   ";
                 strSQL += "    ,LastRefIdCourseSubj = @RefIdCourseSubj ";

@@ -1288,7 +1288,7 @@ namespace TalsaZo
                 // date is today in yyyy-MM-dd form. Apart from the email check, the output radio
                 // buttons do not affect this report: it always ends as a PDF in the reports
                 // folder.
-                clsExcel_OpenXML_Skills_SAQA_StatementOfResultsPage1 exc = new clsExcel_OpenXML_Skills_SAQA_StatementOfResultsPage1()
+                clsExcel_OpenXML_Skills_ProgressReport exc = new clsExcel_OpenXML_Skills_ProgressReport()
                 {
                     strLogoBase64 = null,
                     strCollegeName = "",

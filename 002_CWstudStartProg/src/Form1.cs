@@ -85,9 +85,9 @@ namespace CWstudStartProg
         }
         public void CompileServerConnectionString()
         {
-            string strWebSite_DataSourceServer = "203.0.113.10";
+            string strWebSite_DataSourceServer = Properties.Settings.Default.WebSiteServer;
             string strWebSite_DataSourceServerPort = "1433";
-            string strWebSite_DataSourceDatabase = "elvavel_BelvoMex";
+            string strWebSite_DataSourceDatabase = "elvavel_ChilliWebSite01";
             string strWebSite_DatabaseUserName = "<db-user>";
             string strWebSite_DataBasePassword = "<db-password>";
             strWebSite_DbConnString =
@@ -113,7 +113,7 @@ namespace CWstudStartProg
                 string strCommand = "";
                 strCommand =
                             "SELECT DocumentVersion  " +
-                            " FROM  elvavel_BelvoMex.dbo.ExeUpdate" +
+                            " FROM  elvavel_ChilliWebSite01.dbo.ExeUpdate" +
                             " WHERE DocCategory = @DocCategory" +
                             " AND DocDescription = @DocDescription" +
                             " AND FileExtension = @FileExtension" +
@@ -149,7 +149,7 @@ namespace CWstudStartProg
                 string strCommand = "";
                 strCommand =
                             "SELECT DocImage  " +
-                            " FROM  elvavel_BelvoMex.dbo.ExeUpdate" +
+                            " FROM  elvavel_ChilliWebSite01.dbo.ExeUpdate" +
                             " WHERE DocCategory = @DocCategory" +
                             " AND DocDescription = @DocDescription" +
                             " AND FileExtension = @FileExtension" +
@@ -219,7 +219,7 @@ namespace CWstudStartProg
                 string strCommand = "";
                 strCommand =
                             "SELECT DocImage  " +
-                            " FROM  elvavel_BelvoMex.dbo.ExeUpdate" +
+                            " FROM  elvavel_ChilliWebSite01.dbo.ExeUpdate" +
                             " WHERE DocCategory = @DocCategory" +
                             " AND DocDescription = @DocDescription" +
                             " AND FileExtension = @FileExtension" +

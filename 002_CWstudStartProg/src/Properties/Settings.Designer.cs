@@ -12,5 +12,13 @@ namespace CWstudStartProg.Properties {
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
+        public string WebSiteServer {
+            get {
+                return ((string)(this["WebSiteServer"]));
+            }
+        }
     }
 }

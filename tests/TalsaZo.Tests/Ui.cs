@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace TalsaZo.Tests
+{
+    /// <summary>
+    /// Runs a piece of a test on a UI thread of its own. Every message box that opens meanwhile is
+    /// recorded (caption and text) and closed, so that no test waits on a person.
+    /// </summary>
+    static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+
+        public static void Run(Action action)
+        {
+            Exception error = null;
+            Thread uiThread = new Thread(() =>
+            {
+                System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
+                closer.Tick += (sender, e) => CloseMessageBoxes();
+                closer.Start();
+                try { action(); }
+                catch (Exception ex) { error = ex; }
+                closer.Stop();
+            });
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.Start();
+            uiThread.Join();
+            if (error != null)
+            {
+                throw new Exception("UI action failed", error);
+            }
+        }
+
+        private static void CloseMessageBoxes()
+        {
+            foreach (Form form in ToArray(Application.OpenForms))
+            {
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    lock (Messages) { Messages.Add(form.Text + ": " + text.GetValue(form)); }
+                    form.DialogResult = DialogResult.OK;
+                    form.Close();
+                }
+            }
+        }
+
+        private static Form[] ToArray(FormCollection forms)
+        {
+            Form[] array = new Form[forms.Count];
+            for (int i = 0; i < forms.Count; i++) array[i] = forms[i];
+            return array;
+        }
+
+        /// <summary>The named field of a form or class (controls are private fields).</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+        }
+    }
+}
