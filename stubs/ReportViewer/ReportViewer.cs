@@ -9,7 +9,8 @@
 // returns the PDF. Left out: the RDLC layout (groups, expressions, formatting, images, sub-reports,
 // page headers and footers), report parameters, the viewer toolbar, printing, export dialogs,
 // device info settings (the deviceInfo argument is ignored), and every format except PDF (others
-// throw NotSupportedException).
+// throw NotSupportedException). Being a WinForms control, new ReportViewer() needs an X display
+// under Mono (xvfb-run on a headless machine); LocalReport alone renders without one.
 using System;
 using System.Collections.ObjectModel;
 using System.Data;
