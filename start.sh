@@ -1,7 +1,10 @@
 #!/usr/bin/env bash
 # Starts TalsaZo (./start.sh TalsaZo) or the launcher (./start.sh CWstudStartProg) on this
-# machine, with the stand-ins they need. The programs run from a folder of their own,
-# ~/TalsaZo, where paths such as C:\Velnovio\TextFiles\ become plain file names.
+# machine, with the stand-ins they need: the SQL Server stand-in (127.0.0.1:1433), the SMTP
+# server (127.0.0.1:2525, its mail in ~/TalsaZo/mail) and the SMS gateway stand-in
+# (127.0.0.1:8025, its texts in ~/TalsaZo/sms.log), each unless something already answers on its
+# port. The programs run from a folder of their own, ~/TalsaZo, where paths such as
+# C:\Velnovio\TextFiles\ become plain file names.
 set -eu
 root=$(cd "$(dirname "$0")" && pwd)
 program=${1:-TalsaZo}
@@ -11,12 +14,17 @@ home="$HOME/TalsaZo"
 mkdir -p "$home"
 cd "$home"
 
-if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
-  dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" --port 1433 --data "$home/sqldata" \
-    --script "$root/001_TalsaZo/Database/TalsaZo.sql" >"$home/sqlserver.log" 2>&1 &
-  until (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; do sleep 0.5; done
+listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+if ! listening 1433; then
+  # The database script runs once, when the data folder is made.
+  script=(); [ -d sqldata ] || script=(--script "$root/001_TalsaZo/Database/TalsaZo.sql")
+  dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" --port 1433 --data sqldata "${script[@]}" >sqlserver.log 2>&1 &
+  until listening 1433; do sleep 0.5; done
 fi
+listening 2525 || /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$home/mail" >smtp.log 2>&1 &
+listening 8025 || /usr/bin/python3 "$root/stubs/SmsGateway/sms_gateway.py" --port 8025 --log "$home/sms.log" >sms-gateway.log 2>&1 &
 
+export PATH="$root/stubs/programs:$PATH"
 if [ "$program" = CWstudStartProg ]; then
   exe="$root/002_CWstudStartProg/bin/Debug/net48/CWstudStartProg.exe"
 else
