@@ -409,6 +409,7 @@ namespace TalsaZo
             timer1.Enabled = false;
 
             LoadCollegeNameAndEmail();
+            InstallUpdates();
             CompileExamMonthList();
 
             clsProgramVariables.ReportPath = @"C:\Velnovio\LocalReports\";
