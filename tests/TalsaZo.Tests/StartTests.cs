@@ -12,6 +12,7 @@ namespace TalsaZo.Tests
         {
             string strCaption = null;
             bool blStaffMenu = false;
+            Ui.Messages.Clear();
             Ui.Run(() =>
             {
                 frmMDI mainWindow = Program.LogInAsAdmin();
@@ -22,6 +23,7 @@ namespace TalsaZo.Tests
             Assert.True(clsProgramVariables.blUserLogin_Valid);
             Assert.Equal("CMIS ( Build:  1.0.0.0: 10 )   User Logged in: ADMIN    Campus Code: 10", strCaption);
             Assert.True(blStaffMenu);
+            Assert.Empty(Ui.Messages);
         }
 
         [Fact]
