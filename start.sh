@@ -27,7 +27,19 @@ listening 8025 || /usr/bin/python3 "$root/stubs/SmsGateway/sms_gateway.py" --por
 export PATH="$root/stubs/programs:$PATH"
 if [ "$program" = CWstudStartProg ]; then
   exe="$root/002_CWstudStartProg/bin/Debug/net48/CWstudStartProg.exe"
+  # The launcher starts C:\Velnovio\CWProgram\TalsaZo.exe. Mono checks that the program is there
+  # as /Velnovio/CWProgram/TalsaZo.exe, then runs it under that name from the working folder, with
+  # its assemblies beside it: the built program is laid out in both places while the launcher runs.
+  bin="$root/001_TalsaZo/bin/Debug/net48"
+  ln -sf "$bin"/* .
+  ln -sf "$bin/TalsaZo.exe" 'C:\Velnovio\CWProgram\TalsaZo.exe'
+  ln -sf "$bin/TalsaZo.exe.config" 'C:\Velnovio\CWProgram\TalsaZo.exe.config'
+  mkdir -p /Velnovio
+  ln -sfn "$bin" /Velnovio/CWProgram
+  trap 'rm -f /Velnovio/CWProgram; rmdir /Velnovio' EXIT
 else
   exe="$root/001_TalsaZo/bin/Debug/net48/TalsaZo.exe"
 fi
-if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a -s "-screen 0 1280x1024x24" mono "$exe"; fi
+# The run lasts until the program, and a TalsaZo that the launcher started, have closed.
+run="mono '$exe'; while pgrep -f 'CWProgram.TalsaZo.exe' >/dev/null; do sleep 1; done"
+if [ -n "${DISPLAY:-}" ]; then bash -c "$run"; else xvfb-run -a -s "-screen 0 1280x1024x24" bash -c "$run"; fi

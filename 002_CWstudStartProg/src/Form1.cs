@@ -36,7 +36,7 @@ namespace CWstudStartProg
                 UpdateSqlLiteWithServerVersion(); // Updates SQLlite with new version#
 
                 string exePath = "C:\\Velnovio\\ProgramUpdates\\";
-                System.Diagnostics.Process.Start("explorer.exe", exePath + "");
+                System.Diagnostics.Process.Start("explorer.exe", exePath.TrimEnd('\\'));
 
                 try
                 {
@@ -86,7 +86,7 @@ namespace CWstudStartProg
         public void CompileServerConnectionString()
         {
             string strWebSite_DataSourceServer = Properties.Settings.Default.WebSiteServer;
-            string strWebSite_DataSourceServerPort = "1433";
+            string strWebSite_DataSourceServerPort = Properties.Settings.Default.WebSiteServerPort;
             string strWebSite_DataSourceDatabase = "elvavel_ChilliWebSite01";
             string strWebSite_DatabaseUserName = "<db-user>";
             string strWebSite_DataBasePassword = "<db-password>";
@@ -98,7 +98,7 @@ namespace CWstudStartProg
                 "; Password=" + strWebSite_DataBasePassword + "         " +
                 "; MultipleActiveResultSets = False     " +
                 "; Trusted_Connection = False           " +
-                "; Encrypt = true                       " +
+                "; Encrypt = " + Properties.Settings.Default.WebSiteEncrypt + "                       " +
                 "; trustServerCertificate = false       "
                 ;
         }

@@ -20,5 +20,21 @@ namespace CWstudStartProg.Properties {
                 return ((string)(this["WebSiteServer"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1433")]
+        public string WebSiteServerPort {
+            get {
+                return ((string)(this["WebSiteServerPort"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("false")]
+        public string WebSiteEncrypt {
+            get {
+                return ((string)(this["WebSiteEncrypt"]));
+            }
+        }
     }
 }
