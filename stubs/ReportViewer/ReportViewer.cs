@@ -5,8 +5,8 @@
 // No report renderer is rebuilt: the .rdlc layout named by ReportPath is never read, only its file
 // name is used as a title. RefreshReport shows each data source's rows in a read-only DataGridView
 // inside the control. Render("PDF", ...) builds a plain HTML page (title, one table per data
-// source with its column headers and rows) and hands it to the Debian package wkhtmltopdf, which
-// returns the PDF. Left out: the RDLC layout (groups, expressions, formatting, images, sub-reports,
+// source with its column headers and rows) and hands it to the NReco.PdfGenerator stand-in, whose
+// wkhtmltopdf returns the PDF. Left out: the RDLC layout (groups, expressions, formatting, images, sub-reports,
 // page headers and footers), report parameters, the viewer toolbar, printing, export dialogs,
 // device info settings (the deviceInfo argument is ignored), and every format except PDF (others
 // throw NotSupportedException). Being a WinForms control, new ReportViewer() needs an X display
@@ -14,9 +14,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Data;
-using System.Diagnostics;
 using System.Globalization;
-using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
@@ -104,8 +102,6 @@ namespace Microsoft.Reporting.WinForms
     /// <summary>A report processed on this machine.</summary>
     public class LocalReport
     {
-        private const int TimeoutMilliseconds = 120000;
-
         private readonly ReportDataSourceCollection dataSources = new ReportDataSourceCollection();
 
         public LocalReport()
@@ -154,7 +150,7 @@ namespace Microsoft.Reporting.WinForms
             }
 
             string html = BuildHtml();
-            byte[] pdf = HtmlToPdf(html);
+            byte[] pdf = new NReco.PdfGenerator.HtmlToPdfConverter().GeneratePdf(html);
 
             mimeType = "application/pdf";
             encoding = null;
@@ -266,83 +262,6 @@ namespace Microsoft.Reporting.WinForms
                 }
             }
             return sb.ToString();
-        }
-
-        // Runs wkhtmltopdf with the page on standard input and returns the PDF it wrote.
-        private static byte[] HtmlToPdf(string html)
-        {
-            string workDir = Path.Combine(Path.GetTempPath(), "reportviewer-stand-in-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(workDir);
-            string pdfPath = Path.Combine(workDir, "report.pdf");
-            try
-            {
-                var psi = new ProcessStartInfo("wkhtmltopdf",
-                    "--quiet --encoding utf-8 --disable-local-file-access - \"" + pdfPath + "\"");
-                psi.UseShellExecute = false;
-                psi.CreateNoWindow = true;
-                psi.RedirectStandardInput = true;
-                psi.RedirectStandardOutput = true;
-                psi.RedirectStandardError = true;
-                // Debian's wkhtmltopdf uses an unpatched Qt; the offscreen platform lets it run
-                // with no X display.
-                if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("QT_QPA_PLATFORM")))
-                {
-                    psi.EnvironmentVariables["QT_QPA_PLATFORM"] = "offscreen";
-                }
-
-                Process process;
-                try
-                {
-                    process = Process.Start(psi);
-                }
-                catch (System.ComponentModel.Win32Exception ex)
-                {
-                    throw new InvalidOperationException("Cannot start wkhtmltopdf (install the Debian package wkhtmltopdf): " + ex.Message, ex);
-                }
-
-                using (process)
-                {
-                    var stderr = new StringBuilder();
-                    process.ErrorDataReceived += (s, e) =>
-                    {
-                        // Qt's note about XDG_RUNTIME_DIR is noise, not the cause of a failure.
-                        if (e.Data != null && !e.Data.StartsWith("QStandardPaths:", StringComparison.Ordinal))
-                            lock (stderr) stderr.AppendLine(e.Data);
-                    };
-                    process.OutputDataReceived += (s, e) => { };
-                    process.BeginErrorReadLine();
-                    process.BeginOutputReadLine();
-
-                    using (var stdin = new StreamWriter(process.StandardInput.BaseStream, new UTF8Encoding(false)))
-                    {
-                        stdin.Write(html);
-                    }
-
-                    if (!process.WaitForExit(TimeoutMilliseconds))
-                    {
-                        try { process.Kill(); } catch (InvalidOperationException) { }
-                        throw new InvalidOperationException("wkhtmltopdf did not finish within " + (TimeoutMilliseconds / 1000) + " seconds.");
-                    }
-                    process.WaitForExit(); // flush the asynchronous stderr reader
-
-                    if (process.ExitCode != 0)
-                    {
-                        string err;
-                        lock (stderr) err = stderr.ToString().Trim();
-                        throw new InvalidOperationException("wkhtmltopdf failed with exit code " + process.ExitCode + ": " + err);
-                    }
-                }
-
-                if (!File.Exists(pdfPath) || new FileInfo(pdfPath).Length == 0)
-                {
-                    throw new InvalidOperationException("wkhtmltopdf did not write a PDF file.");
-                }
-                return File.ReadAllBytes(pdfPath);
-            }
-            finally
-            {
-                try { Directory.Delete(workDir, true); } catch (IOException) { } catch (UnauthorizedAccessException) { }
-            }
         }
     }
 

@@ -10,6 +10,11 @@ namespace TalsaZo.Tests
     {
         private const string strUpdateExe = "C:\\Velnovio\\ProgramUpdates\\VelnovioUpdate.exe";
 
+        public LauncherTests()
+        {
+            Ui.Messages.Clear();
+        }
+
         [Fact]
         public void ANewerBuildIsDownloadedAndRecordedThenTheSameBuildIsNot()
         {

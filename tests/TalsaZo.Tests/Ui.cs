@@ -14,6 +14,19 @@ namespace TalsaZo.Tests
     {
         public static readonly List<string> Messages = new List<string>();
 
+        /// <summary>
+        /// The runner starts in the test assembly's folder: the tests work in the fresh folder that
+        /// tests/run made, where the program's C:\Velnovio\... paths are plain file names.
+        /// </summary>
+        static Ui()
+        {
+            string strWorkFolder = Environment.GetEnvironmentVariable("TEST_WORK_DIR");
+            if (strWorkFolder != null)
+            {
+                System.IO.Directory.SetCurrentDirectory(strWorkFolder);
+            }
+        }
+
         public static void Run(Action action)
         {
             Exception error = null;
