@@ -38,6 +38,12 @@ namespace TalsaZo.Tests
                 try { action(); }
                 catch (Exception ex) { error = ex; }
                 closer.Stop();
+                // Forms left open are disposed on their own thread: under Mono, a form that the
+                // finalizer disposes later can crash the runner.
+                foreach (Form form in ToArray(Application.OpenForms))
+                {
+                    form.Dispose();
+                }
             });
             uiThread.SetApartmentState(ApartmentState.STA);
             uiThread.Start();
