@@ -195,7 +195,9 @@ class TdsConnection
         if (proc == "#10" || proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
         {
             var prms = new Dictionary<string, Param>(StringComparer.OrdinalIgnoreCase);
-            for (int i = 2; i < ps.Count; i++) prms[ps[i].name.TrimStart('@')] = ps[i].p;
+            // SQL Server matches a parameter's name without its trailing spaces ("@PersonalEmail "
+            // binds to @PersonalEmail), as it compares names.
+            for (int i = 2; i < ps.Count; i++) prms[ps[i].name.TrimStart('@').TrimEnd()] = ps[i].p;
             WriteResults(w, session.Execute(ps[0].p.Value as string ?? "", prms, false), true);
         }
         else if (proc.Equals("sp_reset_connection", StringComparison.OrdinalIgnoreCase))
