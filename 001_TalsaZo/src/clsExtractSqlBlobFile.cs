@@ -30,7 +30,9 @@ namespace TalsaZo
 
             try
             {
-                if (!Path.GetFullPath(chilli_path).StartsWith(chilli_folder, StringComparison.OrdinalIgnoreCase))
+                // Both sides are full paths, so the test holds wherever the folder resolves
+                // (under Mono a Windows path is a file name in the current folder).
+                if (!Path.GetFullPath(chilli_path).StartsWith(Path.GetFullPath(chilli_folder), StringComparison.OrdinalIgnoreCase))
                 {
                     throw new ArgumentException("Invalid document name: " + strDocDescription + "." + strFileExtension);
                 }

@@ -344,9 +344,11 @@ namespace TalsaZo
                 string strFolder = System.IO.Path.GetFullPath("C:\\Velnovio\\");
                 try
                 {
-                    // A rooted or ".." file name can make the combined path leave the folder. For
-                    // example "..\a" with "pdf" resolves to "C:\a.pdf".
-                    strTempPath = System.IO.Path.GetFullPath(System.IO.Path.Combine(strFolder, strFileName + "." + strFile));
+                    // A ".." file name can make the joined path leave the folder. For example
+                    // "..\a" with "pdf" resolves to "C:\a.pdf"; a rooted name makes GetFullPath
+                    // throw. The folder is joined as text because under Mono Path.Combine does not
+                    // take its trailing backslash for a separator.
+                    strTempPath = System.IO.Path.GetFullPath(strFolder + strFileName + "." + strFile);
                 }
                 catch (Exception exp)
                 {

@@ -561,12 +561,13 @@ namespace TalsaZo
         /// directory parts in a stored name are dropped. A result outside the folder, or equal to
         /// the folder itself, throws IOException. Example: "C:\Velnovio\" with "report.pdf" gives
         /// "C:\Velnovio\report.pdf". With "." (empty name and extension) the full path resolves
-        /// back to the folder, the lengths match, and it throws.
+        /// back to the folder, the lengths match, and it throws. The folder is joined as text
+        /// because under Mono Path.Combine does not take its trailing backslash for a separator.
         /// </summary>
         private static string GetDestinationPath(string strFolder, string strFileName)
         {
             string strFullFolder = Path.GetFullPath(strFolder);
-            string strFullPath = Path.GetFullPath(Path.Combine(strFullFolder, Path.GetFileName(strFileName)));
+            string strFullPath = Path.GetFullPath(strFullFolder + Path.GetFileName(strFileName));
             if (!strFullPath.StartsWith(strFullFolder, StringComparison.OrdinalIgnoreCase) || strFullPath.Length == strFullFolder.Length)
             {
                 throw new IOException("Invalid file name: " + strFileName);

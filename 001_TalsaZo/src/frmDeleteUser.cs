@@ -141,8 +141,9 @@ namespace TalsaZo
 
             foreach (DataRowView drvLecturer in dvLecturers)
             {
-                // set username to not found
-                clsProgramVariables.strUserGroupNaam = "-X~+-X-";
+                // set username to not found (a local: the logged-in user's own group stays in
+                // clsProgramVariables.strUserGroupNaam)
+                string strUserGroupNaam = "-X~+-X-";
                 
                 clsUserNameEncryption UNEn = new clsUserNameEncryption();
                 UNEn.strTextValue = drvLecturer["StaffNumber"].ToString();
@@ -168,7 +169,7 @@ namespace TalsaZo
                     // PasswordLink, whichever the server returns first sets the group.
                     while (drUserAccessRights.Read())
                     {
-                        clsProgramVariables.strUserGroupNaam = drUserAccessRights.GetValue(0).ToString();
+                        strUserGroupNaam = drUserAccessRights.GetValue(0).ToString();
                         break;
                     }
 
@@ -183,7 +184,7 @@ namespace TalsaZo
                     MessageBox.Show(ex.Message, "Error: Validate User Login", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
-                drvLecturer["UserGroup"] = clsProgramVariables.strUserGroupNaam;
+                drvLecturer["UserGroup"] = strUserGroupNaam;
             }
 
             dvLecturers.Table = dtsLecturers.Tables["Lecturers"];

@@ -28,10 +28,8 @@ namespace TalsaZo
     public class frmEditCollegeInformation : frmPageUnderConstruction { }
     public class frmEditCampusInformation : frmPageUnderConstruction { }
     public class frmCollegeDocumentsAdd : frmPageUnderConstruction { }
-    public class frmClassRoomsView : frmPageUnderConstruction { }
     public class frmUsersGroupsEdit : frmPageUnderConstruction { }
     public class frmUsersGroupsAddUser : frmPageUnderConstruction { }
-    public class frmUsersGroupsResetPassword : frmPageUnderConstruction { }
     public class frmMicrosoftOffice365Account : frmPageUnderConstruction { }
     public class frmMicrosoftOffice365StudentEmailAccounts : frmPageUnderConstruction { }
     public class frmPostalCodesView : frmPageUnderConstruction { }
