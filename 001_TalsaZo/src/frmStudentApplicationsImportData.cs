@@ -142,11 +142,11 @@ namespace TalsaZo
 				OpenFileDialog1.ValidateNames = true;
 				if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
 				{
-					// Lower-casing changes only the displayed path. Windows file names ignore
-					// case, so the read below opens the same file.
+					// Lower-casing changes only the displayed path; the file is read by the name
+					// the dialog gave, as file names are case-sensitive under Mono.
 					string text = OpenFileDialog1.FileName.ToLower();
 					txtFilePath.Text = text;
-					byte[] array = File.ReadAllBytes(txtFilePath.Text);
+					byte[] array = File.ReadAllBytes(OpenFileDialog1.FileName);
 					// The whole workbook is held as base64 text in a field, and every preview
 					// decodes from this copy.
 					strBase64Excel = Convert.ToBase64String(array, 0, array.Length);
