@@ -44,7 +44,8 @@ namespace TalsaZo.Tests
                 SheetRow(headers, "Surname=Importer", "Initials=AB", "Title=Mnr", "Gender=Man", "IdNumber=0001015000081",
                          "DateOfBirth=#36526", "ResidentialProvince=Vrystaat", "AdmissionPointScore=#30"),
                 SheetRow(headers, "Surname=Importova", "Initials=CD", "Title=Mej", "IdNumber=0102035000082",
-                         "DateOfBirth=2001-02-03", "RegistrationYear=#2027", "ExamMonth1=11B"));
+                         "DateOfBirth=2001-02-03", "RegistrationYear=#2027", "ExamMonth1=11B"),
+                SheetRow(headers, "Surname=Pastlast", "IdNumber=0203045000083", "RegistrationYear=#2027"));
             int iShown = 0;
             Ui.Messages.Clear();
             Ui.Run(() =>
@@ -55,6 +56,7 @@ namespace TalsaZo.Tests
                 Program.Invoke(form, "timer1_Tick", null, EventArgs.Empty);
                 ChooseFileInNextDialog(strWorkbook);
                 Click(form, "btnMapFilePath");
+                // Sheet rows 2 and 3 only: the row after the last one given is left out.
                 Ui.Field<TextBox>(form, "txtLastRowInSpreadsheet").Text = "3";
                 Ui.Field<ComboBox>(form, "cboImportSpreadsheetName").Text = "Sheet1";
                 Click(form, "btnShowDataOnScreen");
@@ -68,6 +70,7 @@ namespace TalsaZo.Tests
                 mainWindow.Dispose();
             });
             Assert.Equal(2, iShown);
+            Assert.Equal(2, Program.Sql("SELECT COUNT(*) FROM ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE LEN(Course3Subjects) = 36"));
             Assert.Contains("Error: Unable to save test Data: 2: Input string was not in a correct format.", Ui.Messages);
             Assert.Equal(new[] { "Task Complete: Rows Imported: 0", "Task Complete: Rows Imported: 2" },
                          Ui.Messages.Where(m => m.StartsWith("Task Complete")));
@@ -89,17 +92,19 @@ namespace TalsaZo.Tests
                 form.Dispose();
             });
             Assert.Equal(new[] { "Data Deleted: All Imported data was deleted" }, Ui.Messages);
-            Assert.Equal(0, Program.Sql("SELECT COUNT(*) FROM ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE IdNumber IN ('0001015000081', '0102035000082')"));
+            Assert.Equal(0, Program.Sql("SELECT COUNT(*) FROM ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE IdNumber IN ('0001015000081', '0102035000082', '0203045000083')"));
         }
 
         [Fact]
-        public void UploadOutstandingDocumentShrinksALargeImageAndStoresIt()
+        public void UploadOutstandingDocumentsStoresSmallFilesShrinksLargeImagesAndRefusesHugeFiles()
         {
             Guid key = Guid.NewGuid();
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.OnlineApplicationToRegister (PrimkeyNA, IdNumber, RegistrationYear, ExamMonth1, Title, Surname, Initials, FirstName, TrackApplicationProgress) "
                       + "VALUES (@p0, '9001015000083', @p1, '11B', 'Ms.', 'Uploader', 'EF', 'Eve', '2026-01-05: Application received')", key, Year);
-            string strImage = Path.Combine(Environment.CurrentDirectory, "scan.png");
-            WriteNoiseImage(strImage, 800, 600);
+            string strSmall = WriteNoiseImage(Path.Combine(Environment.CurrentDirectory, "id-scan.png"), 40, 20);
+            string strLarge = WriteNoiseImage(Path.Combine(Environment.CurrentDirectory, "address-scan.png"), 800, 600);
+            string strHuge = Path.Combine(Environment.CurrentDirectory, "huge-scan.jpg");
+            File.WriteAllBytes(strHuge, new byte[3200000]);
             string strSurname = null;
             Ui.Messages.Clear();
             Ui.Run(() =>
@@ -114,24 +119,31 @@ namespace TalsaZo.Tests
                 Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
                 Click(form, "btnLoadApplicantDetails");
                 strSurname = Ui.Field<TextBox>(form, "txtSurname").Text;
-                Ui.Field<ComboBox>(form, "cboUploadDocType").SelectedItem = "Proof Of Address";
-                ChooseFileInNextDialog(strImage);
-                Click(form, "btnBrowseToImage");
-                Click(form, "btnUploadFile");
+                foreach (string[] upload in new[] { new[] { "ID Document", strSmall }, new[] { "Proof Of Address", strLarge }, new[] { "Study Permit", strHuge } })
+                {
+                    Ui.Field<ComboBox>(form, "cboUploadDocType").SelectedItem = upload[0];
+                    ChooseFileInNextDialog(upload[1]);
+                    Click(form, "btnBrowseToImage");
+                    Click(form, "btnUploadFile");
+                }
                 mainWindow.Dispose();
             });
             Assert.Equal("Uploader", strSurname);
-            Assert.Equal(new[] { "Error: No File selected: You have not selected a file to upload", "Task Complete: New Ducument Uploaded" }, Ui.Messages);
+            Assert.Equal(new[] { "Error: No File selected: You have not selected a file to upload", "Task Complete: New Ducument Uploaded",
+                                 "Task Complete: New Ducument Uploaded", "Error: File to Large: Your File exceed the File Size limit of: 1048576 bytes." }, Ui.Messages);
+            Assert.Equal(File.ReadAllBytes(strSmall), Program.Sql("SELECT IDDocImage FROM ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE PrimkeyNA = @p0", key));
             byte[] stored = (byte[])Program.Sql("SELECT ProofOfAddressImage FROM ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE PrimkeyNA = @p0", key);
-            Assert.True(stored.Length < new FileInfo(strImage).Length);
+            Assert.True(stored.Length < new FileInfo(strLarge).Length);
             using (Image image = Image.FromStream(new MemoryStream(stored)))
             {
                 Assert.Equal(ImageFormat.Jpeg.Guid, image.RawFormat.Guid);
                 Assert.Equal(720, image.Width);
             }
-            Assert.Equal("png", Program.Sql("SELECT ProofOfAddressImageType FROM ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE PrimkeyNA = @p0", key));
-            Assert.EndsWith(": Invalid Proof Of Address Replaced (" + clsProgramVariables.iUserRefIdKode + ")",
-                            (string)Program.Sql("SELECT TrackApplicationProgress FROM ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE PrimkeyNA = @p0", key));
+            Assert.Equal("png|png|", Program.Sql("SELECT IDImageType + '|' + ProofOfAddressImageType + '|' + ISNULL(StudyPermitImageType, '') FROM ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE PrimkeyNA = @p0", key));
+            string strTrack = (string)Program.Sql("SELECT TrackApplicationProgress FROM ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE PrimkeyNA = @p0", key);
+            Assert.StartsWith("2026-01-05: Application received", strTrack);
+            Assert.Contains(": Invalid ID Document Replaced (" + clsProgramVariables.iUserRefIdKode + ")", strTrack);
+            Assert.EndsWith(": Invalid Proof Of Address Replaced (" + clsProgramVariables.iUserRefIdKode + ")", strTrack);
         }
 
         [Fact]
@@ -150,7 +162,7 @@ namespace TalsaZo.Tests
             Guid declined = AddVerifiedApplication("Declinova", "KL", "0821110002", "kim@mail.example", "Afrikaans");
             string[] letters = { @"C:\Velnovio\TextFiles\OnlineOffer_Offerman_IJ.pdf", @"C:\Velnovio\TextFiles\OnlineOffer_Declinova_KL.pdf" };
             Array.ForEach(letters, File.Delete);
-            int iListed = 0;
+            int iListed = 0, iRelisted = -1;
             Ui.Messages.Clear();
             Ui.Run(() =>
             {
@@ -185,9 +197,13 @@ namespace TalsaZo.Tests
                 Click(form, "btnViewApplicationDetails");
                 Ui.Field<ComboBox>(form, "cboAcceptedOption").SelectedItem = "Does Not Meet Entry Requirements (Option 1)";
                 Click(form, "btnSaveVerificationStatus");
+                // Processed applications leave the search list.
+                Click(form, "btnSearchStudents");
+                iRelisted = ((DataView)Ui.Field<DataGridView>(form, "DataGridView1").DataSource).Count;
                 mainWindow.Dispose();
             });
             Assert.Equal(2, iListed);
+            Assert.Equal(0, iRelisted);
             Assert.Equal("No Date supplied: Please indicate the Acceptance date.", Ui.Messages.First());
             Assert.Equal(2, Ui.Messages.Count(m => m == "SMS Send Status: SMS Sent"));
             Assert.Equal(2, Ui.Messages.Count(m => m == ": Task Complete: File Saved To Disc"));
@@ -246,12 +262,13 @@ namespace TalsaZo.Tests
         {
             byte[] idImage = File.ReadAllBytes(WriteNoiseImage(Path.Combine(Path.GetTempPath(), "id-" + Guid.NewGuid() + ".png"), 40, 20));
             byte[] addressPdf = System.Text.Encoding.ASCII.GetBytes("%PDF-1.4\n% proof of address\n%%EOF\n");
-            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.OnlineApplicationToRegister (IdNumber, RegistrationYear, ExamMonth1, Title, Surname, Initials, FirstName, IDDocImage, IDImageType, ProofOfAddressImage, ProofOfAddressImageType) "
-                      + "VALUES ('8001015000084', @p0, '04E', 'Mr.', 'Viewer', 'GH', 'Gus', @p1, 'png', @p2, 'pdf')", Year, idImage, addressPdf);
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.OnlineApplicationToRegister (IdNumber, RegistrationYear, ExamMonth1, Title, Surname, Initials, FirstName, DateOfBirth, IDDocImage, IDImageType, ProofOfAddressImage, ProofOfAddressImageType) "
+                      + "VALUES ('8001015000084', @p0, '04E', 'Mr.', 'Viewer', 'GH', 'Gus', '1980-01-01', @p1, 'png', @p2, 'pdf')", Year, idImage, addressPdf);
             // The working folder outlives the run: downloads of an earlier run are removed first.
             Directory.GetFiles(Environment.CurrentDirectory, "*Stud_8001015000084_*").ToList().ForEach(File.Delete);
             int iListed = 0;
             string strSurname = null;
+            Size idPictureSize = Size.Empty;
             Ui.Messages.Clear();
             Ui.Run(() =>
             {
@@ -266,13 +283,16 @@ namespace TalsaZo.Tests
                 iListed = ((DataView)Ui.Field<DataGridView>(form, "DataGridView1").DataSource).Count;
                 Click(form, "btnViewApplicationDetails");
                 strSurname = Ui.Field<TextBox>(form, "txtSurname").Text;
+                idPictureSize = Ui.Field<PictureBox>(form, "picIdImage").Image.Size;
                 Click(form, "btnDownloadIdImage");
                 Click(form, "btnDownloadAddressImage");
                 mainWindow.Dispose();
             });
             Assert.Equal(1, iListed);
             Assert.Equal("Viewer", strSurname);
-            Assert.Equal("Error:: You have not selected an application", Ui.Messages.First());
+            Assert.Equal(new Size(40, 20), idPictureSize);
+            // Opening the downloaded image by its path fails under Mono; the file is written first.
+            Assert.Equal(new[] { "Error:: You have not selected an application", "Error: Extracting Student Document: Cannot find the specified file" }, Ui.Messages);
             string[] downloads = Directory.GetFiles(Environment.CurrentDirectory).Select(Path.GetFileName)
                 .Where(f => f.StartsWith(@"C:\Velnovio\Stud_8001015000084_")).OrderBy(f => Path.GetExtension(f)).ToArray();
             Assert.Equal(new[] { ".pdf", ".png" }, downloads.Select(Path.GetExtension));
