@@ -56,7 +56,6 @@ namespace TalsaZo
     public class frmStudentApplicationsValidateData : frmPageUnderConstruction { }
     public class frmStudentEdit : frmPageUnderConstruction { }
     public class frmEditPastelAccountNumber : frmPageUnderConstruction { }
-    public class frmStudentSubjectsViewToDelete : frmPageUnderConstruction { }
     public class frmTestAddMarkPerStudent : frmPageUnderConstruction { }
     public class frmTestsAddYearMark : frmPageUnderConstruction { }
     public class frmManuallyCaptureISATMark : frmPageUnderConstruction { }
