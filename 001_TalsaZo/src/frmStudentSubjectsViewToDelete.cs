@@ -1,6 +1,6 @@
-// frmStudentSubjectsViewToDelete: lists the subjects of the student chosen in frmStudentSearch
-// (menu key cd44a354, Students > Subjects > Cancel) and opens frmStudentSubjectsDelete for the
-// one picked.
+// frmStudentSubjectsViewToDelete: lists the active subjects of the student chosen in
+// frmStudentSearch (menu key cd44a354, Students > Subjects > Cancel) and opens
+// frmStudentSubjectsDelete for the one picked.
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -59,6 +59,7 @@ namespace TalsaZo
                 + "INNER JOIN " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.CourseInformation "
                 + "ON StudentSubjects.RefIdCourseSubj = CourseInformation.RefIdCourseSubj "
                 + "WHERE StudentNo = @StudentNo "
+                + "AND SubjectStatus = 'Active' "
                 + "ORDER BY RegistrationYear DESC,ExamMonth,SubjectCode ";
 
             SqlCommand cmd1 = new SqlCommand();

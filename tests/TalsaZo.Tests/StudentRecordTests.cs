@@ -111,7 +111,7 @@ namespace TalsaZo.Tests
             long iRefIdStudSubj = 119000000000010 + iStudentNo % 1000 * 100;
             Enrol(iStudentNo, iKeep, iRefIdStudSubj);
             Enrol(iStudentNo, iCancel, iRefIdStudSubj + 100);
-            int iListed = 0;
+            int iListed = 0, iListedAfter = 0;
             string strShownCode = null;
             lock (Ui.Messages) Ui.Messages.Clear();
             Ui.Run(() =>
@@ -135,12 +135,17 @@ namespace TalsaZo.Tests
                         Ui.Field<TextBox>(cancel, "txtSubjectDeleteReason").Text = "Student moved to another town";
                         Ui.Field<Button>(cancel, "btnCancelSubject").PerformClick();
                     })
-                    .On<frmStudentSubjectsViewToDelete>(list => list.Close())
+                    .On<frmStudentSubjectsViewToDelete>(list =>
+                    {
+                        iListedAfter = Ui.Field<DataGridView>(list, "DataGridView1").Rows.Count;
+                        list.Close();
+                    })
                     .Start();
                 Ui.Field<Button>(search, "btnNext").PerformClick();
                 mainWindow.Dispose();
             });
             Assert.Equal(2, iListed);
+            Assert.Equal(1, iListedAfter);
             Assert.Equal("CS2", strShownCode);
             Assert.Equal(new[] { "No Reason Supplied: Please supply a reason why you need to cancel this subject.", "Task Complete: Subject Deleted" }, Ui.Messages.ToArray());
             Assert.StartsWith("Cancelled: ", (string)Program.Sql("SELECT SubjectStatus FROM ChilliCollegeInfo.dbo.StudentSubjects WHERE RefIdStudSubj = @p0", iRefIdStudSubj + 100));
@@ -184,10 +189,15 @@ namespace TalsaZo.Tests
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.EmployerInformation (RefIdStudentEmployerNo,CompanyName,PastelAccountNo,EmployerSatus) VALUES (171000000900110,@p0,'CR0002','Active')", strName + " Two");
             string strShownName = null;
             int iFiltered = 0;
+            bool blEditOnView = true;
             lock (Ui.Messages) Ui.Messages.Clear();
             Ui.Run(() =>
             {
                 frmMDI mainWindow = Program.LogInAsAdmin();
+                Program.Invoke(mainWindow, "mnuStudentsEmployersView_Click", null, EventArgs.Empty);
+                frmEmployersView viewOnly = mainWindow.MdiChildren.OfType<frmEmployersView>().Single();
+                Program.Invoke(viewOnly, "Timer1_Tick", null, EventArgs.Empty);
+                blEditOnView = Ui.Field<Button>(viewOnly, "btnEditEmployer").Visible;
                 Program.Invoke(mainWindow, "mnuStudentsEmployersEdit_Click", null, EventArgs.Empty);
                 frmEmployersView view = mainWindow.MdiChildren.OfType<frmEmployersView>().Single();
                 Program.Invoke(view, "Timer1_Tick", null, EventArgs.Empty);
@@ -211,6 +221,7 @@ namespace TalsaZo.Tests
                 Ui.Field<Button>(view, "btnEditEmployer").PerformClick();
                 mainWindow.Dispose();
             });
+            Assert.False(blEditOnView);
             Assert.Equal(2, iFiltered);
             Assert.Equal(strName, strShownName);
             Assert.Equal(new[] { "No Pastel Account: Please enter the Pastel Account No", "Task Completed: Employer Updated" }, Ui.Messages.ToArray());
