@@ -52,7 +52,6 @@ namespace TalsaZo
     public class frmSendMarksToExms : frmPageUnderConstruction { }
     public class frmPreVelnovioExamResultsImport : frmPageUnderConstruction { }
     public class frmExmInvigilationAssignInvigilators_New : frmPageUnderConstruction { }
-    public class frmQCTOLearnerDataSubmission_May2022 : frmPageUnderConstruction { }
     public class frmStudentApplicationsValidateData : frmPageUnderConstruction { }
     public class frmStudentEdit : frmPageUnderConstruction { }
     public class frmEditPastelAccountNumber : frmPageUnderConstruction { }
