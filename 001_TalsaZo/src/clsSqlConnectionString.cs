@@ -17,6 +17,7 @@ namespace TalsaZo
             string strLogin = "; User id=" + settings.SqlUserId + "; Password=" + settings.SqlPassword + "; Encrypt=false";
 
             clsProgramVariables.strSqlServerDatabasePrefix = settings.SqlServerDatabasePrefix;
+            clsProgramVariables.blTuitionFeesRequiredForInvoicing = settings.TuitionFeesRequiredForInvoicing;
             clsProgramVariables.strSqlServerName = settings.SqlServer;
             clsProgramVariables.strSql_NoneDatabaseSpecificConnString = "Server=" + settings.SqlServer + strLogin;
             clsProgramVariables.strSql_SpecificDatabaseNamePlaceHoder = "<DatabaseName>";

@@ -49,6 +49,12 @@ namespace TalsaZo.Properties {
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool TuitionFeesRequiredForInvoicing {
+            get { return ((bool)(this["TuitionFeesRequiredForInvoicing"])); }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1")]
         public string SmtpServer {
             get { return ((string)(this["SmtpServer"])); }
