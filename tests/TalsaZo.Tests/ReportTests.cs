@@ -1,0 +1,310 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TalsaZo.Tests
+{
+    /// <summary>
+    /// The reports and statistics jobs of the main window (issue 12), and the student card form.
+    /// </summary>
+    public class ReportTests
+    {
+        [Fact]
+        public void ProvisionalMarkSheetIsShownWithItsMarks()
+        {
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.CourseInformation (RefIdCourseSubj, CourseCode, CourseDescription, SubjectCode, SubjectDescription, SubjectLevel) VALUES (390001, '3901', 'Engineering Studies', '39011', 'Maths N1', 1)");
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.ProvisionalMarks (CampusCode, RegYear, ExamMonth, MarksheetNumber, ExamPaperNumber, RefIdCourseSubj, StudentNo, Marksheet_IDNo, ExamMark, CaptureDate, DataCapturer) VALUES (10, @p0, '11B', 'MS39A', '1', 390001, '3900000000001', '0001015800081', 55, '2026-11-20', 'ADMIN')", DateTime.Now.Year.ToString());
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.ProvisionalMarks (CampusCode, RegYear, ExamMonth, MarksheetNumber, ExamPaperNumber, RefIdCourseSubj, StudentNo, Marksheet_IDNo, ExamMark, CaptureDate, DataCapturer) VALUES (10, @p0, '11B', 'MS39A', '1', 390001, '3900000000002', '', 70, '2026-11-20', 'ADMIN')", DateTime.Now.Year.ToString());
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentInformation (StudentNo, CampusCode, Surname, Initials, CitizenStatus, DHETAlternateID) VALUES (3900000000002, 10, 'Abroad', 'B', 'Non South African', 'X123456789012')");
+            Ui.Messages.Clear();
+            List<ShownReport> reports = null;
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Program.Invoke(mainWindow, "mnuProvisionalFinalMarksView_Click", null, EventArgs.Empty);
+                Form form = mainWindow.MdiChildren.Single();
+                Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
+                reports = WatchReports(() => Ui.Field<Button>(form, "btnPrintReport").PerformClick());
+                mainWindow.Dispose();
+            });
+            Assert.Empty(Ui.Messages);
+            ShownReport report = reports.Single();
+            Assert.Equal(@"C:\Velnovio\LocalReports\rptExamMarkSheet.rdlc", report.Path);
+            Assert.Equal(new[] { "3900000000001 0001015800081 55 125", "3900000000002 X123456789012 70 125" },
+                report.Rows.Select(r => r["StudentID"] + " " + r["MarksheetID"] + " " + r["ProvExamMark"] + " " + r["MarkSheetTotal"]).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void ClassRegistersShowTheLecturersStudentsWithTheirAbsencesOrDays()
+        {
+            AddClass(41, "Register", "41011", 410001);
+            AddStudent(4100000000001, "Absent", 41, 410001);
+            AddStudent(4100000000002, "Present", 41, 410001);
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudAttendance (RefIdStudSubj, WeekDate, Period01AbsentReason, Period02AbsentReason) VALUES (4100000000001, '2026-02-09', 'Sick', 'Sick')");
+            Ui.Messages.Clear();
+            List<ShownReport> tenWeek = null, fiveDay = null;
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Program.Invoke(mainWindow, "mnuReportsClassRegisters_Click", null, EventArgs.Empty);
+                Form form = mainWindow.MdiChildren.Single();
+                Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
+                ComboBox cboLecturer = Ui.Field<ComboBox>(form, "cboLecturer");
+                cboLecturer.SelectedItem = cboLecturer.Items.Cast<string>().Single(s => s.EndsWith("141000000000041"));
+                Ui.Field<DateTimePicker>(form, "dtpStartDate").Value = new DateTime(2026, 2, 2);
+                ComboBox cboRegisterType = Ui.Field<ComboBox>(form, "cboRegisterType");
+                tenWeek = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
+                cboRegisterType.SelectedItem = "0 = Ten-week register";
+                tenWeek = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
+                cboRegisterType.SelectedItem = "1 = One week register: Daily Dates";
+                fiveDay = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
+                mainWindow.Dispose();
+            });
+            Assert.Equal(new[] { "No Register Selected: Please select Register Type" }, Ui.Messages);
+            ShownReport report = tenWeek.Single();
+            Assert.Equal(@"C:\Velnovio\LocalReports\rptClassRegisterTenWeek.rdlc", report.Path);
+            Assert.Equal(new[] { "Absent A: 2026-02-09 Sick Sick", "Present A: 2026-02-09  " },
+                report.Rows.Select(r => r["StudSurname"] + ":" + r["Week01Prd1"] + " " + r["Week02Header"] + " " + r["Week02Prd1"] + " " + r["Week02Prd2"]).OrderBy(s => s));
+            report = fiveDay.Single();
+            Assert.Equal(@"C:\Velnovio\LocalReports\rptClassRegister5Day.rdlc", report.Path);
+            Assert.Equal(2, report.Rows.Count);
+            Assert.Equal("2026-02-02", report.Rows[0]["Day01Value"]);
+        }
+
+        [Fact]
+        public void ClassListWithMarksShowsEachStudentsMarks()
+        {
+            AddClass(42, "Marker", "42011", 420001);
+            AddStudent(4200000000001, "Able", 42, 420001);
+            AddStudent(4200000000002, "Baker", 42, 420001);
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET RawAssesment1 = 80, WeightAssesment1 = 50, RawAssesment2 = 60, WeightAssesment2 = 50 WHERE RefIdStudSubj = 4200000000001");
+            Ui.Messages.Clear();
+            List<ShownReport> reports = null;
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Program.Invoke(mainWindow, "mnuReportsClassListWithMarks_Click", null, EventArgs.Empty);
+                Form form = mainWindow.MdiChildren.Single();
+                Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
+                Ui.Field<ComboBox>(form, "cboYear").SelectedIndex = 0;
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
+                ComboBox cboLecturer = Ui.Field<ComboBox>(form, "cboLecturer");
+                cboLecturer.SelectedItem = cboLecturer.Items.Cast<string>().Single(s => s.EndsWith("141000000000042"));
+                reports = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
+                Ui.Field<ComboBox>(form, "cboReportName").SelectedItem = "Marks Class List - 2 Tests";
+                reports = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
+                mainWindow.Dispose();
+            });
+            Assert.Equal(new[] { "No report selected: Please select a report name" }, Ui.Messages);
+            ShownReport report = reports.Single();
+            Assert.Equal(@"C:\Velnovio\LocalReports\rptClassListMarks_02Tests.rdlc", report.Path);
+            Assert.Equal(new[] { "Able 40 30", "Baker  " },
+                report.Rows.Select(r => r["StudSurname"] + " " + r["Assesment1"] + " " + r["Assesment2"]).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void ExamResultsAreMailedAsPdfToEachTaggedStudentWhoIsNotBlacklisted()
+        {
+            AddClass(43, "Mailer", "43011", 430001);
+            AddStudent(4300000000001, "Mailed", 43, 430001);
+            AddStudent(4300000000002, "Listed", 43, 430001);
+            AddStudent(4300000000003, "Untagged", 43, 430001);
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentInformation SET Blacklisted = 'true' WHERE StudentNo = 4300000000002");
+            Ui.Messages.Clear();
+            List<ShownReport> reports = null;
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Program.Invoke(mainWindow, "mnuReportsProgressReport_Click", null, EventArgs.Empty);
+                Form form = mainWindow.MdiChildren.Single();
+                Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
+                Ui.Field<ComboBox>(form, "cboYear").SelectedIndex = 0;
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
+                ComboBox cboLecturer = Ui.Field<ComboBox>(form, "cboLecturer");
+                cboLecturer.SelectedItem = cboLecturer.Items.Cast<string>().Single(s => s.EndsWith("141000000000043"));
+                Ui.Field<ComboBox>(form, "cboReportName").SelectedItem = "Exam Results";
+                reports = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
+                DataGridView grid = Ui.Field<DataGridView>(form, "DataGridView1");
+                foreach (DataRowView row in (DataView)grid.DataSource)
+                {
+                    row["Tag"] = !row["StudSurname"].ToString().StartsWith("Untagged");
+                }
+                Ui.Field<RadioButton>(form, "rbtnEmailToStudent").Checked = true;
+                Ui.Field<Button>(form, "btnEmailExamResults").PerformClick();
+                mainWindow.Dispose();
+            });
+            Assert.Equal(new[] { "listed", "mailed", "untagged" }, reports.Single().Rows.Select(r => r["email"].ToString().Split('@')[0]).OrderBy(s => s));
+            Assert.Equal(new[] { "Listed, A Student No: 4300000000002: This student will not receive an email as he/she is blacklisted",
+                                 "Task Complete: If you did not see any errors then the process was successfully completed." }, Ui.Messages);
+            string mail = Mails().Single(m => m.Contains("mailed@student.example"));
+            Assert.Contains("ExamResult_.pdf", mail);
+        }
+
+        [Fact]
+        public void StatisticsShowEachReportExportItToExcelAndCopyIt()
+        {
+            AddClass(44, "Counter", "44011", 440001, "04E");
+            AddStudent(4400000000001, "Passer", 44, 440001, "04E");
+            AddStudent(4400000000002, "Absentee", 44, 440001, "04E");
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET FinalMark = 65, PassIndicator = '01' WHERE RefIdStudSubj = 4400000000001");
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET PassIndicator = '07' WHERE RefIdStudSubj = 4400000000002");
+            string strWorkbook = "C:\\Velnovio\\TextFiles\\StudStats-" + DateTime.Now.Year + "-04E-Head_Count_Course.xlsx";
+            Ui.Messages.Clear();
+            Dictionary<string, List<string>> reports = new Dictionary<string, List<string>>();
+            string strClipboard = null;
+            Exception openWorkbook = null;
+            long iStandInLog = StandInLogLength();
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Program.Invoke(mainWindow, "mnuStatisticsHeadSubjectCount_Click", null, EventArgs.Empty);
+                Form form = mainWindow.MdiChildren.Single();
+                Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
+                Ui.Field<ComboBox>(form, "cboYear").SelectedItem = DateTime.Now.Year;
+                WatchReports(() => Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "04E - Nated Engineering Studies");
+                ComboBox cboReportName = Ui.Field<ComboBox>(form, "cboReportName");
+                DataGridView grid = Ui.Field<DataGridView>(form, "DataGridView1");
+                foreach (string strReport in cboReportName.Items.Cast<string>().Where(r => r != ""))
+                {
+                    WatchReports(() => cboReportName.SelectedItem = strReport);
+                    reports[strReport] = ((DataView)grid.DataSource).Table.Rows.Cast<DataRow>()
+                        .Select(r => string.Join(",", r.ItemArray.Where(v => !(v is byte[]))).Replace(DateTime.Now.Year + ",04E", "2026,04E")).ToList();
+                }
+                Answers["Certificate Subject Count"] = "one";
+                WatchReports(() => cboReportName.SelectedItem = "Certificates / Course");
+                Answers["Certificate Subject Count"] = "1";
+                cboReportName.SelectedItem = "Head Count / Course";
+                try { Ui.Field<Button>(form, "btnExportToExcel").PerformClick(); }
+                catch (Exception ex) { openWorkbook = ex; }
+                Ui.Field<Button>(form, "btnCopyToClipBoard").PerformClick();
+                strClipboard = Clipboard.GetText();
+                mainWindow.Dispose();
+            });
+            Assert.Equal(new[] { "Exam only subjects: Must exam only subjects be included?",
+                                 "Task Complete: Statistics Tables have been populated.\r\nYou may now extract your queries".Replace("\r\n", Environment.NewLine),
+                                 "Fail Number Validation: one" + Environment.NewLine + "The string does not only contain numbers",
+                                 "Invalid Numeric: Please indicate how many subjects (numeric value) are required to obtain a certificate",
+                                 "Task Complete: Dataset saved to Disc" }, Ui.Messages);
+            Assert.All(reports, report => Assert.NotEmpty(report.Value));
+            Assert.Contains("2026,04E,1,44,Course 44,2", reports["Head Count / Course"]);
+            Assert.Contains("2026,04E,1,44,Course 44,Female,2", reports["Gender Count ONCE"]);
+            Assert.Contains("2026,04E,1,44,Course 44,1", reports["Certificates / Course"]);
+            Assert.Contains("2026,04E,1,44011,Subject 44011,2,1,1,1,", reports["Subject Pass Rate"]);
+            // The workbook is written; opening it (Process.Start of the .xlsx) is left to the desktop.
+            Assert.IsType<System.ComponentModel.Win32Exception>(openWorkbook);
+            Assert.Contains("Course 44", SheetText(strWorkbook));
+            Assert.Contains("CourseCount", strClipboard);
+            Assert.Contains("Course 44", strClipboard);
+            Assert.StartsWith("EXCEL.EXE", WaitForStandInLog(iStandInLog));
+        }
+
+        // ---- helpers ----
+
+        /// <summary>A subject of course 3-digit n with its lecturer 1410000000000nn and class group.</summary>
+        static void AddClass(int n, string strLecturer, string strSubjectCode, long iRefIdCourseSubj, string strExamMonth = "11B")
+        {
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StaffInformation (RefIdColStaff, CampusDeployedAt, StaffNumber, Surname, Initials, EmploymentStatus) VALUES (@p0, 10, @p1, @p2, 'L', 'Active')",
+                141000000000000 + n, "S" + n, strLecturer);
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.CourseInformation (RefIdCourseSubj, CourseCode, CourseDescription, CourseLevel, SubjectCode, SubjectDescription, SubjectLevel, SubjectPassMark) VALUES (@p0, @p1, 'Course ' + @p1, 1, @p2, 'Subject ' + @p2, 1, '40')",
+                iRefIdCourseSubj, n.ToString(), strSubjectCode);
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.ClassGroups (RefIdClassGroup, CampusCode, RegistrationYear, ExamMonth, RefIdCourseSubj, SubjectCode, ClassGroupName, ClassPeriod, RefIdColStaff) VALUES (@p0, 10, @p1, @p6, @p2, @p3, @p4, '1A', @p5)",
+                iRefIdCourseSubj, DateTime.Now.Year, iRefIdCourseSubj, strSubjectCode, "G" + n, 141000000000000 + n, strExamMonth);
+        }
+
+        /// <summary>A student enrolled (active) in the subject of AddClass.</summary>
+        static void AddStudent(long iStudentNo, string strSurname, int n, long iRefIdCourseSubj, string strExamMonth = "11B")
+        {
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentInformation (StudentNo, CampusCode, IdentityNumber, Surname, Initials, Gender, StudEmail) VALUES (@p0, 10, @p1, @p2, 'A', 'Female', @p3)",
+                iStudentNo, "9001015800" + (iStudentNo % 1000).ToString("000"), strSurname, strSurname.ToLower() + "@student.example");
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentSubjects (RefIdStudSubj, StudentNo, CampusCode, RegistrationYear, ExamMonth, RefIdCourseSubj, CrseCode, SubjCode, RefIdClassGroup, RefIdColStaff, ClassPeriod, CollegeAttendanceType, ExmDeptAttendanceType, SubjectStatus, RegistrationDate) "
+                      + "SELECT @p0, @p0, 10, @p1, @p4, RefIdCourseSubj, CourseCode, SubjectCode, @p2, @p3, '1A', 'Full Time', 'Full Time', 'Active', GETDATE() FROM ChilliCollegeInfo.dbo.CourseInformation WHERE RefIdCourseSubj = @p2",
+                iStudentNo, DateTime.Now.Year, iRefIdCourseSubj, 141000000000000 + n, strExamMonth);
+        }
+
+
+
+        /// <summary>
+        /// The messages the SMTP server has kept: its maildir is under the folder that tests/run
+        /// starts the runner in (PWD; the runner itself moves to the test assembly's folder).
+        /// </summary>
+        static List<string> Mails()
+        {
+            string folder = System.IO.Path.Combine(Environment.GetEnvironmentVariable("PWD"), "mail", "new");
+            return System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder).Select(System.IO.File.ReadAllText).ToList() : new List<string>();
+        }
+
+        /// <summary>The text of every cell of a workbook's first sheet.</summary>
+        static string SheetText(string strPath)
+        {
+            using (var workbook = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(strPath, false))
+            {
+                return string.Join("|", workbook.WorkbookPart.WorksheetParts.First().Worksheet
+                    .Descendants<DocumentFormat.OpenXml.Spreadsheet.Cell>().Select(c => c.InnerText));
+            }
+        }
+
+        static readonly string StandInLog = System.IO.Path.Combine(Environment.CurrentDirectory, "StandInPrograms.log");
+
+        static long StandInLogLength()
+        {
+            return System.IO.File.Exists(StandInLog) ? new System.IO.FileInfo(StandInLog).Length : 0;
+        }
+
+        /// <summary>What the EXCEL.EXE and explorer.exe stand-ins recorded after the given length (they run on their own).</summary>
+        static string WaitForStandInLog(long iFrom)
+        {
+            for (int i = 0; i < 50 && StandInLogLength() <= iFrom; i++) System.Threading.Thread.Sleep(100);
+            return StandInLogLength() <= iFrom ? "" : System.IO.File.ReadAllText(StandInLog).Substring((int)iFrom);
+        }
+
+        class ShownReport
+        {
+            public string Path;
+            public List<DataRow> Rows;
+        }
+
+        /// <summary>What WatchReports types into the program's input boxes, by their title.</summary>
+        static readonly Dictionary<string, string> Answers = new Dictionary<string, string>
+        {
+            { "Monday start date", "2026-02-02" },
+            { "Certificate Subject Count", "1" },
+        };
+
+        /// <summary>
+        /// Runs the action (on the UI thread) while a timer records and closes every report viewer
+        /// that opens, and answers the input boxes.
+        /// </summary>
+        static List<ShownReport> WatchReports(Action action)
+        {
+            List<ShownReport> reports = new List<ShownReport>();
+            Timer watcher = new Timer { Interval = 100 };
+            watcher.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (Answers.ContainsKey(form.Text) && form.Visible)
+                    {
+                        form.Controls.OfType<TextBox>().Single().Text = Answers[form.Text];
+                        form.DialogResult = DialogResult.OK;
+                    }
+                    frmReportViewer viewer = form as frmReportViewer;
+                    if (viewer != null && viewer.Visible)
+                    {
+                        DataTable table = viewer.dtsPreviewReport.Tables[viewer.strPreviewReportTableName];
+                        reports.Add(new ShownReport { Path = viewer.strRDLC_ReportPath, Rows = table.Rows.Cast<DataRow>().ToList() });
+                        viewer.Close();
+                    }
+                }
+            };
+            watcher.Start();
+            try { action(); }
+            finally { watcher.Stop(); }
+            return reports;
+        }
+    }
+}
