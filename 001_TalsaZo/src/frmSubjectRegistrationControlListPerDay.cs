@@ -393,6 +393,7 @@ namespace TalsaZo
                     else if (rbtnEmailToStudent.Checked)
                     {
                         class_PrintProofOfReg.ReportOption          = "Email";
+                        class_PrintProofOfReg.StudentEmail          = strEmailAddress;
                         class_PrintProofOfReg.strAttachedReportName = "Proof_Of_Registration.pdf";
                         class_PrintProofOfReg.strEmailSubject       = "Proof of Registration        (UserRef: " + clsProgramVariables.iUserRefIdKode.ToString() + ")";
                         class_PrintProofOfReg.strEmailMessage       = "Dear Student " + Environment.NewLine + Environment.NewLine + "Attached is your proof of registration." + Environment.NewLine + Environment.NewLine + "Regards" + Environment.NewLine + clsProgramVariables.strCollegeName;

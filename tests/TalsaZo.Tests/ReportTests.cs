@@ -42,9 +42,9 @@ namespace TalsaZo.Tests
         public void ClassRegistersShowTheLecturersStudentsWithTheirAbsencesOrDays()
         {
             AddClass(41, "Register", "41011", 410001);
-            AddStudent(4100000000001, "Absent", 41, 410001);
-            AddStudent(4100000000002, "Present", 41, 410001);
-            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudAttendance (RefIdStudSubj, WeekDate, Period01AbsentReason, Period02AbsentReason) VALUES (4100000000001, '2026-02-09', 'Sick', 'Sick')");
+            AddStudent(StudNo(41, 1), "Absent", 41, 410001);
+            AddStudent(StudNo(41, 2), "Present", 41, 410001);
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudAttendance (RefIdStudSubj, WeekDate, Period01AbsentReason, Period02AbsentReason) VALUES (@p0, '2026-02-09', 'Sick', 'Sick')", StudNo(41, 1));
             Ui.Messages.Clear();
             List<ShownReport> tenWeek = null, fiveDay = null;
             Ui.Run(() =>
@@ -80,9 +80,9 @@ namespace TalsaZo.Tests
         public void ClassListWithMarksShowsEachStudentsMarks()
         {
             AddClass(42, "Marker", "42011", 420001);
-            AddStudent(4200000000001, "Able", 42, 420001);
-            AddStudent(4200000000002, "Baker", 42, 420001);
-            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET RawAssesment1 = 80, WeightAssesment1 = 50, RawAssesment2 = 60, WeightAssesment2 = 50 WHERE RefIdStudSubj = 4200000000001");
+            AddStudent(StudNo(42, 1), "Able", 42, 420001);
+            AddStudent(StudNo(42, 2), "Baker", 42, 420001);
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET RawAssesment1 = 80, WeightAssesment1 = 50, RawAssesment2 = 60, WeightAssesment2 = 50 WHERE RefIdStudSubj = @p0", StudNo(42, 1));
             Ui.Messages.Clear();
             List<ShownReport> reports = null;
             Ui.Run(() =>
@@ -111,10 +111,10 @@ namespace TalsaZo.Tests
         public void ExamResultsAreMailedAsPdfToEachTaggedStudentWhoIsNotBlacklisted()
         {
             AddClass(43, "Mailer", "43011", 430001);
-            AddStudent(4300000000001, "Mailed", 43, 430001);
-            AddStudent(4300000000002, "Listed", 43, 430001);
-            AddStudent(4300000000003, "Untagged", 43, 430001);
-            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentInformation SET Blacklisted = 'true' WHERE StudentNo = 4300000000002");
+            AddStudent(StudNo(43, 1), "Mailed", 43, 430001);
+            AddStudent(StudNo(43, 2), "Listed", 43, 430001);
+            AddStudent(StudNo(43, 3), "Untagged", 43, 430001);
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentInformation SET Blacklisted = 'true' WHERE StudentNo = @p0", StudNo(43, 2));
             Ui.Messages.Clear();
             List<ShownReport> reports = null;
             Ui.Run(() =>
@@ -139,20 +139,22 @@ namespace TalsaZo.Tests
                 mainWindow.Dispose();
             });
             Assert.Equal(new[] { "listed", "mailed", "untagged" }, reports.Single().Rows.Select(r => r["email"].ToString().Split('@')[0]).OrderBy(s => s));
-            Assert.Equal(new[] { "Listed, A Student No: 4300000000002: This student will not receive an email as he/she is blacklisted",
+            Assert.Equal(new[] { "Listed, A Student No: " + StudNo(43, 2) + ": This student will not receive an email as he/she is blacklisted",
                                  "Task Complete: If you did not see any errors then the process was successfully completed." }, Ui.Messages);
-            string mail = Mails().Single(m => m.Contains("mailed@student.example"));
-            Assert.Contains("ExamResult_.pdf", mail);
+            string mail = Mails().Single(m => m.Contains("To: mailed@student.example"));
+            Assert.Contains("Subject: ExamResult_       (Student Number: " + StudNo(43, 1) + ")", mail);
+            Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(Attachment(mail, "ExamResult_.pdf"), 0, 4));
+            Assert.DoesNotContain(Mails(), m => m.Contains("listed@") || m.Contains("untagged@"));
         }
 
         [Fact]
         public void StatisticsShowEachReportExportItToExcelAndCopyIt()
         {
             AddClass(44, "Counter", "44011", 440001, "04E");
-            AddStudent(4400000000001, "Passer", 44, 440001, "04E");
-            AddStudent(4400000000002, "Absentee", 44, 440001, "04E");
-            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET FinalMark = 65, PassIndicator = '01' WHERE RefIdStudSubj = 4400000000001");
-            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET PassIndicator = '07' WHERE RefIdStudSubj = 4400000000002");
+            AddStudent(StudNo(44, 1), "Passer", 44, 440001, "04E");
+            AddStudent(StudNo(44, 2), "Absentee", 44, 440001, "04E");
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET FinalMark = 65, PassIndicator = '01' WHERE RefIdStudSubj = @p0", StudNo(44, 1));
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET PassIndicator = '07' WHERE RefIdStudSubj = @p0", StudNo(44, 2));
             string strWorkbook = "C:\\Velnovio\\TextFiles\\StudStats-" + DateTime.Now.Year + "-04E-Head_Count_Course.xlsx";
             Ui.Messages.Clear();
             Dictionary<string, List<string>> reports = new Dictionary<string, List<string>>();
@@ -203,7 +205,60 @@ namespace TalsaZo.Tests
             Assert.StartsWith("EXCEL.EXE", WaitForStandInLog(iStandInLog));
         }
 
+        [Fact]
+        public void RegistrationControlListOfADayIsShownMailedAsProofOfRegistrationAndExported()
+        {
+            AddClass(45, "Registrar", "45011", 450001, "06B");
+            AddStudent(StudNo(45, 1), "Enrolled", 45, 450001, "06B");
+            AddStudent(StudNo(45, 2), "Nomail", 45, 450001, "06B");
+            AddStudent(StudNo(45, 3), "Cancelled", 45, 450001, "06B");
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET RegistrationDate = '2026-03-02' WHERE RefIdCourseSubj = 450001");
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentInformation SET StudEmail = '-' WHERE StudentNo = @p0", StudNo(45, 2));
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET SubjectStatus = 'Cancelled' WHERE StudentNo = @p0", StudNo(45, 3));
+            string strWorkbook = "C:\\Velnovio\\TextFiles\\RegistrationControlList-" + DateTime.Now.Year + "-06B-20260302.xlsx";
+            Ui.Messages.Clear();
+            List<ShownReport> reports = null, proofs = null;
+            Exception openWorkbook = null;
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Program.Invoke(mainWindow, "mnuSubjectRegistrationControlListPerDay_Click", null, EventArgs.Empty);
+                Form form = mainWindow.MdiChildren.Single();
+                Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "06B";
+                Ui.Field<DateTimePicker>(form, "dtpFromDate").Value = new DateTime(2026, 3, 2);
+                reports = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
+                TabControl tabs = Ui.Field<TabControl>(form, "TabControl1");
+                tabs.SelectedIndex = 1;
+                Ui.Field<RadioButton>(form, "rbtnEmailToStudent").Checked = true;
+                proofs = WatchReports(() => Ui.Field<Button>(form, "btnEmailProofOfRegistration").PerformClick());
+                tabs.SelectedIndex = 0;
+                try { Ui.Field<Button>(form, "btnExportToExcel").PerformClick(); }
+                catch (Exception ex) { openWorkbook = ex; }
+                mainWindow.Dispose();
+            });
+            ShownReport report = reports.Single();
+            Assert.Equal(@"C:\Velnovio\LocalReports\rptRegistrationControlList.rdlc", report.Path);
+            Assert.Equal(new[] { "Cancelled Cancelled False", "Enrolled Active True", "Nomail Active True" },
+                report.Rows.Select(r => r["Surname"] + " " + r["SubjectStatus"] + " " + (r["TagStud"] is DBNull ? false : r["TagStud"])).OrderBy(s => s));
+            Assert.Empty(proofs);
+            Assert.Equal(new[] { "Task Complete: If you did not see any errors then the email was send successfully", ": Task Complete", "Task Complete: Dataset saved to Disc" }, Ui.Messages);
+            Assert.Equal(1, Program.Sql("SELECT COUNT(*) FROM ChilliTemp.dbo.ADMINProofOfRegistration WHERE StudentNo = @p0", StudNo(45, 1)));
+            Assert.Equal(0, Program.Sql("SELECT COUNT(*) FROM ChilliTemp.dbo.ADMINProofOfRegistration WHERE StudentNo <> @p0", StudNo(45, 1)));
+            string mail = Mails().Single(m => m.Contains("To: enrolled@student.example"));
+            Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(Attachment(mail, "Proof_Of_Registration.pdf"), 0, 4));
+            Assert.DoesNotContain(Mails(), m => m.Contains("nomail") || m.Contains("cancelled@"));
+            Assert.IsType<System.ComponentModel.Win32Exception>(openWorkbook);
+            Assert.Contains("Subject 45011", SheetText(strWorkbook));
+        }
+
         // ---- helpers ----
+
+        /// <summary>A 15-digit student number of campus 10, as the program issues them: 1010, year, counter, campus.</summary>
+        static long StudNo(int n, int i)
+        {
+            return long.Parse("10102026" + (n * 100 + i).ToString("00000") + "10");
+        }
 
         /// <summary>A subject of course 3-digit n with its lecturer 1410000000000nn and class group.</summary>
         static void AddClass(int n, string strLecturer, string strSubjectCode, long iRefIdCourseSubj, string strExamMonth = "11B")
@@ -236,6 +291,16 @@ namespace TalsaZo.Tests
         {
             string folder = System.IO.Path.Combine(Environment.GetEnvironmentVariable("PWD"), "mail", "new");
             return System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder).Select(System.IO.File.ReadAllText).ToList() : new List<string>();
+        }
+
+        /// <summary>The bytes of a mail's attachment of that name (base64, as System.Net.Mail sends it).</summary>
+        static byte[] Attachment(string strMail, string strFileName)
+        {
+            string[] lines = strMail.Replace("\r\n", "\n").Split('\n');
+            int i = Array.FindIndex(lines, l => l.StartsWith("content-disposition: attachment; filename=" + strFileName));
+            Assert.True(i > 0, strFileName + " is not attached");
+            while (lines[i] != "") i++;
+            return Convert.FromBase64String(string.Concat(lines.Skip(i + 1).TakeWhile(l => l != "")));
         }
 
         /// <summary>The text of every cell of a workbook's first sheet.</summary>
