@@ -40,7 +40,6 @@ namespace TalsaZo
     public class frmClassGroupsAdd : frmPageUnderConstruction { }
     public class frmMoveStudents : frmPageUnderConstruction { }
     public class frmViewBlacklistedStudents : frmPageUnderConstruction { }
-    public class frmStudentCardCapturePhoto : frmPageUnderConstruction { }
     public class frmStudentCardTestCamera : frmPageUnderConstruction { }
     public class frmTestAdd : frmPageUnderConstruction { }
     public class frmAssignStudentsToMarksheets : frmPageUnderConstruction { }

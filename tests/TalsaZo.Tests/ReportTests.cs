@@ -252,6 +252,56 @@ namespace TalsaZo.Tests
             Assert.Contains("Subject 45011", SheetText(strWorkbook));
         }
 
+        [Fact]
+        public void StudentCardCapturesAPictureFileAsPhotoAndReprintsTheCardsOfACaptureDate()
+        {
+            AddClass(46, "Photographer", "46011", 460001);
+            AddStudent(StudNo(46, 1), "Pictured", 46, 460001);
+            string strPicture = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "student-card-" + Guid.NewGuid().ToString("N") + ".jpg");
+            using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(600, 800))
+            {
+                picture.Save(strPicture, System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            Ui.Messages.Clear();
+            List<ShownReport> captured = null, reprinted = null;
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Program.Invoke(mainWindow, "mnuStudentCardCapturePhoto_Click", null, EventArgs.Empty);
+                Form form = mainWindow.MdiChildren.Single();
+                Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
+                Button btnPrintCard = Ui.Field<Button>(form, "btnPrintCard");
+                btnPrintCard.PerformClick();
+                FindStudent = StudNo(46, 1).ToString();
+                WatchReports(() => Ui.Field<Button>(form, "btnSearchStudent").PerformClick());
+                btnPrintCard.PerformClick();
+                Ui.Field<TextBox>(form, "txtFilePath").Text = strPicture;
+                captured = WatchReports(() => btnPrintCard.PerformClick());
+
+                Program.Invoke(mainWindow, "mnuStudentCardReprint_Click", null, EventArgs.Empty);
+                form = mainWindow.MdiChildren.Single();
+                Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
+                Ui.Field<RadioButton>(form, "rbtnCaptureDate").Checked = true;
+                Ui.Field<ComboBox>(form, "cboCardType").SelectedItem = "A4-Paper";
+                reprinted = WatchReports(() => Ui.Field<Button>(form, "btnPrintCard").PerformClick());
+                mainWindow.Dispose();
+            });
+            System.IO.File.Delete(strPicture);
+            Assert.Equal(new[] { "No Student Selected: Please select a student", "No Photo: The student has no photo yet: pick a picture file" }, Ui.Messages);
+            ShownReport card = captured.Single();
+            Assert.Equal(@"C:\Velnovio\LocalReports\rptStudentCard.rdlc", card.Path);
+            DataRow row = card.Rows.Single();
+            Assert.Equal("Pictured, A", row["StudSurname"]);
+            Assert.Equal("Velnovio College", row["CollegeName"]);
+            using (System.Drawing.Image photo = System.Drawing.Image.FromStream(new System.IO.MemoryStream((byte[])row["StudPhoto"])))
+            {
+                Assert.Equal(new System.Drawing.Size(300, 400), photo.Size);
+            }
+            card = reprinted.Single();
+            Assert.Equal(@"C:\Velnovio\LocalReports\rptStudentCard_A4page.rdlc", card.Path);
+            Assert.Contains(card.Rows, r => r["StudSurname"].Equals("Pictured, A"));
+        }
+
         // ---- helpers ----
 
         /// <summary>A 15-digit student number of campus 10, as the program issues them: 1010, year, counter, campus.</summary>
@@ -333,6 +383,9 @@ namespace TalsaZo.Tests
             public List<DataRow> Rows;
         }
 
+        /// <summary>The student number that WatchReports looks up in the student search, once.</summary>
+        static string FindStudent;
+
         /// <summary>What WatchReports types into the program's input boxes, by their title.</summary>
         static readonly Dictionary<string, string> Answers = new Dictionary<string, string>
         {
@@ -356,6 +409,13 @@ namespace TalsaZo.Tests
                     {
                         form.Controls.OfType<TextBox>().Single().Text = Answers[form.Text];
                         form.DialogResult = DialogResult.OK;
+                    }
+                    frmStudentSearch search = form as frmStudentSearch;
+                    if (search != null && search.Visible && FindStudent != null && !Ui.Field<Timer>(search, "Timer1").Enabled)
+                    {
+                        Ui.Field<TextBox>(search, "txtStudNoQuickLoad").Text = FindStudent;
+                        FindStudent = null;
+                        Program.Invoke(search, "btnNext_Click", null, EventArgs.Empty);
                     }
                     frmReportViewer viewer = form as frmReportViewer;
                     if (viewer != null && viewer.Visible)
