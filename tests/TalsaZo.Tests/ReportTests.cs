@@ -27,15 +27,32 @@ namespace TalsaZo.Tests
                 Program.Invoke(mainWindow, "mnuProvisionalFinalMarksView_Click", null, EventArgs.Empty);
                 Form form = mainWindow.MdiChildren.Single();
                 Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
-                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
+                ComboBox cboExamMonth = Ui.Field<ComboBox>(form, "cboExamMonth");
+                cboExamMonth.SelectedIndex = cboExamMonth.Items.IndexOf("");
+                cboExamMonth.SelectedItem = "11B";
                 reports = WatchReports(() => Ui.Field<Button>(form, "btnPrintReport").PerformClick());
                 mainWindow.Dispose();
             });
-            Assert.Empty(Ui.Messages);
+            Assert.StartsWith("Error Extracting Marksheets: ", Ui.Messages.Single());
             ShownReport report = reports.Single();
             Assert.Equal(@"C:\Velnovio\LocalReports\rptExamMarkSheet.rdlc", report.Path);
             Assert.Equal(new[] { "3900000000001 0001015800081 55 125", "3900000000002 X123456789012 70 125" },
                 report.Rows.Select(r => r["StudentID"] + " " + r["MarksheetID"] + " " + r["ProvExamMark"] + " " + r["MarkSheetTotal"]).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void DataCaptureStatusTellsWhereTheLecturersCaptureStatusIsShown()
+        {
+            string strText = null;
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Program.Invoke(mainWindow, "mnuAttendanceReportConfirmDataCaptured_Click", null, EventArgs.Empty);
+                strText = Ui.Field<TextBox>(mainWindow.MdiChildren.Single(), "txtDisplay").Text;
+                mainWindow.Dispose();
+            });
+            Assert.Contains("> Class Registers and Absentees", strText);
+            Assert.Contains("> Report Type: 0 = Ten-week register", strText);
         }
 
         [Fact]
@@ -143,7 +160,7 @@ namespace TalsaZo.Tests
                                  "Task Complete: If you did not see any errors then the process was successfully completed." }, Ui.Messages);
             string mail = Mails().Single(m => m.Contains("To: mailed@student.example"));
             Assert.Contains("Subject: ExamResult_       (Student Number: " + StudNo(43, 1) + ")", mail);
-            Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(Attachment(mail, "ExamResult_.pdf"), 0, 4));
+            AssertWholePdf(Attachment(mail, "ExamResult_.pdf"));
             Assert.DoesNotContain(Mails(), m => m.Contains("listed@") || m.Contains("untagged@"));
         }
 
@@ -246,7 +263,7 @@ namespace TalsaZo.Tests
             Assert.Equal(1, Program.Sql("SELECT COUNT(*) FROM ChilliTemp.dbo.ADMINProofOfRegistration WHERE StudentNo = @p0", StudNo(45, 1)));
             Assert.Equal(0, Program.Sql("SELECT COUNT(*) FROM ChilliTemp.dbo.ADMINProofOfRegistration WHERE StudentNo <> @p0", StudNo(45, 1)));
             string mail = Mails().Single(m => m.Contains("To: enrolled@student.example"));
-            Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(Attachment(mail, "Proof_Of_Registration.pdf"), 0, 4));
+            AssertWholePdf(Attachment(mail, "Proof_Of_Registration.pdf"));
             Assert.DoesNotContain(Mails(), m => m.Contains("nomail") || m.Contains("cancelled@"));
             Assert.IsType<System.ComponentModel.Win32Exception>(openWorkbook);
             Assert.Contains("Subject 45011", SheetText(strWorkbook));
@@ -351,6 +368,13 @@ namespace TalsaZo.Tests
             Assert.True(i > 0, strFileName + " is not attached");
             while (lines[i] != "") i++;
             return Convert.FromBase64String(string.Concat(lines.Skip(i + 1).TakeWhile(l => l != "")));
+        }
+
+        static void AssertWholePdf(byte[] pdf)
+        {
+            string strPdf = System.Text.Encoding.ASCII.GetString(pdf);
+            Assert.StartsWith("%PDF-", strPdf);
+            Assert.EndsWith("%%EOF", strPdf.TrimEnd());
         }
 
         /// <summary>The text of every cell of a workbook's first sheet.</summary>
