@@ -51,8 +51,8 @@ namespace TalsaZo.Tests
                 strText = Ui.Field<TextBox>(mainWindow.MdiChildren.Single(), "txtDisplay").Text;
                 mainWindow.Dispose();
             });
-            Assert.Contains("> Class Registers and Absentees", strText);
-            Assert.Contains("> Report Type: 0 = Ten-week register", strText);
+            Assert.Contains("   > Class Registers and Absentees" + Environment.NewLine + "   > Report Type: 0 = Ten-week register", strText);
+            Assert.Contains("to view the capture status of each lecturer.", strText);
         }
 
         [Fact]
