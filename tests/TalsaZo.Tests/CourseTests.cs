@@ -1,0 +1,130 @@
+// Tests of the course jobs of the Courses menu: course subjects, exam dates, class groups,
+// Moodle files and test weightings, each run from the main window as a user reaches it.
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TalsaZo.Tests
+{
+    public class CourseTests
+    {
+        /// <summary>Opens the form that a menu item of the main window opens.</summary>
+        private static Form OpenFromMenu(frmMDI mainWindow, string strMenuHandler)
+        {
+            Program.Invoke(mainWindow, strMenuHandler, null, EventArgs.Empty);
+            Form form = mainWindow.MdiChildren.Single();
+            Tick(form);
+            return form;
+        }
+
+        /// <summary>Runs a form's start-up timer now (if it has one), as its first tick would.</summary>
+        private static void Tick(Form form)
+        {
+            foreach (string strTimer in new[] { "timer1", "Timer1" })
+            {
+                if (form.GetType().GetField(strTimer, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance) == null) continue;
+                Ui.Field<Timer>(form, strTimer).Enabled = false;
+                Program.Invoke(form, strTimer + "_Tick", null, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Acts on the first open form of type T once it is shown, from a timer, so that a test gets
+        /// past the ShowDialog that opened it; the action closes it or leaves it for the user.
+        /// </summary>
+        private static void WhenShown<T>(Action<T> action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 300 };
+            timer.Tick += (sender, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                action(form);
+            };
+            timer.Start();
+        }
+
+        private static void Choose(ComboBox comboBox, string strItem)
+        {
+            comboBox.SelectedIndex = comboBox.Items.IndexOf(strItem);
+        }
+
+        private static void AddSubject(string strCourseCode, string strSubjectCode, string strSubjectDescription, int iSubjectLevel)
+        {
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.CourseInformation (RefIdCourseSubj, CourseType, CourseCode, CourseDescription, CourseLevel, "
+                + "SubjectsRequiredForCertification, SubjectType, SubjectCode, SubjectDescription, ShortDescription, SubjectLevel, CompulsarySubject, "
+                + "SubjectPassMark, SubjectExpireDate, FteCredits, YearMarkWeight, IsatMarkWeight, Assesment1Weight, Assesment2Weight) "
+                + "VALUES (@p0, 'Skills', @p1, 'Office Administration', 3, '4', 'Core', @p2, @p3, 'OFFAD', @p4, 'Optional', '50', '2099-12-31', 1, '40', '60', '20', '20')",
+                long.Parse(DateTime.Now.ToString("yyMMddHHmmssfff")) * 100 + 10, strCourseCode, strSubjectCode, strSubjectDescription, iSubjectLevel);
+        }
+
+        [Fact]
+        public void AddCourseSubjectSavesEachSubjectOfACourse()
+        {
+            Ui.Messages.Clear();
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Form form = OpenFromMenu(mainWindow, "mnuCoursesSubjectsAdd_Click");
+                Choose(Ui.Field<ComboBox>(form, "cboCourseType"), "Skills");
+                Ui.Field<TextBox>(form, "txtCourseCode").Text = "ADD15";
+                Ui.Field<TextBox>(form, "txtCourseDescription").Text = "hospitality management";
+                Ui.Field<TextBox>(form, "txtCourseLevel").Text = "4";
+                Ui.Field<TextBox>(form, "txtSubjectsRequiredForCertification").Text = "3";
+                Ui.Field<RadioButton>(form, "rbtnClearSubjectDataOnly").Checked = true;
+                foreach (string strSubject in new[] { "A15", "B15" })
+                {
+                    Ui.Field<TextBox>(form, "txtSubjCode").Text = strSubject;
+                    Ui.Field<TextBox>(form, "txtSubDescription").Text = "kitchen practice " + strSubject;
+                    Ui.Field<TextBox>(form, "txtSubjLevel").Text = "4";
+                    Ui.Field<TextBox>(form, "txtShortDescription").Text = "kit" + strSubject;
+                    Ui.Field<TextBox>(form, "txtFteCredits").Text = "12";
+                    Ui.Field<TextBox>(form, "txtSubjectExpireDate").Text = "2030-12-31";
+                    Choose(Ui.Field<ComboBox>(form, "cboSubjectType"), "Practical");
+                    Choose(Ui.Field<ComboBox>(form, "cboCompulsarySubject"), "Compulsary");
+                    Ui.Field<TextBox>(form, "txtPassMark").Text = "50";
+                    Ui.Field<Button>(form, "btnSaveData").PerformClick();
+                }
+                // The course stays on the form; an empty subject code is refused.
+                Ui.Field<Button>(form, "btnSaveData").PerformClick();
+                mainWindow.Dispose();
+            });
+            Assert.Equal(new[] { "Task Completed: Subject Saved", "Task Completed: Subject Saved", "No Subject Code: Please enter a Subject code" }, Ui.Messages);
+            Assert.Equal(2L, Convert.ToInt64(Program.Sql("SELECT COUNT(DISTINCT RefIdCourseSubj) FROM ChilliCollegeInfo.dbo.CourseInformation WHERE CourseCode = 'ADD15' AND CourseDescription = 'Hospitality Management' AND RefIdCourseSubj % 100 = 10")));
+            Assert.Equal("Kitchen Practice B15|KITB15", Program.Sql("SELECT SubjectDescription + '|' + ShortDescription FROM ChilliCollegeInfo.dbo.CourseInformation WHERE SubjectCode = 'B15'"));
+        }
+
+        [Fact]
+        public void EditSubjectSavesTestWeightingsThatMakeUpTheYearMark()
+        {
+            AddSubject("EDT16", "A16", "Business Communication", 3);
+            AddSubject("EDT16", "B16", "Business Calculations", 3);
+            Ui.Messages.Clear();
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Form view = OpenFromMenu(mainWindow, "mnuCoursesSubjectsEdit_Click");
+                Choose(Ui.Field<ComboBox>(view, "cboCourseType"), "Skills");
+                Choose(Ui.Field<ComboBox>(view, "cboCourseLevel"), "3");
+                Ui.Field<TextBox>(view, "txtSearchSubjCode").Text = "B16";
+                WhenShown<frmCoursesEdit>(edit =>
+                {
+                    Tick(edit);
+                    Ui.Field<TextBox>(edit, "txtWeight1").Text = "10";
+                    Ui.Field<Button>(edit, "btnSaveChangesToThisRecord").PerformClick();
+                    Ui.Field<TextBox>(edit, "txtWeight2").Text = "30";
+                    Ui.Field<TextBox>(edit, "txtAssesDescription2").Text = "Project";
+                    Ui.Field<Button>(edit, "btnSaveChangesToThisRecord").PerformClick();
+                });
+                Ui.Field<Button>(view, "btnEditSubject").PerformClick();
+                mainWindow.Dispose();
+            });
+            Assert.Equal(new[] { "Invalid Weighting: Your test (1-7) weights do not match the yearmark weighting", "Task Completed: Course Subject Data Saved" }, Ui.Messages);
+            Assert.Equal("10|30|Project|40", Program.Sql("SELECT Assesment1Weight + '|' + Assesment2Weight + '|' + Assesment2Description + '|' + Assesment8Weight FROM ChilliCollegeInfo.dbo.CourseInformation WHERE SubjectCode = 'B16'"));
+            Assert.Equal("20", Program.Sql("SELECT Assesment1Weight FROM ChilliCollegeInfo.dbo.CourseInformation WHERE SubjectCode = 'A16'"));
+        }
+    }
+}
