@@ -331,7 +331,7 @@ CREATE TABLE CourseInformation
     , SubjectEntryRequirement5                 varchar(255)
     , SubjectEntryRequirement6                 varchar(255)
     , MaxPeriodsPerWeek                        varchar(50)
-    , CrseSubjWeightPerSubjectType             float
+    , CrseSubjWeightPerSubjectType             float DEFAULT 0
     , Assesment1Description                    varchar(255)
     , Assesment1Weight                         varchar(50)
     , Assesment2Description                    varchar(255)
@@ -356,7 +356,7 @@ CREATE TABLE CourseInformation
     , DhetYearmarkPaperNo                      varchar(50)
     , DhetIsatPaperCode                        varchar(50)
     , DhetIsatPaperNo                          varchar(50)
-    , FteCredits                               float
+    , FteCredits                               float DEFAULT 0
     , UnitStandardCredits                      float
     , UnitStandardDays                         float
     , UnitStandardHours                        float

@@ -31,8 +31,8 @@ namespace TalsaZo.Tests
         }
 
         /// <summary>
-        /// Acts on the first open form of type T once it is shown, from a timer, so that a test gets
-        /// past the ShowDialog that opened it; the action closes it or leaves it for the user.
+        /// Acts on the first open form of type T once it is shown, from a timer, then closes it if
+        /// the action left it open, so that a test gets past the ShowDialog that opened it.
         /// </summary>
         private static void WhenShown<T>(Action<T> action) where T : Form
         {
@@ -42,7 +42,8 @@ namespace TalsaZo.Tests
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (form == null) return;
                 timer.Stop();
-                action(form);
+                try { action(form); }
+                finally { if (!form.IsDisposed) { form.DialogResult = DialogResult.Cancel; form.Close(); } }
             };
             timer.Start();
         }
@@ -56,8 +57,8 @@ namespace TalsaZo.Tests
         {
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.CourseInformation (RefIdCourseSubj, CourseType, CourseCode, CourseDescription, CourseLevel, "
                 + "SubjectsRequiredForCertification, SubjectType, SubjectCode, SubjectDescription, ShortDescription, SubjectLevel, CompulsarySubject, "
-                + "SubjectPassMark, SubjectExpireDate, FteCredits, YearMarkWeight, IsatMarkWeight, Assesment1Weight, Assesment2Weight) "
-                + "VALUES (@p0, 'Skills', @p1, 'Office Administration', 3, '4', 'Core', @p2, @p3, 'OFFAD', @p4, 'Optional', '50', '2099-12-31', 1, '40', '60', '20', '20')",
+                + "SubjectPassMark, SubjectExpireDate, FteCredits, UnitStandardCredits, UnitStandardHours, UnitStandardDays, YearMarkWeight, IsatMarkWeight, Assesment1Weight, Assesment2Weight, Assesment3Weight, Assesment4Weight, Assesment5Weight, Assesment6Weight, Assesment7Weight) "
+                + "VALUES (@p0, 'Skills', @p1, 'Office Administration', 3, '4', 'Core', @p2, @p3, 'OFFAD', @p4, 'Optional', '50', '2099-12-31', 1, 0, 0, 0, '40', '60', '20', '20', '0', '0', '0', '0', '0')",
                 long.Parse(DateTime.Now.ToString("yyMMddHHmmssfff")) * 100 + 10, strCourseCode, strSubjectCode, strSubjectDescription, iSubjectLevel);
         }
 
@@ -125,6 +126,50 @@ namespace TalsaZo.Tests
             Assert.Equal(new[] { "Invalid Weighting: Your test (1-7) weights do not match the yearmark weighting", "Task Completed: Course Subject Data Saved" }, Ui.Messages);
             Assert.Equal("10|30|Project|40", Program.Sql("SELECT Assesment1Weight + '|' + Assesment2Weight + '|' + Assesment2Description + '|' + Assesment8Weight FROM ChilliCollegeInfo.dbo.CourseInformation WHERE SubjectCode = 'B16'"));
             Assert.Equal("20", Program.Sql("SELECT Assesment1Weight FROM ChilliCollegeInfo.dbo.CourseInformation WHERE SubjectCode = 'A16'"));
+        }
+
+        [Fact]
+        public void ImportSubjectsCopiesTheTaggedExamDatesIntoCourseSubjects()
+        {
+            string strExamMonth = DateTime.Now.Year + "06";
+            foreach (string strSubject in new[] { "E17A", "E17B" })
+            {
+                Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.ExamDates (ExamMonth, CourseType, CourseCode, CourseDescription, CourseLevel, SubjectsRequiredForCertification, "
+                    + "SubjectType, SubjectCode, SubjectDescription, SubjectLevel, CompulsarySubject, SubjectPassMark, SubjectCondoneMark, SubjectExpireDate, PaperNames1, PaperCodes1) "
+                    + "VALUES (@p0, 'Nated-Business', 'N17', 'Marketing Management N6', 6, '4', 'Theory', @p1, @p2, 6, 'Optional', '40', 38, '2099-12-31', 'Term Mark', 'TM')",
+                    strExamMonth, strSubject, "Marketing Subject " + strSubject);
+            }
+            Ui.Messages.Clear();
+            bool blImportShownInReport = true;
+            int iRowsInReport = 0;
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                Form form = OpenFromMenu(mainWindow, "mnuReportsViewExamDates_Click");
+                Choose(Ui.Field<ComboBox>(form, "cboCourseType"), "Nated-Business");
+                Choose(Ui.Field<ComboBox>(form, "cboCourseLevel"), "6");
+                Choose(Ui.Field<ComboBox>(form, "cboExamMonth"), strExamMonth);
+                blImportShownInReport = Ui.Field<Button>(form, "btnImportSubjects").Visible;
+                iRowsInReport = Ui.Field<DataGridView>(form, "DataGridView1").Rows.Count;
+
+                form = OpenFromMenu(mainWindow, "mnuCoursesSubjectsImport_Click");
+                Choose(Ui.Field<ComboBox>(form, "cboCourseType"), "Nated-Business");
+                Choose(Ui.Field<ComboBox>(form, "cboCourseLevel"), "6");
+                Choose(Ui.Field<ComboBox>(form, "cboExamMonth"), strExamMonth);
+                Ui.Field<Button>(form, "btnTagAll").PerformClick();
+                Ui.Field<Button>(form, "btnImportSubjects").PerformClick();
+
+                // An NCV subject needs a short description typed in first.
+                Choose(Ui.Field<ComboBox>(form, "cboCourseType"), "NCV");
+                Ui.Field<TextBox>(form, "txtShortDescription").Text = "";
+                Ui.Field<Button>(form, "btnImportSubjects").PerformClick();
+                mainWindow.Dispose();
+            });
+            Assert.False(blImportShownInReport);
+            Assert.Equal(2, iRowsInReport);
+            Assert.Equal("Task Complete: Subject Imported", Ui.Messages[0]);
+            Assert.StartsWith("No short description supplied: Please supply a short description", Ui.Messages[1]);
+            Assert.Equal(2L, Convert.ToInt64(Program.Sql("SELECT COUNT(DISTINCT RefIdCourseSubj) FROM ChilliCollegeInfo.dbo.CourseInformation WHERE CourseCode = 'N17' AND SubjectLevel = 6 AND ShortDescription = 'X' AND DhetYearmarkPaperCode = 'TM'")));
         }
     }
 }
