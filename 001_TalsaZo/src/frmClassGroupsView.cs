@@ -759,12 +759,13 @@ namespace TalsaZo
 			// shown, instead of on every tick.
 			this.Timer1.Enabled = false;
 			
-			// Edit stays hidden and disabled unless the current record key, as a string, matches
+			// Edit and Restore stay hidden and disabled unless the current record key, as a string, matches
 			// this fixed value exactly.
 			if (clsProgramVariables.guidDataRecordPrimkey.ToString() == "4c33ecac-ddea-e211-93f0-1cc1de6d4e2d")
 			{
 				btnEditClassGroup.Enabled = true;
 				btnEditClassGroup.Visible = true;
+				btnRestoreStudentsToOriginalGroup.Visible = true;
 			}
 			
 			

@@ -63,5 +63,4 @@ namespace TalsaZo
     public class frmManuallyCaptureFinalMark : frmPageUnderConstruction { }
     public class frmAddAlternativeExamIdNo : frmPageUnderConstruction { }
     public class frmStudentDocumentsUpload : frmPageUnderConstruction { }
-    public class frmClassGroupEdit : frmPageUnderConstruction { }
 }

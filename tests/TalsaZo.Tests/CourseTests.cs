@@ -48,7 +48,7 @@ namespace TalsaZo.Tests
             timer.Start();
         }
 
-        private static void Choose(ComboBox comboBox, string strItem)
+        private static void Choose(ComboBox comboBox, object strItem)
         {
             comboBox.SelectedIndex = comboBox.Items.IndexOf(strItem);
         }
@@ -170,6 +170,61 @@ namespace TalsaZo.Tests
             Assert.Equal("Task Complete: Subject Imported", Ui.Messages[0]);
             Assert.StartsWith("No short description supplied: Please supply a short description", Ui.Messages[1]);
             Assert.Equal(2L, Convert.ToInt64(Program.Sql("SELECT COUNT(DISTINCT RefIdCourseSubj) FROM ChilliCollegeInfo.dbo.CourseInformation WHERE CourseCode = 'N17' AND SubjectLevel = 6 AND ShortDescription = 'X' AND DhetYearmarkPaperCode = 'TM'")));
+        }
+
+        /// <summary>A lecturer, a room, two classes of one group for subject S18 and a student in one of them.</summary>
+        private static void AddClassGroupData(int iYear)
+        {
+            for (int i = 1; i <= 2; i++)
+            {
+                Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StaffInformation (RefIdColStaff, CampusDeployedAt, StaffNumber, Surname) VALUES (@p0, 10, @p1, 'Lecturer')", 1800 + i, "L18-" + i);
+                Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.Classrooms (RefIdClassRoom, CampusCode, RoomNo) VALUES (@p0, 10, @p1)", 1800 + i, "R18-" + i);
+            }
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.CourseInformation (RefIdCourseSubj, CourseType, CourseCode, CourseDescription, CourseLevel, SubjectCode, SubjectDescription, SubjectLevel, SubjectExpireDate) "
+                + "VALUES (1818, 'Nated-Business', 'N18', 'Public Management N5', 5, 'S18', 'Public Administration', 5, '2099-12-31')");
+            foreach (string strPeriod in new[] { "1A", "1B" })
+            {
+                Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.ClassGroups (RefIdClassGroup, CampusCode, RegistrationYear, ExamMonth, RefIdCourseSubj, SubjectCode, ClassGroupName, ClassPeriod, RefIdColStaff, RefIdClassRoom, ClassCapacity, ClassUtilization) "
+                    + "VALUES (@p0, 10, @p1, '06B', 1818, 'S18', 'PUB18', @p2, 1801, 1801, '40', '40')", strPeriod == "1A" ? 18001 : 18002, iYear, strPeriod);
+            }
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentSubjects (StudentNo, CampusCode, RegistrationYear, ExamMonth, RefIdCourseSubj, SubjCode, RefIdClassGroup, RefIdColStaff, ClassPeriod, SubjectStatus) "
+                + "VALUES (1800001, 10, @p0, '06B', 1818, 'S18', 18001, 1802, '3H', 'Active')", iYear);
+        }
+
+        [Fact]
+        public void ClassGroupEditSavesTheGroupAndRestoreGivesItsStudentsThatPeriodAndLecturer()
+        {
+            Ui.Messages.Clear();
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                AddClassGroupData(clsProgramVariables.iFinancial_Year);
+                Form view = OpenFromMenu(mainWindow, "mnuCoursesClassGroupEdit_Click");
+                Choose(Ui.Field<ComboBox>(view, "cboCourseType"), "Nated-Business");
+                Choose(Ui.Field<ComboBox>(view, "cboCourseLevel"), "5");
+                Choose(Ui.Field<ComboBox>(view, "cboRegistrationYear"), clsProgramVariables.iFinancial_Year);
+                Choose(Ui.Field<ComboBox>(view, "cboExamMonth"), "06B");
+                DataGridView grid = Ui.Field<DataGridView>(view, "DataGridView1");
+                view.BindingContext[grid.DataSource].Position = grid.Rows.Cast<DataGridViewRow>().First(row => row.Cells["ClassPeriod"].Value.ToString() == "1A").Index;
+                WhenShown<frmClassGroupEdit>(edit =>
+                {
+                    Tick(edit);
+                    Choose(Ui.Field<ComboBox>(edit, "cboPeriod"), "1B");
+                    Ui.Field<Button>(edit, "btnSave").PerformClick();
+                    Choose(Ui.Field<ComboBox>(edit, "cboPeriod"), "2A");
+                    Ui.Field<ComboBox>(edit, "cboLecturer").SelectedValue = 1802L;
+                    Ui.Field<ComboBox>(edit, "cboClassRoom").SelectedValue = 1802L;
+                    Ui.Field<TextBox>(edit, "txtCapacity").Text = "30";
+                    Ui.Field<TextBox>(edit, "txtUtilization").Text = "25";
+                    Ui.Field<Button>(edit, "btnSave").PerformClick();
+                });
+                Ui.Field<Button>(view, "btnEditClassGroup").PerformClick();
+                Ui.Field<Button>(view, "btnRestoreStudentsToOriginalGroup").PerformClick();
+                mainWindow.Dispose();
+            });
+            Assert.Equal(new[] { "Period Already Assigned: Class group PUB18 already has a lecturer in period 1B", "Task Completed: Class Group Updated", "Task Complete: Students restored to Original groups" }, Ui.Messages);
+            Assert.Equal("2A|1802|1802|30|25", Program.Sql("SELECT ClassPeriod + '|' + CAST(RefIdColStaff AS varchar(10)) + '|' + CAST(RefIdClassRoom AS varchar(10)) + '|' + ClassCapacity + '|' + ClassUtilization FROM ChilliCollegeInfo.dbo.ClassGroups WHERE RefIdClassGroup = 18001"));
+            Assert.Equal("2A|1802", Program.Sql("SELECT ClassPeriod + '|' + CAST(RefIdColStaff AS varchar(10)) FROM ChilliCollegeInfo.dbo.StudentSubjects WHERE StudentNo = 1800001"));
         }
     }
 }
