@@ -181,14 +181,14 @@ namespace TalsaZo.Tests
                 Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.Classrooms (RefIdClassRoom, CampusCode, RoomNo) VALUES (@p0, 10, @p1)", 1800 + i, "R18-" + i);
             }
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.CourseInformation (RefIdCourseSubj, CourseType, CourseCode, CourseDescription, CourseLevel, SubjectCode, SubjectDescription, SubjectLevel, SubjectExpireDate) "
-                + "VALUES (1818, 'Nated-Business', 'N18', 'Public Management N5', 5, 'S18', 'Public Administration', 5, '2099-12-31')");
+                + "VALUES (104000000181810, 'Nated-Business', 'N18', 'Public Management N5', 5, 'S18', 'Public Administration', 5, '2099-12-31')");
             foreach (string strPeriod in new[] { "1A", "1B" })
             {
                 Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.ClassGroups (RefIdClassGroup, CampusCode, RegistrationYear, ExamMonth, RefIdCourseSubj, SubjectCode, ClassGroupName, ClassPeriod, RefIdColStaff, RefIdClassRoom, ClassCapacity, ClassUtilization) "
-                    + "VALUES (@p0, 10, @p1, '06B', 1818, 'S18', 'PUB18', @p2, 1801, 1801, '40', '40')", strPeriod == "1A" ? 18001 : 18002, iYear, strPeriod);
+                    + "VALUES (@p0, 10, @p1, '06B', 104000000181810, 'S18', 'PUB18', @p2, 1801, 1801, '40', '40')", strPeriod == "1A" ? 105000000180010 : 105000000180110, iYear, strPeriod);
             }
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentSubjects (StudentNo, CampusCode, RegistrationYear, ExamMonth, RefIdCourseSubj, SubjCode, RefIdClassGroup, RefIdColStaff, ClassPeriod, SubjectStatus) "
-                + "VALUES (1800001, 10, @p0, '06B', 1818, 'S18', 18001, 1802, '3H', 'Active')", iYear);
+                + "VALUES (1800001, 10, @p0, '06B', 104000000181810, 'S18', 105000000180010, 1802, '3H', 'Active')", iYear);
         }
 
         [Fact]
@@ -223,8 +223,44 @@ namespace TalsaZo.Tests
                 mainWindow.Dispose();
             });
             Assert.Equal(new[] { "Period Already Assigned: Class group PUB18 already has a lecturer in period 1B", "Task Completed: Class Group Updated", "Task Complete: Students restored to Original groups" }, Ui.Messages);
-            Assert.Equal("2A|1802|1802|30|25", Program.Sql("SELECT ClassPeriod + '|' + CAST(RefIdColStaff AS varchar(10)) + '|' + CAST(RefIdClassRoom AS varchar(10)) + '|' + ClassCapacity + '|' + ClassUtilization FROM ChilliCollegeInfo.dbo.ClassGroups WHERE RefIdClassGroup = 18001"));
+            Assert.Equal("2A|1802|1802|30|25", Program.Sql("SELECT ClassPeriod + '|' + CAST(RefIdColStaff AS varchar(10)) + '|' + CAST(RefIdClassRoom AS varchar(10)) + '|' + ClassCapacity + '|' + ClassUtilization FROM ChilliCollegeInfo.dbo.ClassGroups WHERE RefIdClassGroup = 105000000180010"));
             Assert.Equal("2A|1802", Program.Sql("SELECT ClassPeriod + '|' + CAST(RefIdColStaff AS varchar(10)) FROM ChilliCollegeInfo.dbo.StudentSubjects WHERE StudentNo = 1800001"));
+        }
+
+        [Fact]
+        public void ImportClassGroupsCopiesTheTaggedGroupsIntoTheNewExamMonth()
+        {
+            Ui.Messages.Clear();
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                int iYear = clsProgramVariables.iFinancial_Year;
+                string[] strGroups = { "ENG19A", "ENG19Z", "EXMS19" };
+                for (int i = 0; i < strGroups.Length; i++)
+                {
+                    Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.ClassGroups (RefIdClassGroup, CampusCode, RegistrationYear, ExamMonth, RefIdCourseSubj, SubjectCode, ClassGroupName, ClassPeriod, RefIdColStaff, RefIdClassRoom, ClassCapacity, ClassUtilization) "
+                        + "VALUES (@p0, 10, @p1, '11E', 104000000191910, 'S19', @p2, '2B', 1901, 1901, '35', '30')", 105000000190010 + i * 100, iYear, strGroups[i]);
+                }
+                Form form = OpenFromMenu(mainWindow, "mnuImportClassGroupFromPreviousTerm_Click");
+                Choose(Ui.Field<ComboBox>(form, "cboYear"), iYear);
+                Choose(Ui.Field<ComboBox>(form, "cboExamMonth"), "11E");
+                Choose(Ui.Field<ComboBox>(form, "cboImportYear"), iYear + 1);
+                // Nothing is imported while the target exam month is a separator.
+                Choose(Ui.Field<ComboBox>(form, "cboImportExamMonth"), "");
+                Ui.Field<Button>(form, "btnImportData").PerformClick();
+                Choose(Ui.Field<ComboBox>(form, "cboImportExamMonth"), "04E - Nated Engineering Studies");
+                Ui.Field<Button>(form, "btnTagCreatedGroups").PerformClick();
+                Ui.Field<Button>(form, "btnTagMasterGroup").PerformClick();
+                Ui.Field<Button>(form, "btnImportData").PerformClick();
+                mainWindow.Dispose();
+            });
+            Assert.Equal(new[] { "Task Complete: User Groups have been tagged", "Task Complete: Master subjects have been tagged", "Task Complete: Class Groups Imported to new Exam Month" },
+                Ui.Messages.Where(strMessage => strMessage.StartsWith("Task Complete")));
+            // The lecturer of a class group is reset (master groups keep theirs); the exam group was not tagged.
+            string strCopies = "SELECT COUNT(*) FROM ChilliCollegeInfo.dbo.ClassGroups WHERE ExamMonth = '04E' AND SubjectCode = 'S19' AND ClassPeriod = '2B' AND RefIdClassRoom = 1901 AND ClassCapacity = '35' ";
+            Assert.Equal(1L, Convert.ToInt64(Program.Sql(strCopies + "AND ClassGroupName = 'ENG19A' AND RefIdColStaff = 141000000000105")));
+            Assert.Equal(1L, Convert.ToInt64(Program.Sql(strCopies + "AND ClassGroupName = 'ENG19Z' AND RefIdColStaff = 1901")));
+            Assert.Equal(2L, Convert.ToInt64(Program.Sql("SELECT COUNT(*) FROM ChilliCollegeInfo.dbo.ClassGroups WHERE ExamMonth = '04E' AND SubjectCode = 'S19'")));
         }
     }
 }
