@@ -11,7 +11,8 @@ namespace TalsaZo
     /// <summary>
     /// Writes the Moodle upload files for the selected campus, year and exam month under
     /// C:\Velnovio\TextFiles\: one course per class group (in the given Moodle category), and one
-    /// user per enrolled student with the class groups as that user's courses.
+    /// user per enrolled student with the class groups as that user's courses. A class group has a
+    /// ClassGroups row for each of its periods, so each query keeps one row per group.
     /// </summary>
     internal class clsMoodleCsvFiles
     {
@@ -27,7 +28,7 @@ namespace TalsaZo
                 string strFileSuffix = SelectedCampusCode + "_" + SelectedYear + "_" + SelectedExmMnth + ".csv";
                 string strDatabase = clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.";
 
-                DataTable tblCourses = ReadTable("SELECT ClassGroups.ClassGroupName, CourseInformation.SubjectDescription "
+                DataTable tblCourses = ReadTable("SELECT DISTINCT ClassGroups.ClassGroupName, CourseInformation.SubjectDescription "
                     + "FROM " + strDatabase + "ClassGroups INNER JOIN " + strDatabase + "CourseInformation "
                     + "ON ClassGroups.RefIdCourseSubj = CourseInformation.RefIdCourseSubj "
                     + "WHERE ClassGroups.CampusCode = @CampusCode AND ClassGroups.RegistrationYear = @RegistrationYear AND ClassGroups.ExamMonth = @ExamMonth "
@@ -39,7 +40,7 @@ namespace TalsaZo
                 }
                 File.WriteAllLines(@"C:\Velnovio\TextFiles\MoodleCourses_" + strFileSuffix, lstCourseLines);
 
-                DataTable tblUsers = ReadTable("SELECT StudentInformation.StudentNo, StudentInformation.FirstName, StudentInformation.Surname, StudentInformation.StudEmail, ClassGroups.ClassGroupName "
+                DataTable tblUsers = ReadTable("SELECT DISTINCT StudentInformation.StudentNo, StudentInformation.FirstName, StudentInformation.Surname, StudentInformation.StudEmail, ClassGroups.ClassGroupName "
                     + "FROM " + strDatabase + "StudentSubjects INNER JOIN " + strDatabase + "StudentInformation ON StudentSubjects.StudentNo = StudentInformation.StudentNo "
                     + "INNER JOIN " + strDatabase + "ClassGroups ON StudentSubjects.RefIdClassGroup = ClassGroups.RefIdClassGroup "
                     + "WHERE StudentSubjects.CampusCode = @CampusCode AND StudentSubjects.RegistrationYear = @RegistrationYear AND StudentSubjects.ExamMonth = @ExamMonth "

@@ -262,5 +262,43 @@ namespace TalsaZo.Tests
             Assert.Equal(1L, Convert.ToInt64(Program.Sql(strCopies + "AND ClassGroupName = 'ENG19Z' AND RefIdColStaff = 1901")));
             Assert.Equal(2L, Convert.ToInt64(Program.Sql("SELECT COUNT(*) FROM ChilliCollegeInfo.dbo.ClassGroups WHERE ExamMonth = '04E' AND SubjectCode = 'S19'")));
         }
+
+        [Fact]
+        public void MoodleFilesListEachClassGroupOnceAndEachStudentWithTheirGroups()
+        {
+            Ui.Messages.Clear();
+            string strSuffix = null;
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                int iYear = clsProgramVariables.iFinancial_Year;
+                strSuffix = "10_" + iYear + "_05S.csv";
+                Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.CourseInformation (RefIdCourseSubj, CourseType, CourseCode, SubjectCode, SubjectDescription, SubjectExpireDate) VALUES (104000000202010, 'Skills', 'K20', 'S20', 'Welding Practice', '2099-12-31')");
+                string[] strGroups = { "MDL20A", "MDL20A", "MDL20B" };
+                for (int i = 0; i < strGroups.Length; i++)
+                {
+                    Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.ClassGroups (RefIdClassGroup, CampusCode, RegistrationYear, ExamMonth, RefIdCourseSubj, SubjectCode, ClassGroupName, ClassPeriod) "
+                        + "VALUES (@p0, 10, @p1, '05S', 104000000202010, 'S20', @p2, @p3)", 105000000200010 + i * 100, iYear, strGroups[i], "1" + "ABC"[i]);
+                }
+                Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentInformation (StudentNo, FirstName, Surname, StudEmail) VALUES (2000001, 'Thandi', 'Mokoena', 't@example.org'), (2000002, 'Piet', 'van \"Wyk\"', 'p@example.org')");
+                object[,] subjects = { { 2000001, 105000000200010, "Active" }, { 2000001, 105000000200110, "Active" }, { 2000001, 105000000200210, "Active" }, { 2000002, 105000000200110, "Active" }, { 2000002, 105000000200210, "Cancelled" } };
+                for (int i = 0; i < subjects.GetLength(0); i++)
+                {
+                    Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentSubjects (StudentNo, CampusCode, RegistrationYear, ExamMonth, RefIdClassGroup, SubjectStatus) VALUES (@p0, 10, @p1, '05S', @p2, @p3)",
+                        subjects[i, 0], iYear, subjects[i, 1], subjects[i, 2]);
+                }
+                Form form = OpenFromMenu(mainWindow, "mnuPrepareMoodleCSVFiles_Click");
+                Choose(Ui.Field<ComboBox>(form, "cboExamMonth"), "05S");
+                Ui.Field<Button>(form, "btnCreateFiles").PerformClick();
+                Ui.Field<TextBox>(form, "txtCategoryIndex").Text = "7";
+                Ui.Field<Button>(form, "btnCreateFiles").PerformClick();
+                mainWindow.Dispose();
+            });
+            Assert.Equal(new[] { "No Category Index: Please supply a Moodle Category Index", ": Task Complete" }, Ui.Messages);
+            Assert.Equal(new[] { "shortname,fullname,category", "\"MDL20A\",\"Welding Practice (MDL20A)\",7", "\"MDL20B\",\"Welding Practice (MDL20B)\",7" },
+                File.ReadAllLines(@"C:\Velnovio\TextFiles\MoodleCourses_" + strSuffix));
+            Assert.Equal(new[] { "username,firstname,lastname,email,course1,course2", "\"2000001\",\"Thandi\",\"Mokoena\",\"t@example.org\",\"MDL20A\",\"MDL20B\"", "\"2000002\",\"Piet\",\"van \"\"Wyk\"\"\",\"p@example.org\",\"MDL20A\"" },
+                File.ReadAllLines(@"C:\Velnovio\TextFiles\MoodleUsers_" + strSuffix));
+        }
     }
 }
