@@ -300,5 +300,35 @@ namespace TalsaZo.Tests
             Assert.Equal(new[] { "username,firstname,lastname,email,course1,course2", "\"2000001\",\"Thandi\",\"Mokoena\",\"t@example.org\",\"MDL20A\",\"MDL20B\"", "\"2000002\",\"Piet\",\"van \"\"Wyk\"\"\",\"p@example.org\",\"MDL20A\"" },
                 File.ReadAllLines(@"C:\Velnovio\TextFiles\MoodleUsers_" + strSuffix));
         }
+
+        [Fact]
+        public void UpdateStudentSubjectsCopiesTheSubjectsTestWeightingsToActiveSubjectsOfTheExamMonth()
+        {
+            Ui.Messages.Clear();
+            Ui.Run(() =>
+            {
+                frmMDI mainWindow = Program.LogInAsAdmin();
+                int iYear = clsProgramVariables.iFinancial_Year;
+                Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.CourseInformation (RefIdCourseSubj, CourseType, CourseCode, SubjectCode, SubjectDescription, SubjectExpireDate, "
+                    + "Assesment1Description, Assesment1Weight, Assesment2Description, Assesment2Weight, YearMarkDescription, YearMarkWeight, IsatMarkDescription, IsatMarkWeight, CrseSubjWeightPerSubjectType) "
+                    + "VALUES (104000000212110, 'Skills', 'K21', 'S21', 'Plumbing Theory', '2099-12-31', 'Test 1', '15', 'Assignment', '25', 'Year Mark', '40', 'ISAT', '60', 0.5)");
+                object[,] subjects = { { 2100001, "08S", "Active" }, { 2100002, "08S", "Active" }, { 2100003, "08S", "Cancelled" }, { 2100004, "09S", "Active" } };
+                for (int i = 0; i < subjects.GetLength(0); i++)
+                {
+                    Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentSubjects (StudentNo, CampusCode, RegistrationYear, ExamMonth, RefIdCourseSubj, SubjCode, SubjectStatus) VALUES (@p0, 10, @p1, @p2, 104000000212110, 'S21', @p3)",
+                        subjects[i, 0], iYear, subjects[i, 1], subjects[i, 2]);
+                }
+                Form form = OpenFromMenu(mainWindow, "mnuCoursesUpdateStudSubjWithTestWeighting_Click");
+                Ui.Field<Button>(form, "btnSaveTaggedSubjects").PerformClick();
+                Choose(Ui.Field<ComboBox>(form, "cboExamMonth"), "08S");
+                Ui.Field<Button>(form, "btnSaveTaggedSubjects").PerformClick();
+                mainWindow.Dispose();
+            });
+            Assert.Equal(new[] { "No Data: No data to Process", ": Task complete" }, Ui.Messages);
+            string strWeighted = "SELECT COUNT(*) FROM ChilliCollegeInfo.dbo.StudentSubjects WHERE SubjCode = 'S21' AND Assesment1Description = 'Test 1' AND WeightAssesment1 = 15 "
+                + "AND Assesment2Description = 'Assignment' AND WeightAssesment2 = 25 AND WeightYearmark = 40 AND IsatMarkDescription = 'ISAT' AND WeightIsatMark = 60 AND CrseSubjWeightPerSubjectType = 0.5 ";
+            Assert.Equal(2L, Convert.ToInt64(Program.Sql(strWeighted)));
+            Assert.Equal(2L, Convert.ToInt64(Program.Sql(strWeighted + "AND StudentNo IN (2100001, 2100002)")));
+        }
     }
 }
