@@ -211,7 +211,8 @@ namespace TalsaZo.Tests
                     Tick(edit);
                     Choose(Ui.Field<ComboBox>(edit, "cboPeriod"), "1B");
                     Ui.Field<Button>(edit, "btnSave").PerformClick();
-                    Choose(Ui.Field<ComboBox>(edit, "cboPeriod"), "2A");
+                    // Its own period is no clash.
+                    Choose(Ui.Field<ComboBox>(edit, "cboPeriod"), "1A");
                     Ui.Field<ComboBox>(edit, "cboLecturer").SelectedValue = 1802L;
                     Ui.Field<ComboBox>(edit, "cboClassRoom").SelectedValue = 1802L;
                     Ui.Field<TextBox>(edit, "txtCapacity").Text = "30";
@@ -223,8 +224,8 @@ namespace TalsaZo.Tests
                 mainWindow.Dispose();
             });
             Assert.Equal(new[] { "Period Already Assigned: Class group PUB18 already has a lecturer in period 1B", "Task Completed: Class Group Updated", "Task Complete: Students restored to Original groups" }, Ui.Messages);
-            Assert.Equal("2A|1802|1802|30|25", Program.Sql("SELECT ClassPeriod + '|' + CAST(RefIdColStaff AS varchar(10)) + '|' + CAST(RefIdClassRoom AS varchar(10)) + '|' + ClassCapacity + '|' + ClassUtilization FROM ChilliCollegeInfo.dbo.ClassGroups WHERE RefIdClassGroup = 105000000180010"));
-            Assert.Equal("2A|1802", Program.Sql("SELECT ClassPeriod + '|' + CAST(RefIdColStaff AS varchar(10)) FROM ChilliCollegeInfo.dbo.StudentSubjects WHERE StudentNo = 1800001"));
+            Assert.Equal("1A|1802|1802|30|25", Program.Sql("SELECT ClassPeriod + '|' + CAST(RefIdColStaff AS varchar(10)) + '|' + CAST(RefIdClassRoom AS varchar(10)) + '|' + ClassCapacity + '|' + ClassUtilization FROM ChilliCollegeInfo.dbo.ClassGroups WHERE RefIdClassGroup = 105000000180010"));
+            Assert.Equal("1A|1802", Program.Sql("SELECT ClassPeriod + '|' + CAST(RefIdColStaff AS varchar(10)) FROM ChilliCollegeInfo.dbo.StudentSubjects WHERE StudentNo = 1800001"));
         }
 
         [Fact]
