@@ -759,8 +759,8 @@ namespace TalsaZo
 			// shown, instead of on every tick.
 			this.Timer1.Enabled = false;
 			
-			// Edit and Restore stay hidden and disabled unless the current record key, as a string, matches
-			// this fixed value exactly.
+			// Edit and Restore stay hidden (Edit also disabled) unless the current record key, as a
+			// string, matches this fixed value exactly.
 			if (clsProgramVariables.guidDataRecordPrimkey.ToString() == "4c33ecac-ddea-e211-93f0-1cc1de6d4e2d")
 			{
 				btnEditClassGroup.Enabled = true;

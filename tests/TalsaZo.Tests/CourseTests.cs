@@ -48,18 +48,18 @@ namespace TalsaZo.Tests
             timer.Start();
         }
 
-        private static void Choose(ComboBox comboBox, object strItem)
+        private static void Choose(ComboBox comboBox, object item)
         {
-            comboBox.SelectedIndex = comboBox.Items.IndexOf(strItem);
+            comboBox.SelectedIndex = comboBox.Items.IndexOf(item);
         }
 
-        private static void AddSubject(string strCourseCode, string strSubjectCode, string strSubjectDescription, int iSubjectLevel)
+        private static void AddSubject(long lRefIdCourseSubj, string strCourseCode, string strSubjectCode, string strSubjectDescription, int iSubjectLevel)
         {
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.CourseInformation (RefIdCourseSubj, CourseType, CourseCode, CourseDescription, CourseLevel, "
                 + "SubjectsRequiredForCertification, SubjectType, SubjectCode, SubjectDescription, ShortDescription, SubjectLevel, CompulsarySubject, "
                 + "SubjectPassMark, SubjectExpireDate, FteCredits, UnitStandardCredits, UnitStandardHours, UnitStandardDays, YearMarkWeight, IsatMarkWeight, Assesment1Weight, Assesment2Weight, Assesment3Weight, Assesment4Weight, Assesment5Weight, Assesment6Weight, Assesment7Weight) "
                 + "VALUES (@p0, 'Skills', @p1, 'Office Administration', 3, '4', 'Core', @p2, @p3, 'OFFAD', @p4, 'Optional', '50', '2099-12-31', 1, 0, 0, 0, '40', '60', '20', '20', '0', '0', '0', '0', '0')",
-                long.Parse(DateTime.Now.ToString("yyMMddHHmmssfff")) * 100 + 10, strCourseCode, strSubjectCode, strSubjectDescription, iSubjectLevel);
+                lRefIdCourseSubj, strCourseCode, strSubjectCode, strSubjectDescription, iSubjectLevel);
         }
 
         [Fact]
@@ -101,8 +101,8 @@ namespace TalsaZo.Tests
         [Fact]
         public void EditSubjectSavesTestWeightingsThatMakeUpTheYearMark()
         {
-            AddSubject("EDT16", "A16", "Business Communication", 3);
-            AddSubject("EDT16", "B16", "Business Calculations", 3);
+            AddSubject(104000000161010, "EDT16", "A16", "Business Communication", 3);
+            AddSubject(104000000161110, "EDT16", "B16", "Business Calculations", 3);
             Ui.Messages.Clear();
             Ui.Run(() =>
             {
