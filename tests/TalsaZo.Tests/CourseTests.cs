@@ -53,6 +53,21 @@ namespace TalsaZo.Tests
             comboBox.SelectedIndex = comboBox.Items.IndexOf(item);
         }
 
+        private static bool blBaseKeyAdded;
+
+        /// <summary>
+        /// The program makes each new subject key from the highest one, which has its 15-digit
+        /// shape; other tests' data may use shorter keys, so one such key is there first.
+        /// </summary>
+        public CourseTests()
+        {
+            if (!blBaseKeyAdded)
+            {
+                AddSubject(104000000151010, "BASE15", "B15", "Base Subject", 4);
+                blBaseKeyAdded = true;
+            }
+        }
+
         private static void AddSubject(long lRefIdCourseSubj, string strCourseCode, string strSubjectCode, string strSubjectDescription, int iSubjectLevel)
         {
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.CourseInformation (RefIdCourseSubj, CourseType, CourseCode, CourseDescription, CourseLevel, "

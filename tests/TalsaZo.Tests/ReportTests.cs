@@ -387,7 +387,7 @@ namespace TalsaZo.Tests
             }
         }
 
-        static readonly string StandInLog = System.IO.Path.Combine(Environment.CurrentDirectory, "StandInPrograms.log");
+        static string StandInLog { get { return System.IO.Path.Combine(Environment.CurrentDirectory, "StandInPrograms.log"); } }
 
         static long StandInLogLength()
         {
