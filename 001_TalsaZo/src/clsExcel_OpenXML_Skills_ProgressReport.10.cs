@@ -143,6 +143,12 @@ namespace TalsaZo
 
         private void Add_Company_Logo()
         {
+            // The statement of results (frmStudentSubjectsView) passes no logo: the sheet then has none.
+            if (string.IsNullOrEmpty(this.strLogoBase64))
+            {
+                return;
+            }
+
             // A new DrawingsPart is added on every call, so each call places another logo.
             DrawingsPart drawingsPart = worksheetPart.AddNewPart<DrawingsPart>();
 

@@ -2026,7 +2026,7 @@ namespace TalsaZo
             }
             else
             {
-                StudRegProof.ReportOption = "preview";
+                StudRegProof.ReportOption = "Preview";
             }
 
             StudRegProof.PrintProofOfRegistration();
