@@ -18,7 +18,7 @@ listening() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 if ! listening 1433; then
   # The database script runs once, when the data folder is made.
   script=(); [ -d sqldata ] || script=(--script "$root/001_TalsaZo/Database/TalsaZo.sql")
-  dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" --port 1433 --data sqldata "${script[@]}" >sqlserver.log 2>&1 &
+  dotnet "$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll" --port 1433 --data sqldata --database-prefix tz_velnovio_ "${script[@]}" >sqlserver.log 2>&1 &
   until listening 1433; do sleep 0.5; done
 fi
 listening 2525 || /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$home/mail" >smtp.log 2>&1 &

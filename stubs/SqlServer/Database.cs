@@ -124,7 +124,9 @@ class Session : IDisposable
     {
         if (attached.Contains(db)) return db;
         if (db.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || db.Contains('"') || db.Length == 0) throw new SqlErr(911, $"Database '{db}' does not exist. Make sure that the name is entered correctly.");
-        string file = Path.Combine(Program.DataDir, db.ToLowerInvariant() + ".sqlite");
+        // A name with the program's database prefix is the same database as the name without it.
+        string stored = Program.DatabasePrefix.Length > 0 && db.StartsWith(Program.DatabasePrefix, StringComparison.OrdinalIgnoreCase) ? db.Substring(Program.DatabasePrefix.Length) : db;
+        string file = Path.Combine(Program.DataDir, stored.ToLowerInvariant() + ".sqlite");
         using (var c = conn.CreateCommand())
         {
             c.CommandText = $"ATTACH DATABASE @f AS \"{db}\"";

@@ -10,6 +10,7 @@ namespace SqlStandIn;
 static class Program
 {
     public static string DataDir = "data";
+    public static string DatabasePrefix = "";
     public static bool Verbose;
 
     static int Main(string[] args)
@@ -22,6 +23,7 @@ static class Program
             {
                 case "--port": port = int.Parse(args[++i]); break;
                 case "--data": DataDir = args[++i]; break;
+                case "--database-prefix": DatabasePrefix = args[++i]; break;
                 case "--script": scripts.Add(args[++i]); break;
                 case "--verbose": Verbose = true; break;
                 default: Console.Error.WriteLine("unknown argument " + args[i]); return 2;

@@ -63,7 +63,7 @@ namespace TalsaZo.Tests
         {
             if (!blBaseKeyAdded)
             {
-                AddSubject(104000000151010, "BASE15", "B15", "Base Subject", 4);
+                AddSubject(104000000151010, "BASE15", "Z9915", "Base Subject", 4);
                 blBaseKeyAdded = true;
             }
         }

@@ -76,6 +76,8 @@ namespace TalsaZo.Tests
         public void ANewStudentIsCheckedAndSavedWithTheNextStudentNumber()
         {
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.PostalCodes (Town, StreetCode, PostBoxCode) VALUES ('Glenwood', '4001', '4000')");
+            // Students the program saved have a Pastel number; other tests' students may not.
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentInformation (StudentNo, CampusCode, Surname, PastelAccountDec) VALUES (100000000007610, 10, 'Numbered', '60311952')");
             Ui.Messages.Clear();
             Ui.Run(() =>
             {

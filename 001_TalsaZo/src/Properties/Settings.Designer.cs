@@ -31,7 +31,7 @@ namespace TalsaZo.Properties {
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("tz_velnovio_")]
         public string SqlServerDatabasePrefix {
             get { return ((string)(this["SqlServerDatabasePrefix"])); }
         }
