@@ -325,18 +325,11 @@ namespace TalsaZo.Tests
         private static void ChooseFileInNextDialog(string strPath)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            bool blAnswered = false;
             timer.Tick += (sender, e) =>
             {
-                // Answered again on each tick until the dialog has closed: a click before the
-                // dialog is shown does nothing.
-                Form dialogForm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                if (dialogForm == null)
-                {
-                    if (blAnswered) timer.Stop();
-                    return;
-                }
-                blAnswered = true;
+                Form dialogForm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                if (dialogForm == null) return;
+                timer.Stop();
                 BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
                 object dialog = dialogForm.GetType().GetField("owner", flags).GetValue(dialogForm);
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = strPath;
