@@ -18,7 +18,6 @@ namespace TalsaZo
 
             clsProgramVariables.strSqlServerDatabasePrefix = settings.SqlServerDatabasePrefix;
             clsProgramVariables.blTuitionFeesRequiredForInvoicing = settings.TuitionFeesRequiredForInvoicing;
-            clsProgramVariables.strSqlServerName = settings.SqlServer;
             clsProgramVariables.strSql_NoneDatabaseSpecificConnString = "Server=" + settings.SqlServer + strLogin;
             clsProgramVariables.strSql_SpecificDatabaseNamePlaceHoder = "<DatabaseName>";
             clsProgramVariables.strSql_SpecificDatabaseConnString = "Server=" + settings.SqlServer + "; Initial Catalog=" + clsProgramVariables.strSql_SpecificDatabaseNamePlaceHoder + strLogin;

@@ -68,11 +68,12 @@ namespace TalsaZo
 
             // Only staff with a login are listed. Opened from the log-in window (the user is not
             // logged in yet), only the login that was typed there is listed.
+            string strLoggingInLink = LoginHash(clsProgramVariables.strUserLoginNaam ?? "");
             foreach (DataRow drLogin in tblLogins.Select())
             {
                 string strPasswordLink = LoginHash(drLogin["StaffNumber"].ToString());
                 if (!dicUserGroups.ContainsKey(strPasswordLink)
-                    || (!clsProgramVariables.blUserLogin_Valid && strPasswordLink != LoginHash(clsProgramVariables.strUserLoginNaam ?? "")))
+                    || (!clsProgramVariables.blUserLogin_Valid && strPasswordLink != strLoggingInLink))
                 {
                     drLogin.Delete();
                     continue;

@@ -327,13 +327,14 @@ namespace TalsaZo.Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                Form dialogForm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
+                Form dialogForm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
                 if (dialogForm == null) return;
-                timer.Stop();
                 BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
                 object dialog = dialogForm.GetType().GetField("owner", flags).GetValue(dialogForm);
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = strPath;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+                // A click before the dialog is ready does nothing: the next tick answers again.
+                if (dialogForm.DialogResult != DialogResult.None || !dialogForm.Visible) timer.Stop();
             };
             timer.Start();
         }

@@ -1,10 +1,27 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit.Abstractions;
+
+[assembly: Xunit.TestCollectionOrderer("TalsaZo.Tests.ByName", "TalsaZo.Tests")]
 
 namespace TalsaZo.Tests
 {
+    /// <summary>
+    /// The test classes share one database; they run in the order of their names, so that every
+    /// run is the same run (xunit's own order changes from run to run).
+    /// </summary>
+    public class ByName : Xunit.ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+        {
+            return testCollections.OrderBy(c => c.DisplayName, StringComparer.Ordinal);
+        }
+    }
+
     /// <summary>
     /// The program's start as Program.Main joins it: the log-in window, then the main window,
     /// whose timer finishes the start-up. Call these inside Ui.Run.

@@ -342,7 +342,7 @@ namespace TalsaZo.Tests
         static void AddStudent(long iStudentNo, string strSurname, int n, long iRefIdCourseSubj, string strExamMonth = "11B")
         {
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentInformation (StudentNo, CampusCode, IdentityNumber, Surname, Initials, Gender, StudEmail) VALUES (@p0, 10, @p1, @p2, 'A', 'Female', @p3)",
-                iStudentNo, "9001015800" + (iStudentNo % 1000).ToString("000"), strSurname, strSurname.ToLower() + "@student.example");
+                iStudentNo, "9201015800" + (iStudentNo % 1000).ToString("000"), strSurname, strSurname.ToLower() + "@student.example");
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentSubjects (RefIdStudSubj, StudentNo, CampusCode, RegistrationYear, ExamMonth, RefIdCourseSubj, CrseCode, SubjCode, RefIdClassGroup, RefIdColStaff, ClassPeriod, CollegeAttendanceType, ExmDeptAttendanceType, SubjectStatus, RegistrationDate) "
                       + "SELECT @p0, @p0, 10, @p1, @p4, RefIdCourseSubj, CourseCode, SubjectCode, @p2, @p3, '1A', 'Full Time', 'Full Time', 'Active', GETDATE() FROM ChilliCollegeInfo.dbo.CourseInformation WHERE RefIdCourseSubj = @p2",
                 iStudentNo, DateTime.Now.Year, iRefIdCourseSubj, 141000000000000 + n, strExamMonth);

@@ -71,7 +71,7 @@ namespace TalsaZo.Tests
             long iStudentNo = ++iStudentCounter;
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentInformation (StudentNo,CampusCode,IdentityNumber,PastelAccountNo,StudTitle,Surname,Initials,FirstName,StudCell,StudEmail,Blacklisted) "
                 + "VALUES (@p0,10,@p1,@p2,'Mr',@p3,'T','Tom',@p4,@p5,0)",
-                iStudentNo, "90010150" + (iStudentNo % 100000).ToString("00000"), "P" + (iStudentNo % 100000).ToString("00000"), strSurname, strCell, strEmail);
+                iStudentNo, "91010150" + (iStudentNo % 100000).ToString("00000"), "P" + (iStudentNo % 100000).ToString("00000"), strSurname, strCell, strEmail);
             return iStudentNo;
         }
 

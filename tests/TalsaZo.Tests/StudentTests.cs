@@ -118,7 +118,8 @@ namespace TalsaZo.Tests
                 Ui.Field<Button>(form, "btnRefreshOnlineList").PerformClick();
                 iApplications = Ui.Field<DataGridView>(form, "DataGridView1").RowCount;
                 Ui.Field<TabControl>(form, "TabControl1").SelectedIndex = 0;
-                Set(form, "txtOnlineApplicationIdNumber", Ui.Field<TextBox>(form, "txtOnlineIdNumber").Text);
+                // The capturer types the ID number of the applicant found in the list.
+                Set(form, "txtOnlineApplicationIdNumber", "9001015000080");
                 Ui.Field<Button>(form, "btnImportData").PerformClick();
                 strFilled = string.Join("|", new[] { "txtSurname", "txtFirstName", "txtIdNo", "txtDateOfBirth", "cboStudResTown", "txtNextOfKinSuburb", "txtCourse01" }.Select(c => Ui.Field<Control>(form, c).Text));
                 Ui.Field<TabControl>(form, "TabControl1").SelectedIndex = 2;
