@@ -56,23 +56,12 @@ namespace TalsaZo
             if (tblClassGroup.Rows.Count > 0 && tblClassGroup.Rows[0]["CampusCode"] != DBNull.Value)
                 iCampusCode = Convert.ToInt32(tblClassGroup.Rows[0]["CampusCode"]);
 
-            SQLCommand = new SqlCommand();
-            SQLCommand.CommandText = "SELECT RefIdColStaff, StaffNumber + ' ' + Surname AS Lecturer " +
+            DataTable tblLecturers = ExtractCampusList("SELECT RefIdColStaff, StaffNumber + ' ' + Surname AS Lecturer " +
                 "    FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StaffInformation " +
-                "    WHERE CampusDeployedAt = @CampusCode ORDER BY StaffNumber ";
-            SQLCommand.Connection = mySqlConnection;
-            SQLCommand.Parameters.Add("@CampusCode", SqlDbType.Int).Value = iCampusCode;
-            DataTable tblLecturers = new DataTable();
-            tblLecturers.Load(SQLCommand.ExecuteReader());
-
-            SQLCommand = new SqlCommand();
-            SQLCommand.CommandText = "SELECT RefIdClassRoom, RoomNo " +
+                "    WHERE CampusDeployedAt = @CampusCode ORDER BY StaffNumber ", iCampusCode);
+            DataTable tblRooms = ExtractCampusList("SELECT RefIdClassRoom, RoomNo " +
                 "    FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.Classrooms " +
-                "    WHERE CampusCode = @CampusCode ORDER BY RoomNo ";
-            SQLCommand.Connection = mySqlConnection;
-            SQLCommand.Parameters.Add("@CampusCode", SqlDbType.Int).Value = iCampusCode;
-            DataTable tblRooms = new DataTable();
-            tblRooms.Load(SQLCommand.ExecuteReader());
+                "    WHERE CampusCode = @CampusCode ORDER BY RoomNo ", iCampusCode);
 
             mySqlConnection.Close();
 
@@ -95,6 +84,16 @@ namespace TalsaZo
                 // The update reads the key back from this read-only box.
                 txtPrimkey.Text = row["Primkey"].ToString();
             }
+        }
+
+        /// <summary>The rows of a query on the open connection that takes the campus as @CampusCode.</summary>
+        private DataTable ExtractCampusList(string strSQL, int iCampusCode)
+        {
+            SqlCommand SQLCommand = new SqlCommand(strSQL, mySqlConnection);
+            SQLCommand.Parameters.Add("@CampusCode", SqlDbType.Int).Value = iCampusCode;
+            DataTable tblList = new DataTable();
+            tblList.Load(SQLCommand.ExecuteReader());
+            return tblList;
         }
 
         private void btnSave_Click(System.Object sender, System.EventArgs e)

@@ -105,13 +105,7 @@ namespace TalsaZo.Tests
             Ui.Run(() =>
             {
                 frmMDI mainWindow = Program.LogInAsAdmin();
-                Program.Invoke(mainWindow, "mnuReportsClassListWithMarks_Click", null, EventArgs.Empty);
-                Form form = mainWindow.MdiChildren.Single();
-                Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
-                Ui.Field<ComboBox>(form, "cboYear").SelectedIndex = 0;
-                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
-                ComboBox cboLecturer = Ui.Field<ComboBox>(form, "cboLecturer");
-                cboLecturer.SelectedItem = cboLecturer.Items.Cast<string>().Single(s => s.EndsWith("141000000000042"));
+                Form form = OpenClassList(mainWindow, "mnuReportsClassListWithMarks_Click", 42);
                 reports = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
                 Ui.Field<ComboBox>(form, "cboReportName").SelectedItem = "Marks Class List - 2 Tests";
                 reports = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
@@ -137,13 +131,7 @@ namespace TalsaZo.Tests
             Ui.Run(() =>
             {
                 frmMDI mainWindow = Program.LogInAsAdmin();
-                Program.Invoke(mainWindow, "mnuReportsProgressReport_Click", null, EventArgs.Empty);
-                Form form = mainWindow.MdiChildren.Single();
-                Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
-                Ui.Field<ComboBox>(form, "cboYear").SelectedIndex = 0;
-                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
-                ComboBox cboLecturer = Ui.Field<ComboBox>(form, "cboLecturer");
-                cboLecturer.SelectedItem = cboLecturer.Items.Cast<string>().Single(s => s.EndsWith("141000000000043"));
+                Form form = OpenClassList(mainWindow, "mnuReportsProgressReport_Click", 43);
                 Ui.Field<ComboBox>(form, "cboReportName").SelectedItem = "Exam Results";
                 reports = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
                 DataGridView grid = Ui.Field<DataGridView>(form, "DataGridView1");
@@ -325,6 +313,19 @@ namespace TalsaZo.Tests
         static long StudNo(int n, int i)
         {
             return long.Parse("10102026" + (n * 100 + i).ToString("00000") + "10");
+        }
+
+        /// <summary>The class-list form of the menu, for this year, exam month 11B and the lecturer of AddClass(n).</summary>
+        static Form OpenClassList(frmMDI mainWindow, string strMenuClick, int n)
+        {
+            Program.Invoke(mainWindow, strMenuClick, null, EventArgs.Empty);
+            Form form = mainWindow.MdiChildren.Single();
+            Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
+            Ui.Field<ComboBox>(form, "cboYear").SelectedIndex = 0;
+            Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
+            ComboBox cboLecturer = Ui.Field<ComboBox>(form, "cboLecturer");
+            cboLecturer.SelectedItem = cboLecturer.Items.Cast<string>().Single(s => s.EndsWith((141000000000000 + n).ToString()));
+            return form;
         }
 
         /// <summary>A subject of course 3-digit n with its lecturer 1410000000000nn and class group.</summary>
