@@ -22,8 +22,10 @@ namespace TalsaZo
             sheet1 = new Sheet() { Id = workbookPart.GetIdOfPart(worksheetPart1), SheetId = 1, Name = strExcelSpreadsheet01Name };
             workSheets.Append(sheet1);
 
-            // One wide column A holds the instruction text. Columns must come before SheetData.
-            Columns columnsSheet01 = new Columns(new Column() { Min = 1, Max = 1, Width = 80, CustomWidth = true }); //col A
+            // One wide column A holds the instruction text and the labels, column B the values.
+            // Columns must come before SheetData.
+            Columns columnsSheet01 = new Columns(new Column() { Min = 1, Max = 1, Width = 80, CustomWidth = true }, //col A
+                                                 new Column() { Min = 2, Max = 2, Width = 50, CustomWidth = true }); //col B
             worksheetPart1.Worksheet.AppendChild(columnsSheet01);
 
             sheetData1 = worksheetPart1.Worksheet.AppendChild(new SheetData());
@@ -53,6 +55,34 @@ namespace TalsaZo
                 rowDataInsert = new Row { Height = 16D, CustomHeight = true, RowIndex = iSetRowIndex };
                 cellHeadingRow = new Cell { DataType = CellValues.String, CellValue = new CellValue(strInstruction), StyleIndex = 3 }; // instructionStyle
                 rowDataInsert.AppendChild(cellHeadingRow);
+
+                sheetData1.AppendChild(rowDataInsert);
+            }
+
+            // ----------- the compiler's and the provider's details, one label and its value a row,
+            // after a blank row
+            string[,] strDetails = new string[,]
+            {
+                { "Compiler Name Surname", CompilerNameSurname },
+                { "Email Address", EmailAddress },
+                { "Contact No", CompilerContactNo },
+                { "Institution Contact No", InstitutionContactNo },
+                { "Qualification Name", QualificationName },
+                { "Start Date", StartDate },
+                { "Expected Completion Date", ExpectedCompletionDate },
+                { "SDP Name", SDP_Name },
+                { "SDP Address", SDP_Address },
+                { "Province", CollegeProvince }
+            };
+
+            iSetRowIndex += 1;
+            for (int i = 0; i < strDetails.GetLength(0); i++)
+            {
+                iSetRowIndex += 1;
+
+                rowDataInsert = new Row { Height = 16D, CustomHeight = true, RowIndex = iSetRowIndex };
+                rowDataInsert.AppendChild(new Cell { DataType = CellValues.String, CellValue = new CellValue(strDetails[i, 0]), StyleIndex = 3 }); // instructionStyle
+                rowDataInsert.AppendChild(new Cell { DataType = CellValues.String, CellValue = new CellValue(strDetails[i, 1]), StyleIndex = 3 });
 
                 sheetData1.AppendChild(rowDataInsert);
             }

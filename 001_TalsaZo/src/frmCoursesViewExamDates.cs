@@ -1495,7 +1495,7 @@ namespace TalsaZo
 						}
 
 
-						if (cboCourseType.Text.Substring(0, 5) == "Nated")
+						if (cboCourseType.Text.StartsWith("Nated"))
 						{
 							// Course types beginning with Nated write the text No Mark Required
 							// into both DhetIsat parameters.

@@ -185,6 +185,9 @@ namespace TalsaZo
                 }
 
                 drvLecturer["UserGroup"] = strUserGroupNaam;
+                // The bound text boxes hold the first row in edit: the filter below reads only
+                // the ended edit.
+                drvLecturer.EndEdit();
             }
 
             dvLecturers.Table = dtsLecturers.Tables["Lecturers"];

@@ -204,11 +204,14 @@ namespace TalsaZo {
             odaCourseSubjects.Fill(dtsCourseSubjects, "CourseSubjects");
             conn.Close();
 
+            // TagItem is not a database column. It is added after the fill and before the grid
+            // is bound, so that the grid makes the "TagItem" column that FormatDataGrid1 formats.
+            DataColumn sortColumn = new DataColumn("TagItem", typeof(bool));
+            dtsCourseSubjects.Tables["CourseSubjects"].Columns.Add(sortColumn);
+
             dvCourseSubjects = new DataView();
             dvCourseSubjects.Table = dtsCourseSubjects.Tables["CourseSubjects"];
 
-            // The grid is bound before TagItem is added. FormatDataGrid1 relies on the grid
-            // generating a "TagItem" column from that later addition.
             DataGridView2.DataSource = dvCourseSubjects;
 
             dvCourseSubjects.Table = dtsCourseSubjects.Tables["CourseSubjects"];
@@ -218,11 +221,8 @@ namespace TalsaZo {
             dvCourseSubjects.AllowEdit = true;
             dvCourseSubjects.AllowNew = false;
 
-            // TagItem is not a database column. It is added after the fill and set to false on
-            // every row, so each check box starts unchecked and reads as "False" rather than an
-            // empty value.
-            DataColumn sortColumn = new DataColumn("TagItem", typeof(bool));
-            dtsCourseSubjects.Tables["CourseSubjects"].Columns.Add(sortColumn);
+            // TagItem is set to false on every row, so each check box starts unchecked and reads
+            // as "False" rather than an empty value.
             foreach (DataRowView row in dvCourseSubjects) {
                 row["TagItem"] = false;
             }

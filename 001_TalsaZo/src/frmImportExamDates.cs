@@ -124,9 +124,9 @@ namespace TalsaZo
 				{
 					string strSelectedItem;
 
-					// The path is lowercased before display and reading, which still opens the
-					// same file because Windows paths ignore case.
-					strSelectedItem = x.FileName.ToLower();
+					// The file is read by the name the dialog gave, as file names are
+					// case-sensitive under Mono.
+					strSelectedItem = x.FileName;
 					txtFilePath.Text = strSelectedItem;
 				}
 			}

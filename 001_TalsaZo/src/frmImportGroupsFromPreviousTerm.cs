@@ -204,6 +204,12 @@ public class frmImportGroupsFromPreviousTerm : System.Windows.Forms.Form
 
 		mySqlConnection.Close();
 
+		// TagItem is added after the fill because it is not a database column. It exists only in
+		// memory and is lost on each reload. It is added before the grid is bound, so that the
+		// grid makes a column for it.
+		DataColumn dtcEdit = new DataColumn("TagItem", typeof(bool));
+		dtsCourseSubjects.Tables["CourseSubjects"].Columns.Add(dtcEdit);
+
 		dvCourseSubjects = new DataView();
 
 		dvCourseSubjects.Table = dtsCourseSubjects.Tables["CourseSubjects"];
@@ -215,11 +221,6 @@ public class frmImportGroupsFromPreviousTerm : System.Windows.Forms.Form
 		dvCourseSubjects.AllowDelete = false;
 		dvCourseSubjects.AllowEdit = true;
 		dvCourseSubjects.AllowNew = false;
-
-		// TagItem is added after the fill because it is not a database column. It exists only in
-		// memory and is lost on each reload.
-		DataColumn dtcEdit = new DataColumn("TagItem", typeof(bool));
-		dtsCourseSubjects.Tables["CourseSubjects"].Columns.Add(dtcEdit);
 
 		// Every row starts untagged so that the tag buttons and SaveClassGroup see a real boolean
 		// instead of DBNull.

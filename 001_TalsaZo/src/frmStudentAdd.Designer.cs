@@ -1247,14 +1247,17 @@ namespace TalsaZo
             // 
             this.cboResidentialProvince.FormattingEnabled = true;
             this.cboResidentialProvince.Items.AddRange(new object[] {
+            "",
             "Eastern Cape",
             "Free State",
             "Gauteng",
-            "KwaZulu-Natal",
+            "Kwazulu/Natal",
             "Limpopo",
             "Mpumalanga",
             "North West",
             "Northern Cape",
+            "Outside SA",
+            "Undefined",
             "Western Cape"});
             this.cboResidentialProvince.Location = new System.Drawing.Point(165, 127);
             this.cboResidentialProvince.Name = "cboResidentialProvince";
@@ -1346,14 +1349,17 @@ namespace TalsaZo
             // 
             this.cboPostalProvince.FormattingEnabled = true;
             this.cboPostalProvince.Items.AddRange(new object[] {
+            "",
             "Eastern Cape",
             "Free State",
             "Gauteng",
-            "KwaZulu-Natal",
+            "Kwazulu/Natal",
             "Limpopo",
             "Mpumalanga",
             "North West",
             "Northern Cape",
+            "Outside SA",
+            "Undefined",
             "Western Cape"});
             this.cboPostalProvince.Location = new System.Drawing.Point(165, 319);
             this.cboPostalProvince.Name = "cboPostalProvince";
@@ -1445,14 +1451,17 @@ namespace TalsaZo
             // 
             this.cboStudyProvince.FormattingEnabled = true;
             this.cboStudyProvince.Items.AddRange(new object[] {
+            "",
             "Eastern Cape",
             "Free State",
             "Gauteng",
-            "KwaZulu-Natal",
+            "Kwazulu/Natal",
             "Limpopo",
             "Mpumalanga",
             "North West",
             "Northern Cape",
+            "Outside SA",
+            "Undefined",
             "Western Cape"});
             this.cboStudyProvince.Location = new System.Drawing.Point(550, 164);
             this.cboStudyProvince.Name = "cboStudyProvince";
@@ -1695,14 +1704,17 @@ namespace TalsaZo
             // 
             this.txtNextOfKinProvince.FormattingEnabled = true;
             this.txtNextOfKinProvince.Items.AddRange(new object[] {
+            "",
             "Eastern Cape",
             "Free State",
             "Gauteng",
-            "KwaZulu-Natal",
+            "Kwazulu/Natal",
             "Limpopo",
             "Mpumalanga",
             "North West",
             "Northern Cape",
+            "Outside SA",
+            "Undefined",
             "Western Cape"});
             this.txtNextOfKinProvince.Location = new System.Drawing.Point(935, 431);
             this.txtNextOfKinProvince.Name = "txtNextOfKinProvince";

@@ -579,7 +579,7 @@ namespace TalsaZo
                         // The file name is built from the category and the extension only.
                         // Documents sharing both values are written to the same file, so the last
                         // one extracted replaces the earlier one.
-                        var strNewFileName = System.IO.Path.GetFullPath(System.IO.Path.Combine(strBaseFolder, txtDocCategory.Text + "." + txtFileExtension.Text));
+                        var strNewFileName = System.IO.Path.GetFullPath(strBaseFolder + txtDocCategory.Text + "." + txtFileExtension.Text);
                         // Both paths go through GetFullPath, so a category holding "..\" segments
                         // or a rooted path is refused if it resolves outside the base folder. The
                         // length test also refuses a name that resolves to the folder itself. For

@@ -154,6 +154,10 @@ namespace TalsaZo.Tests
                     + "VALUES (@p0, 'Nated-Business', 'N17', 'Marketing Management N6', 6, '4', 'Theory', @p1, @p2, 6, 'Optional', '40', 38, '2099-12-31', 'Term Mark', 'TM')",
                     strExamMonth, strSubject, "Marketing Subject " + strSubject);
             }
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.ExamDates (ExamMonth, CourseType, CourseCode, CourseDescription, CourseLevel, SubjectsRequiredForCertification, "
+                + "SubjectType, SubjectCode, SubjectDescription, SubjectLevel, CompulsarySubject, SubjectPassMark, SubjectCondoneMark, SubjectExpireDate, PaperNames1, PaperCodes1) "
+                + "VALUES (@p0, 'NCV', 'V17', 'Office Administration L4', 4, '7', 'Vocational', 'E17V', 'Office Practice', 4, 'Compulsary', '50', 48, '2099-12-31', 'Term Mark', 'TM')",
+                DateTime.Now.Year + "11");
             Ui.Messages.Clear();
             bool blImportShownInReport = true;
             int iRowsInReport = 0;
@@ -178,12 +182,19 @@ namespace TalsaZo.Tests
                 Choose(Ui.Field<ComboBox>(form, "cboCourseType"), "NCV");
                 Ui.Field<TextBox>(form, "txtShortDescription").Text = "";
                 Ui.Field<Button>(form, "btnImportSubjects").PerformClick();
+                Choose(Ui.Field<ComboBox>(form, "cboCourseLevel"), "4");
+                Choose(Ui.Field<ComboBox>(form, "cboExamMonth"), DateTime.Now.Year + "11");
+                Ui.Field<Button>(form, "btnTagAll").PerformClick();
+                Ui.Field<TextBox>(form, "txtShortDescription").Text = "offpr";
+                Ui.Field<Button>(form, "btnImportSubjects").PerformClick();
                 mainWindow.Dispose();
             });
             Assert.False(blImportShownInReport);
             Assert.Equal(2, iRowsInReport);
             Assert.Equal("Task Complete: Subject Imported", Ui.Messages[0]);
             Assert.StartsWith("No short description supplied: Please supply a short description", Ui.Messages[1]);
+            Assert.Equal("Task Complete: Subject Imported", Ui.Messages[2]);
+            Assert.Equal("NCV|Vocational|OFFPR|03|CC", Program.Sql("SELECT CourseType + '|' + SubjectType + '|' + ShortDescription + '|' + DhetIsatPaperNo + '|' + DhetIsatPaperCode FROM ChilliCollegeInfo.dbo.CourseInformation WHERE SubjectCode = 'E17V'"));
             Assert.Equal(2L, Convert.ToInt64(Program.Sql("SELECT COUNT(DISTINCT RefIdCourseSubj) FROM ChilliCollegeInfo.dbo.CourseInformation WHERE CourseCode = 'N17' AND SubjectLevel = 6 AND ShortDescription = 'X' AND DhetYearmarkPaperCode = 'TM'")));
         }
 
@@ -246,6 +257,7 @@ namespace TalsaZo.Tests
         [Fact]
         public void ImportClassGroupsCopiesTheTaggedGroupsIntoTheNewExamMonth()
         {
+            bool blTagColumn = false;
             Ui.Messages.Clear();
             Ui.Run(() =>
             {
@@ -260,6 +272,7 @@ namespace TalsaZo.Tests
                 Form form = OpenFromMenu(mainWindow, "mnuImportClassGroupFromPreviousTerm_Click");
                 Choose(Ui.Field<ComboBox>(form, "cboYear"), iYear);
                 Choose(Ui.Field<ComboBox>(form, "cboExamMonth"), "11E");
+                blTagColumn = Ui.Field<DataGridView>(form, "DataGridView2").Columns.Contains("TagItem");
                 Choose(Ui.Field<ComboBox>(form, "cboImportYear"), iYear + 1);
                 // Nothing is imported while the target exam month is a separator.
                 Choose(Ui.Field<ComboBox>(form, "cboImportExamMonth"), "");
@@ -270,6 +283,8 @@ namespace TalsaZo.Tests
                 Ui.Field<Button>(form, "btnImportData").PerformClick();
                 mainWindow.Dispose();
             });
+            Assert.True(blTagColumn);
+            Assert.DoesNotContain(": Columns do not belong to dataset", Ui.Messages);
             Assert.Equal(new[] { "Task Complete: User Groups have been tagged", "Task Complete: Master subjects have been tagged", "Task Complete: Class Groups Imported to new Exam Month" },
                 Ui.Messages.Where(strMessage => strMessage.StartsWith("Task Complete")));
             // The lecturer of a class group is reset (master groups keep theirs); the exam group was not tagged.

@@ -23,7 +23,9 @@ namespace TalsaZo.Tests
         [Fact]
         public void ImportExamDatesReadsTheDhetTextFileIntoExamDates()
         {
-            string strFile = Path.Combine(Path.GetTempPath(), "i13examdates_" + Guid.NewGuid().ToString("N") + ".txt");
+            // A folder and file name with capitals: file names are case-sensitive here.
+            string strFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "DHET_" + Guid.NewGuid().ToString("N"))).FullName;
+            string strFile = Path.Combine(strFolder, "ExamDates.txt");
             File.WriteAllLines(strFile, new[]
             {
                 "01 a line that is not an 05 record",
@@ -54,7 +56,7 @@ namespace TalsaZo.Tests
                           + "FROM ChilliCollegeInfo.dbo.ExamDates WHERE SubjectCode = '1304I134' AND ExamMonth = '203011'"));
             Assert.Equal(new DateTime(2030, 1, 1), Program.Sql("SELECT SubjectStartDate FROM ChilliCollegeInfo.dbo.ExamDates WHERE SubjectCode = '1304I134'"));
             Assert.Equal("2030-11-12|Optional", Program.Sql("SELECT ExamDate1 + '|' + CompulsarySubject FROM ChilliCollegeInfo.dbo.ExamDates WHERE SubjectCode = '1305I135'"));
-            File.Delete(strFile);
+            Directory.Delete(strFolder, true);
         }
 
         [Fact]
@@ -72,13 +74,14 @@ namespace TalsaZo.Tests
                 Choose(Ui.Field<ComboBox>(screen, "cboExamMonth"), "06B");
                 Choose(Ui.Field<ComboBox>(screen, "cboImportYear"), Year.ToString());
                 Choose(Ui.Field<ComboBox>(screen, "cboImportExamMonth"), "11B");
-                Ui.Field<Button>(screen, "btnTagAllSubjects").PerformClick();
+                // The user ticks one subject's Tag box.
+                DataGridView grid = Ui.Field<DataGridView>(screen, "DataGridView2");
+                grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["SubjectCode"].Value.ToString() == "1306I13B").Cells["TagItem"].Value = true;
                 Ui.Field<Button>(screen, "btnImportData").PerformClick();
                 mainWindow.Dispose();
             });
-            // Mono's grid makes no column for TagItem, added after binding: the form also says "Columns do not belong to dataset".
-            Assert.Equal(new[] { "Task Complete: All subjects have been tagged", "Task Complete: Exam Dates Imported To New Exam Month" }, Ui.Messages.Where(m => m.StartsWith("Task")));
-            Assert.Equal("1306I13A 2080-12-31 09:00|1306I13B 2080-12-31 09:00",
+            Assert.Equal(new[] { "Task Complete: Exam Dates Imported To New Exam Month" }, Ui.Messages);
+            Assert.Equal("1306I13B 2080-12-31 09:00",
                 Column("SELECT SubjectCode + ' ' + ExamDate1 + ' ' + ExamTime1 FROM ChilliCollegeInfo.dbo.ExamDates "
                      + "WHERE CourseCode = '1306N4' AND ExamMonth = @p0 ORDER BY SubjectCode", Year + "11"));
         }
@@ -376,6 +379,10 @@ namespace TalsaZo.Tests
                 Assert.Equal("1313QC", learner[rows[0].IndexOf("QualificationCode")]);
                 Assert.Equal("19870101", learner[rows[0].IndexOf("LearnerBirthDate")]);
                 Assert.DoesNotContain(rows, r => r[iSurname] == "Pillay");
+                // The compiler's details typed in the form stand on the instructions sheet.
+                Sheet instructions = part.Workbook.Descendants<Sheet>().Single(s => s.Name == "1 - Instructions");
+                Assert.Contains(((WorksheetPart)part.GetPartById(instructions.Id)).Worksheet.Descendants<Row>(),
+                    r => string.Join("|", r.Elements<Cell>().Select(c => c.CellValue.Text)) == "Compiler Name Surname|Exam Officer");
             }
         }
 

@@ -35,19 +35,24 @@ namespace TalsaZo.Tests
         [Fact]
         public void DeleteUserRemovesTheChosenLoginOnly()
         {
-            AddLogin("DEL1", "Del#2026", "CLERKS", "Deleteme");
+            // The first staff member by surname is the row that the form's boxes show first.
+            AddLogin("DEL1", "Del#2026", "CLERKS", "Aadeleteme");
             AddLogin("DEL2", "Del#2026", "CLERKS", "Keepme");
             string strGroupAfterLoad = null;
+            string[] strListed = null;
             Ui.Messages.Clear();
             Ui.Run(() =>
             {
                 frmMDI mainWindow = Program.LogInAsAdmin();
                 Form form = OpenChild(mainWindow, "mnuDeleteUser_Click");
                 strGroupAfterLoad = clsProgramVariables.strUserGroupNaam;
+                strListed = Ui.Field<DataGridView>(form, "DataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StaffNumber"].Value.ToString()).ToArray();
                 Ui.Field<TextBox>(form, "txtSearchStaffNo").Text = "DEL1";
                 Ui.Field<Button>(form, "btnSave").PerformClick();
                 mainWindow.Dispose();
             });
+            Assert.Contains("DEL1", strListed);
+            Assert.Contains("DEL2", strListed);
             Assert.Contains("Task Complete: User Deleted", Ui.Messages);
             Assert.Equal(0, LoginCount("DEL1"));
             Assert.Equal(1, LoginCount("DEL2"));

@@ -78,6 +78,7 @@ namespace TalsaZo.Tests
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.PostalCodes (Town, StreetCode, PostBoxCode) VALUES ('Glenwood', '4001', '4000')");
             // Students the program saved have a Pastel number; other tests' students may not.
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentInformation (StudentNo, CampusCode, Surname, PastelAccountDec) VALUES (100000000007610, 10, 'Numbered', '60311952')");
+            string strViewedProvince = null;
             Ui.Messages.Clear();
             Ui.Run(() =>
             {
@@ -92,9 +93,16 @@ namespace TalsaZo.Tests
                 Ui.Field<Button>(form, "btnSave").PerformClick();
                 FillNewStudent(form, "8709095123087", "mthembu", "sipho", "", "s");
                 Ui.Field<Button>(form, "btnSave").PerformClick();
+                // View Student shows the province chosen in New Student.
+                form.Close();
+                Form search = OpenSearch(mainWindow, "mnuStudentsStudInfoView_Click");
+                Ui.Field<TextBox>(search, "txtIdNoQuickLoad").Text = "8709095123087";
+                WhenOpen<frmStudentView>(view => strViewedProvince = Ui.Field<ComboBox>(view, "cboResidentialProvince").Text);
+                Ui.Field<Button>(search, "btnNext").PerformClick();
                 mainWindow.Dispose();
             });
             Assert.Equal(new[] { "Inalid Initials: The Student's Initials does not match his first names", "Task Completed: Student Saved", "Task Completed: Student Saved" }, Ui.Messages);
+            Assert.Equal("Kwazulu/Natal", strViewedProvince);
             long iFirst = (long)Program.Sql("SELECT StudentNo FROM ChilliCollegeInfo.dbo.StudentInformation WHERE IdentityNumber = '9001015800088'");
             long iSecond = (long)Program.Sql("SELECT StudentNo FROM ChilliCollegeInfo.dbo.StudentInformation WHERE IdentityNumber = '8709095123087'");
             Assert.Equal(iFirst + 100, iSecond);
@@ -167,8 +175,6 @@ namespace TalsaZo.Tests
             AddStudent(101020990000260, "Cele", "ZZ", "9102020123084");
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentDocuments (StudentNo, DocCategory, DocDescription, FileExtension, DocImage, SpoorDate) VALUES (101020990000250, 'IdCopy', 'ID copy', 'txt', @p0, GETDATE())", new byte[] { 73, 68 });
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StudentDocuments (StudentNo, DocCategory, DocDescription, FileExtension, DocImage, SpoorDate) VALUES (101020990000250, 'Matric', 'School certificate', 'txt', @p0, GETDATE())", new byte[] { 77, 65, 84 });
-            // The folder the documents go to, as on the college's computers (Mono: one folder named so).
-            Directory.CreateDirectory("C:\\Velnovio\\TextFiles\\");
             int iDocuments = 0;
             Ui.Messages.Clear();
             Ui.Run(() =>
@@ -189,9 +195,10 @@ namespace TalsaZo.Tests
                 Ui.Field<Button>(search, "btnNext").PerformClick();
                 mainWindow.Dispose();
             });
-            string strFile = Path.Combine(Path.GetFullPath("C:\\Velnovio\\TextFiles\\"), "Matric.txt");
+            // Under Mono the Windows path is one file name in the working folder.
+            string strFile = Path.GetFullPath("C:\\Velnovio\\TextFiles\\Matric.txt");
             string strText = File.ReadAllText(strFile);
-            Directory.Delete(Path.GetFullPath("C:\\Velnovio\\TextFiles\\"), true);
+            File.Delete(strFile);
             Assert.Equal(2, iDocuments);
             Assert.Equal("MAT", strText);
             Assert.Equal("File Downloaded: The file was Downloaded onto your computer. You can open the file from " + strFile, Ui.Messages[0]);
@@ -408,7 +415,7 @@ namespace TalsaZo.Tests
             Set(form, "txtStudResPostalCode", "4001");
             Set(form, "cboStudResTown", "GLENWOOD");
             Set(form, "txtStudResAddress", "1 main road");
-            Set(form, "cboResidentialProvince", "KwaZulu-Natal");
+            Select(form, "cboResidentialProvince", "Kwazulu/Natal");
             Ui.Field<Button>(form, "btnSameAsResAddress").PerformClick();
         }
 
