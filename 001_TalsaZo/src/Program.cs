@@ -13,6 +13,15 @@ namespace TalsaZo
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // The dialog that .NET shows for an error that a handler doesn't catch; Mono's
+            // WinForms would end Application.Run instead.
+            Application.ThreadException += (sender, e) =>
+            {
+                using (ThreadExceptionDialog dialog = new ThreadExceptionDialog(e.Exception))
+                {
+                    if (dialog.ShowDialog() == DialogResult.Abort) Environment.Exit(0);
+                }
+            };
             Application.Run(new frmUserLogin());
             Application.Run(new frmMDI());
         }

@@ -5,7 +5,8 @@
 // No report renderer is rebuilt: the .rdlc layout named by ReportPath is never read, only its file
 // name is used as a title. RefreshReport shows each data source's rows in a read-only DataGridView
 // inside the control. Render("PDF", ...) builds a plain HTML page (title, one table per data
-// source with its column headers and rows) and hands it to the NReco.PdfGenerator stand-in, whose
+// source with its column headers and rows, long values wrapped; a source of more than 12 columns
+// a row at a time, a line per column) and hands it to the NReco.PdfGenerator stand-in, whose
 // wkhtmltopdf returns the PDF. Left out: the RDLC layout (groups, expressions, formatting, images, sub-reports,
 // page headers and footers), report parameters, the viewer toolbar, printing, export dialogs,
 // device info settings (the deviceInfo argument is ignored), and every format except PDF (others
@@ -189,8 +190,9 @@ namespace Microsoft.Reporting.WinForms
             sb.Append("<style>\n")
               .Append("body { font-family: sans-serif; font-size: 10pt; }\n")
               .Append("h1 { font-size: 16pt; } h2 { font-size: 12pt; }\n")
-              .Append("table { border-collapse: collapse; width: 100%; margin-bottom: 12pt; }\n")
-              .Append("th, td { border: 1px solid #888; padding: 2pt 4pt; text-align: left; vertical-align: top; }\n")
+              .Append("table { border-collapse: collapse; width: 100%; table-layout: fixed; margin-bottom: 12pt; }\n")
+              .Append("th, td { border: 1px solid #888; padding: 2pt 4pt; text-align: left; vertical-align: top; word-wrap: break-word; }\n")
+              .Append("table.record th { width: 35%; }\n")
               .Append("th { background: #ddd; }\n")
               .Append("thead { display: table-header-group; }\n")
               .Append("tr { page-break-inside: avoid; }\n")
@@ -203,6 +205,13 @@ namespace Microsoft.Reporting.WinForms
                 if (dataSources.Count > 1)
                 {
                     sb.Append("<h2>").Append(Escape(source.Name)).Append("</h2>\n");
+                }
+                // A table too wide for the page is shown a row at a time, one line a column, so
+                // that every column and value stays on the page.
+                if (table.Columns.Count > MaxGridColumns)
+                {
+                    AppendRecords(sb, table);
+                    continue;
                 }
                 sb.Append("<table>\n<thead><tr>");
                 foreach (DataColumn column in table.Columns)
@@ -227,6 +236,26 @@ namespace Microsoft.Reporting.WinForms
             }
             sb.Append("</body></html>\n");
             return sb.ToString();
+        }
+
+        // The most columns that one table across an A4 page shows legibly.
+        private const int MaxGridColumns = 12;
+
+        private static void AppendRecords(StringBuilder sb, DataTable table)
+        {
+            foreach (DataRow row in table.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                sb.Append("<table class=\"record\">\n<tbody>\n");
+                foreach (DataColumn column in table.Columns)
+                {
+                    sb.Append("<tr><th>").Append(Escape(column.Caption)).Append("</th><td>").Append(Escape(FormatValue(row[column]))).Append("</td></tr>\n");
+                }
+                sb.Append("</tbody></table>\n");
+            }
         }
 
         private static string FormatValue(object value)

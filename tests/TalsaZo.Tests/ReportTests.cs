@@ -126,6 +126,7 @@ namespace TalsaZo.Tests
             AddStudent(StudNo(43, 2), "Listed", 43, 430001);
             AddStudent(StudNo(43, 3), "Untagged", 43, 430001);
             Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentInformation SET Blacklisted = 'true' WHERE StudentNo = @p0", StudNo(43, 2));
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.StudentSubjects SET UnitsStandardNote = 'Noted43' WHERE StudentNo = @p0", StudNo(43, 1));
             Ui.Messages.Clear();
             List<ShownReport> reports = null;
             Ui.Run(() =>
@@ -148,7 +149,15 @@ namespace TalsaZo.Tests
                                  "Task Complete: If you did not see any errors then the process was successfully completed." }, Ui.Messages);
             string mail = Mails().Single(m => m.Contains("To: mailed@student.example"));
             Assert.Contains("Subject: ExamResult_       (Student Number: " + StudNo(43, 1) + ")", mail);
-            AssertWholePdf(Attachment(mail, "ExamResult_.pdf"));
+            byte[] pdf = Attachment(mail, "ExamResult_.pdf");
+            AssertWholePdf(pdf);
+            // The report's columns, up to its last one (UnitsStandardNote), are on the page.
+            System.IO.File.WriteAllBytes("ExamResult_43.pdf", pdf);
+            System.Diagnostics.Process pdfToText = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout ExamResult_43.pdf -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string strText = pdfToText.StandardOutput.ReadToEnd();
+            pdfToText.WaitForExit();
+            Assert.Matches(@"StudSurname +Mailed", strText);
+            Assert.Matches(@"UnitsStandardNote +Noted43", strText);
             Assert.DoesNotContain(Mails(), m => m.Contains("listed@") || m.Contains("untagged@"));
         }
 
