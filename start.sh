@@ -41,5 +41,5 @@ else
   exe="$root/001_TalsaZo/bin/Debug/net48/TalsaZo.exe"
 fi
 # The run lasts until the program, and a TalsaZo that the launcher started, have closed.
-run="mono '$exe'; while pgrep -f 'CWProgram.TalsaZo.exe' >/dev/null; do sleep 1; done"
+run="mono '$exe'; while pgrep -f '[C]WProgram.TalsaZo.exe' >/dev/null; do sleep 1; done"
 if [ -n "${DISPLAY:-}" ]; then bash -c "$run"; else xvfb-run -a -s "-screen 0 1280x1024x24" bash -c "$run"; fi
