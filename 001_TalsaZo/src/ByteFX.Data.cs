@@ -591,7 +591,7 @@ namespace TalsaZo
                 strBirthDate = "19" + Odd_Number101.ToString() + Even_Number102.ToString() + "-" + Odd_Number103.ToString() + Even_Number104.ToString() + "-" + Odd_Number105.ToString() + Even_Number106.ToString();
             }
 
-            if (Convert.ToDateTime(strBirthDate) != Convert.ToDateTime(PersonDateOfBirth))
+            if (!DateTime.TryParse(strBirthDate, out DateTime dtIdBirthDate) || !DateTime.TryParse(PersonDateOfBirth, out DateTime dtPersonBirthDate) || dtIdBirthDate != dtPersonBirthDate)
             {
                 PersonDoBstatus = "Date of Birth failed IDNo Validation";
 

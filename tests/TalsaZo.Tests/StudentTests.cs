@@ -84,6 +84,10 @@ namespace TalsaZo.Tests
             {
                 frmMDI mainWindow = Program.LogInAsAdmin();
                 Form form = OpenNewStudent(mainWindow);
+                // An ID number whose first six digits are no date does not match the date of birth.
+                FillNewStudent(form, "9001015800088", "van der merwe", "pieter", "jan", "pj");
+                Set(form, "txtIdNo", "9013015800083");
+                Ui.Field<Button>(form, "btnSave").PerformClick();
                 FillNewStudent(form, "9001015800088", "van der merwe", "pieter", "jan", "pj");
                 Set(form, "txtInitials", "p");
                 Ui.Field<Button>(form, "btnSave").PerformClick();
@@ -101,7 +105,8 @@ namespace TalsaZo.Tests
                 Ui.Field<Button>(search, "btnNext").PerformClick();
                 mainWindow.Dispose();
             });
-            Assert.Equal(new[] { "Inalid Initials: The Student's Initials does not match his first names", "Task Completed: Student Saved", "Task Completed: Student Saved" }, Ui.Messages);
+            Assert.Equal(new[] { "DOB Mismatch!!: The DOB on the IDNo does not match the DOB supplied", "Invalid Id No: Please enter a valid Identity Number",
+                                 "Inalid Initials: The Student's Initials does not match his first names", "Task Completed: Student Saved", "Task Completed: Student Saved" }, Ui.Messages);
             Assert.Equal("Kwazulu/Natal", strViewedProvince);
             long iFirst = (long)Program.Sql("SELECT StudentNo FROM ChilliCollegeInfo.dbo.StudentInformation WHERE IdentityNumber = '9001015800088'");
             long iSecond = (long)Program.Sql("SELECT StudentNo FROM ChilliCollegeInfo.dbo.StudentInformation WHERE IdentityNumber = '8709095123087'");
