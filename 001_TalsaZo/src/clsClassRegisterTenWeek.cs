@@ -1010,6 +1010,8 @@ namespace TalsaZo
                 }
             }
 
+            mySqlConnection.Close();
+
         }
 
  
@@ -2267,6 +2269,8 @@ namespace TalsaZo
                     }
                 }
             }
+
+            mySqlConnection.Close();
         }
 
         /// <summary>
