@@ -302,7 +302,8 @@ namespace TalsaZo
 
         /// <summary>
         /// Loads one sheet into dtImportFromExcel. An empty sheetName means the first sheet. Cells
-        /// from row 1 become the column names, and each later row fills columns by position.
+        /// from row 1 become the column names, and each later row fills columns by cell reference,
+        /// or by position when a cell has no reference.
         /// </summary>
         public void Read_Excel_File_To_DataTable(string strFilePath, string sheetName)
         {
@@ -365,11 +366,12 @@ namespace TalsaZo
                             // Now, step through each row, constructing the each cell and adding it to a temp 
                             // string array
                             int i = 0;
-                            // Cells are matched to columns by position and not by cell reference.
-                            // A blank cell left out of the file therefore shifts the later values
-                            // left by one column.
+                            // Cells are matched to columns by their cell reference when one is
+                            // given, so a blank cell left out of the file leaves its column empty.
                             foreach (Cell cell in row.Descendants<Cell>())
                             {
+                                if (cell.CellReference != null && cell.CellReference.HasValue)
+                                    i = GetColumnIndex(cell.CellReference.Value);
                                 dtImportFromExcel.Rows[dtImportFromExcel.Rows.Count - 1][i] = GetCellValue(document, cell);
                                 i = i + 1;
                             }
@@ -382,6 +384,19 @@ namespace TalsaZo
                     string abc = ex.Message;
                 }
             }
+            document.Dispose();
+        }
+
+        private int GetColumnIndex(string cellReference)
+        {
+            int index = 0;
+            foreach (char ch in cellReference)
+            {
+                if (!char.IsLetter(ch))
+                    break;
+                index = index * 26 + (char.ToUpperInvariant(ch) - 'A' + 1);
+            }
+            return index - 1;
         }
 
 
@@ -465,6 +480,7 @@ namespace TalsaZo
 
                 }
             }
+            spreadSheetDocument.Dispose();
             return sheettext;
         }
     }
