@@ -28,10 +28,9 @@ namespace TalsaZo
             rowDataInsert = new Row() { Height = 15, CustomHeight = true, RowIndex = iSetRowIndex };
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "A" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
-            // With DataType SharedString, the cell value is read as an index into the shared
-            // string table, not as literal text. The legend heading and texts therefore need to
-            // hold valid index strings.
+            cellHeadingRow.DataType = CellValues.String;
+            // With DataType String, the cell value is literal text, so the legend heading and
+            // texts are written as they are.
             cellHeadingRow.CellValue = new CellValue(strResultIndicatorLegendHeading);
             // Style 12 is applied to every cell from A to I, not just A. That way the heading
             // style, such as a border or underline, runs across the whole merged width instead of
@@ -41,52 +40,52 @@ namespace TalsaZo
             //Underline column cells to spread out
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "B" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
-            // These filler cells also use SharedString, so the single space is read as an index in
-            // the same way as the heading value.
+            cellHeadingRow.DataType = CellValues.String;
+            // These filler cells hold a plain string, so the single space is literal text and is
+            // not read as an index into the shared string table.
             cellHeadingRow.CellValue = new CellValue(" ");
             cellHeadingRow.StyleIndex = 12U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "C" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(" ");
             cellHeadingRow.StyleIndex = 12U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "D" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(" ");
             cellHeadingRow.StyleIndex = 12U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "E" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(" ");
             cellHeadingRow.StyleIndex = 12U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "F" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(" ");
             cellHeadingRow.StyleIndex = 12U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "G" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(" ");
             cellHeadingRow.StyleIndex = 12U;
             rowDataInsert.AppendChild(cellHeadingRow);
             
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "H" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(" ");
             cellHeadingRow.StyleIndex = 12U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "I" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(" ");
             cellHeadingRow.StyleIndex = 12U;
             rowDataInsert.AppendChild(cellHeadingRow);
@@ -123,13 +122,13 @@ namespace TalsaZo
             rowDataInsert = new Row() { Height = 14, CustomHeight = true, RowIndex = iSetRowIndex };
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "A" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(strResultIndicatorLegend01);
             cellHeadingRow.StyleIndex = 10U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "F" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(strResultIndicatorLegend02);
             cellHeadingRow.StyleIndex = 10U;
             rowDataInsert.AppendChild(cellHeadingRow);
@@ -155,13 +154,13 @@ namespace TalsaZo
             rowDataInsert = new Row() { Height = 14, CustomHeight = true, RowIndex = iSetRowIndex };
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "A" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(strResultIndicatorLegend03);
             cellHeadingRow.StyleIndex = 10U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "F" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(strResultIndicatorLegend04);
             cellHeadingRow.StyleIndex = 10U;
             rowDataInsert.AppendChild(cellHeadingRow);
@@ -186,13 +185,13 @@ namespace TalsaZo
             rowDataInsert = new Row() { Height = 14, CustomHeight = true, RowIndex = iSetRowIndex };
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "A" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(strResultIndicatorLegend05);
             cellHeadingRow.StyleIndex = 10U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "F" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(strResultIndicatorLegend06);
             cellHeadingRow.StyleIndex = 10U;
             rowDataInsert.AppendChild(cellHeadingRow);
@@ -216,13 +215,13 @@ namespace TalsaZo
             rowDataInsert = new Row() { Height = 14, CustomHeight = true, RowIndex = iSetRowIndex };
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "A" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(strResultIndicatorLegend07);
             cellHeadingRow.StyleIndex = 10U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "F" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(" ");
             cellHeadingRow.StyleIndex = 10U;
             rowDataInsert.AppendChild(cellHeadingRow);
@@ -250,13 +249,13 @@ namespace TalsaZo
             rowDataInsert = new Row() { Height = 14, CustomHeight = true, RowIndex = iSetRowIndex };
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "A" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(strResultIndicatorLegend08);
             cellHeadingRow.StyleIndex = 10U;
             rowDataInsert.AppendChild(cellHeadingRow);
             cellHeadingRow = new Cell();
             cellHeadingRow.CellReference = "F" + iSetRowIndex.ToString();
-            cellHeadingRow.DataType = CellValues.SharedString;
+            cellHeadingRow.DataType = CellValues.String;
             cellHeadingRow.CellValue = new CellValue(strResultIndicatorLegend09);
             cellHeadingRow.StyleIndex = 10U;
             rowDataInsert.AppendChild(cellHeadingRow);

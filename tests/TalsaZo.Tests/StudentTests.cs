@@ -325,6 +325,12 @@ namespace TalsaZo.Tests
             string strStatement = "C:\\Velnovio\\Reports\\SoR_Ngcobo_9203150124080.pdf";
             Assert.Equal("Win32Exception", strUnitStandard);
             Assert.Equal("%PDF", File.ReadAllText(strStatement).Substring(0, 4));
+            // The legend below the results is text in the workbook, so it shows on the page.
+            System.Diagnostics.Process pdfToText = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + strStatement + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+            string strStatementText = pdfToText.StandardOutput.ReadToEnd();
+            pdfToText.WaitForExit();
+            Assert.Contains("Result Indicator Codes", strStatementText);
+            Assert.Contains("01 - Pass with Destinction", strStatementText);
             File.Delete(strStatement);
             Assert.Equal(new[] { "Task Complete: File saved to Disc:" + Environment.NewLine + strPdf,
                                  "Task Complete: If you did not see any errors then the email was send successfully",
