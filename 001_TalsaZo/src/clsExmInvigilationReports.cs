@@ -237,6 +237,7 @@ namespace TalsaZo
                 }
             }
 
+            myConnection.Close();
         }
 
         void CreateQueryForDataSet()
