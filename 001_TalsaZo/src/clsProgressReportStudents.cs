@@ -875,6 +875,11 @@ namespace TalsaZo
                         strSQLCommand = "DELETE FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliTemp.dbo." + clsProgramVariables.strUserLoginNaam + "ProgressReport      " +
                                         "WHERE StudentNo <> '" + Student_Number + "'  " + System.Environment.NewLine;
                     }
+                    else
+                    {
+                        strSQLCommand = "DELETE FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliTemp.dbo." + clsProgramVariables.strUserLoginNaam + "ProgressReport      " +
+                                        "WHERE PastelAccNo <> @PastelAccNo OR StudentNo <> '" + Student_Number + "'  " + System.Environment.NewLine;
+                    }
                 }
                 else if (iReportLoop == 3)
                 {
@@ -1287,6 +1292,7 @@ namespace TalsaZo
 
 
             }
+            mySqlConnection.Close();
         }
 
         /// <summary>
