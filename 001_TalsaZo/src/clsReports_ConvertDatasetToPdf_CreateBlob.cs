@@ -75,9 +75,10 @@ namespace TalsaZo
             catch (Exception ex)
             {
 
-                // The exception is only turned into a string and then dropped, so callers see no
+                // The exception is turned into a string and then passed on, so callers see the
                 // error.
                 string exMessage = ex.ToString();
+                throw;
             }
 
 
