@@ -262,10 +262,10 @@ namespace TalsaZo
             paintSurface.IsAntialias = true;
             paintSurface.FilterQuality = SKFilterQuality.High;
 
-            // SKRectI takes left, top, right, bottom, so the image lands in (w+3, w+3) to (width,
-            // height). Example: a 100x80 image with a 10 border is drawn into 13..100 by 13..80,
-            // so it is shrunk and not centred.
-            sKSurface.Canvas.DrawImage(skImage, new SKRectI(iBorder_Width + 3, iBorder_Width + 3, iImageWidth, iImageHeight), paintSurface);
+            // SKRectI takes left, top, right, bottom, so the image lands in (w, w) to (w+width,
+            // w+height). Example: a 100x80 image with a 10 border is drawn into 10..110 by 10..90,
+            // so it keeps its size and is centred.
+            sKSurface.Canvas.DrawImage(skImage, new SKRectI(iBorder_Width, iBorder_Width, iBorder_Width + iImageWidth, iBorder_Width + iImageHeight), paintSurface);
 
 
 
