@@ -216,8 +216,8 @@ namespace TalsaZo
                 }
             }
 
-            // This connection stays open after the loop. CreateQueryForDataSet replaces the field
-            // with a new connection without closing this one.
+            // This connection is closed after the loop, before CreateQueryForDataSet replaces the
+            // field with a new connection.
             mySqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
             //-----------------------------------------------------------
             mySqlConnection.Open();
@@ -513,6 +513,7 @@ namespace TalsaZo
                     }
                 }
             }
+            mySqlConnection.Close();
         }
 
         /// <summary>
