@@ -661,8 +661,8 @@ namespace TalsaZo
                 else if (iTableNo == 2)
                 {
                     // For step 2 the month condition is "<=". It takes the chosen month and the
-                    // months that sort before it, and it applies within every year up to
-                    // EkamenJaar, not only within the chosen year. "FUL" removes the condition.
+                    // months that sort before it, and it applies only within the chosen year;
+                    // earlier years keep all their months. "FUL" removes the condition.
                     string strExamMonth;
                     if (EksamenMaand == "FUL")
                     {
@@ -670,7 +670,7 @@ namespace TalsaZo
                     }
                     else
                     {
-                        strExamMonth = "  AND    ExamMonth <= @ExamMonth   ";
+                        strExamMonth = "  AND    (RegistrationYear < " + EkamenJaar.ToString() + " OR ExamMonth <= @ExamMonth)   ";
                     }
                     // Collects passed subjects straight from StudentSubjects, not from
                     // StatisticsSubject. The exam-only choice and the equal-month filter of step 0
