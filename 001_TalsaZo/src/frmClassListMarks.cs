@@ -652,6 +652,10 @@ namespace TalsaZo
 						lngStudentNumber = System.Convert.ToInt64(dRow["StudentNo"].ToString());
 						//Prepare the StudentQuery and the report datasets
 						CreateQueryForDataSet(lngStudentNumber);
+						if (dtsStudentQuery == null)
+						{
+							continue;
+						}
 
 						// This prefix serves as both the file name prefix and the email subject.
 						// It stays empty if the report name matches none of the four below.
@@ -767,8 +771,8 @@ namespace TalsaZo
 		private void CreateQueryForDataSet(long iStudentNumber)
 		{
 
-			// Errors are shown and swallowed here, so the caller goes on to build the PDF from
-			// whatever dtsStudentQuery then holds.
+			// Errors are shown here and dtsStudentQuery is cleared, so the caller skips this
+			// student.
 			try
 			{
 
@@ -1035,6 +1039,7 @@ namespace TalsaZo
 			catch (Exception myError)
 			{
 				MessageBox.Show(myError.Message, "Error: CreateQueryForDataSet", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				dtsStudentQuery = null;
 			}
 
 		}
