@@ -495,7 +495,7 @@ namespace TalsaZo
             // Shorter text leaves that column unfiltered.
             if (txtSearchImageCapturer.Text.Length >= 15)
             {
-                strSearchImageCapturer = "  AND UserSpoor = " + txtSearchImageCapturer.Text + "  ";
+                strSearchImageCapturer = "  AND UserSpoor = '" + txtSearchImageCapturer.Text.Replace("'", "''") + "'  ";
             }
             else
             {
