@@ -320,6 +320,8 @@ namespace TalsaZo
             System.Data.SqlClient.SqlDataReader myReader = oMySqlCommand.ExecuteReader();
             while (myReader.Read())
             {
+                // A row with no stored content is skipped.
+                if (myReader.IsDBNull(0)) continue;
                 MyData = (byte[])myReader.GetSqlBinary(0);
                 try
                 {

@@ -866,8 +866,9 @@ namespace TalsaZo
 
             while (reader1.Read() == true)
             {
-                // Read outside any try, so this cast runs for every row before the name and
-                // extension are read.
+                // A row with no stored content is skipped. Otherwise this cast runs for every row
+                // before the name and extension are read.
+                if (reader1.IsDBNull(0)) continue;
                 fileUploaded = (byte[])reader1.GetSqlBinary(0);
                 try
                 {
@@ -1047,10 +1048,10 @@ namespace TalsaZo
             }
 
             // The capturer filter applies only from 15 characters on. It is an exact comparison,
-            // and the text goes into the expression as typed, without quotes.
+            // and the text goes into the expression quoted, with quotes doubled.
             if (txtSearchImageCapturer.Text.Length >= 15)
             {
-                strImageCapturerFilter = "  AND UserSpoor = " + txtSearchImageCapturer.Text + "  ";
+                strImageCapturerFilter = "  AND UserSpoor = '" + txtSearchImageCapturer.Text.Replace("'", "''") + "'  ";
             }
             else
             {
