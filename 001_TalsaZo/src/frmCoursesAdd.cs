@@ -412,7 +412,7 @@ namespace TalsaZo
 				    {
 					    MessageBox.Show(Ex.Message, "Error AddTablesToDataBases: " + iTablesToPopulate.ToString(),MessageBoxButtons.OK,MessageBoxIcon.Error);
 				    }
-				    mySqlConnection.Close();
+				    myCommand1.Connection.Close();
 	    }
 
 	    protected override void Dispose(bool disposing)
