@@ -368,10 +368,10 @@ namespace TalsaZo
 
 
                 // The always-true first term lets each optional clause start with AND. With
-                // surname "smi" the filter is: Surname <> 'false' AND Surname Like '*smi*'. This
-                // replaces the whole RowFilter, including the UserGroup condition set in
-                // LoadUserGroup.
-                string strFilter = " Surname <> 'false'   " + strSearchText + strSearchFilter + strSearchStaffNumber;
+                // surname "smi" the filter is: Surname <> 'false' AND UserGroup <> '-X~+-X-' AND
+                // Surname Like '*smi*'. This replaces the whole RowFilter, so the UserGroup
+                // condition set in LoadUserGroup is repeated here.
+                string strFilter = " Surname <> 'false' AND UserGroup <> '-X~+-X-'   " + strSearchText + strSearchFilter + strSearchStaffNumber;
                 dvLecturers.Table = dtsLecturers.Tables["Lecturers"];
                 dvLecturers.AllowDelete = false;
                 dvLecturers.AllowEdit = false;

@@ -38,8 +38,10 @@ namespace TalsaZo.Tests
             // The first staff member by surname is the row that the form's boxes show first.
             AddLogin("DEL1", "Del#2026", "CLERKS", "Aadeleteme");
             AddLogin("DEL2", "Del#2026", "CLERKS", "Keepme");
+            // A staff member without a login is not listed, also not when searched for.
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.StaffInformation (StaffNumber, Surname, Initials, CampusDeployedAt, RefIdColStaff) VALUES ('DEL3', 'Nologin', 'T', 10, 141000000000110)");
             string strGroupAfterLoad = null;
-            string[] strListed = null;
+            string[] strListed = null, strSearched = null;
             Ui.Messages.Clear();
             Ui.Run(() =>
             {
@@ -47,12 +49,16 @@ namespace TalsaZo.Tests
                 Form form = OpenChild(mainWindow, "mnuDeleteUser_Click");
                 strGroupAfterLoad = clsProgramVariables.strUserGroupNaam;
                 strListed = Ui.Field<DataGridView>(form, "DataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StaffNumber"].Value.ToString()).ToArray();
+                Ui.Field<TextBox>(form, "txtSearchStaffNo").Text = "DEL";
+                strSearched = Ui.Field<DataGridView>(form, "DataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StaffNumber"].Value.ToString()).ToArray();
                 Ui.Field<TextBox>(form, "txtSearchStaffNo").Text = "DEL1";
                 Ui.Field<Button>(form, "btnSave").PerformClick();
                 mainWindow.Dispose();
             });
             Assert.Contains("DEL1", strListed);
             Assert.Contains("DEL2", strListed);
+            Assert.DoesNotContain("DEL3", strListed);
+            Assert.Equal(new[] { "DEL1", "DEL2" }, strSearched.OrderBy(s => s));
             Assert.Contains("Task Complete: User Deleted", Ui.Messages);
             Assert.Equal(0, LoginCount("DEL1"));
             Assert.Equal(1, LoginCount("DEL2"));
