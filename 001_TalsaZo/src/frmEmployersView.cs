@@ -24,9 +24,11 @@ namespace TalsaZo
 
         private void btnEditEmployer_Click(object sender, EventArgs e)
         {
-            // The key comes from the Primkey bound to the selected row, and empty or non-GUID text
-            // throws here. It is passed through the shared clsProgramVariables field that
-            // Timer1_Tick compared at load.
+            // The key comes from the Primkey bound to the selected row. Empty text means no row is
+            // selected, so nothing is opened, and non-GUID text throws here. It is passed through
+            // the shared clsProgramVariables field that Timer1_Tick compared at load.
+            if (string.IsNullOrEmpty(txtPrimkey.Text))
+                return;
             clsProgramVariables.guidDataRecordPrimkey = new Guid(txtPrimkey.Text);
             Form f = new frmEmployersEdit();
             f.ShowDialog();
