@@ -135,6 +135,7 @@ namespace TalsaZo
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            int intLevel;
             if (cboRegYear.Text == string.Empty || cboRegYear.Text == "")
             {
                 MessageBox.Show("Please select the registration year", "Outstanding Data", MessageBoxButtons.OK, MessageBoxIcon.Warning); return;
@@ -155,6 +156,10 @@ namespace TalsaZo
             {
                 // Only paper 1 needs a start time and duration. Papers 2 and 3 may be left blank.
                 MessageBox.Show("Please enter the time that the exam 1 will start and/or the exam duration", "Outstanding Data", MessageBoxButtons.OK, MessageBoxIcon.Warning); return;
+            }
+            else if (!int.TryParse(txtCourseLevel.Text, out intLevel) || !int.TryParse(txtSubjectLevel.Text, out intLevel))
+            {
+                MessageBox.Show("Please load the course and select a subject", "Outstanding Data", MessageBoxButtons.OK, MessageBoxIcon.Warning); return;
             }
             else
             { 
