@@ -268,13 +268,36 @@ namespace TalsaZo {
         private void btnTagAllSubjects_Click(object sender, EventArgs e) {
             // Needs a source month to have been selected first; before that dvCourseSubjects is
             // null.
+            if (dvCourseSubjects == null) {
+                return;
+            }
             foreach (DataRowView row in dvCourseSubjects) {
                 row["TagItem"] = true;
             }
             MessageBox.Show("All subjects have been tagged", "Task Complete", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
+        private static bool TaggedRowNumbersValid(DataRowView row) {
+            int n;
+            foreach (string col in new string[] { "CourseLevel", "SubjectLevel", "SubjectPassMark", "SubjectsRequiredForCertification", "SubjectCondoneMark", "NrOfPapersInSubject" }) {
+                if (!int.TryParse(row[col].ToString(), out n)) {
+                    return false;
+                }
+            }
+            return true;
+        }
+
         private void btnImportData_Click(object sender, EventArgs e) {
+            if (dvCourseSubjects == null || cboImportExamMonth.Text.Length < 2) {
+                return;
+            }
+            foreach (DataRowView row in dvCourseSubjects) {
+                bool tagged;
+                if (bool.TryParse(row["TagItem"].ToString(), out tagged) && tagged && !TaggedRowNumbersValid(row)) {
+                    MessageBox.Show("A tagged subject has a missing or non-numeric level, mark or paper count. Nothing was imported.", "Import Stopped", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
+            }
             ImportNewExamDates();
             // Shown after the loop even when some inserts reported errors, as long as no exception
             // left ImportNewExamDates.
@@ -335,9 +358,9 @@ namespace TalsaZo {
                     cmdTemp.Parameters.Add("@CourseType", SqlDbType.VarChar, 40).Value = row["CourseType"].ToString();
                     cmdTemp.Parameters.Add("@CourseCode", SqlDbType.VarChar, 8).Value = row["CourseCode"].ToString();
                     cmdTemp.Parameters.Add("@CourseDescription", SqlDbType.VarChar, 245).Value = row["CourseDescription"].ToString();
-                    // These Convert.ToInt32 calls are outside any try. A null or non-numeric value
-                    // throws and ends the loop there. Rows already inserted stay, as no
-                    // transaction wraps them, and the success message is not reached.
+                    // These Convert.ToInt32 calls are outside any try. btnImportData_Click checks
+                    // these values on every tagged row before this loop starts, so nothing is
+                    // inserted when one is missing or non-numeric.
                     cmdTemp.Parameters.Add("@CourseLevel", SqlDbType.Int).Value = System.Convert.ToInt32(row["CourseLevel"].ToString());
                     cmdTemp.Parameters.Add("@SubjectCode", SqlDbType.VarChar, 8).Value = row["SubjectCode"].ToString();
                     cmdTemp.Parameters.Add("@SubjectDescription", SqlDbType.VarChar, 245).Value = row["SubjectDescription"].ToString();
@@ -363,11 +386,11 @@ namespace TalsaZo {
                     cmdTemp.Parameters.Add("@ExamDuration1", SqlDbType.VarChar, 10).Value = row["ExamDuration1"].ToString();
                     cmdTemp.Parameters.Add("@ExamDuration2", SqlDbType.VarChar, 10).Value = row["ExamDuration2"].ToString();
                     cmdTemp.Parameters.Add("@ExamDuration3", SqlDbType.VarChar, 10).Value = row["ExamDuration3"].ToString();
-                    // The text form of the date is passed. Its conversion to DateTime happens when
-                    // the command executes, inside the try below, so a failure there skips only
-                    // this row.
-                    cmdTemp.Parameters.Add("@SubjectExpireDate", SqlDbType.DateTime).Value = row["SubjectExpireDate"].ToString();
-                    cmdTemp.Parameters.Add("@SubjectStartDate", SqlDbType.DateTime).Value = row["SubjectStartDate"].ToString();
+                    // The stored value is passed as it is, so a null date stays null. Any conversion
+                    // to DateTime happens when the command executes, inside the try below, so a
+                    // failure there skips only this row.
+                    cmdTemp.Parameters.Add("@SubjectExpireDate", SqlDbType.DateTime).Value = row["SubjectExpireDate"];
+                    cmdTemp.Parameters.Add("@SubjectStartDate", SqlDbType.DateTime).Value = row["SubjectStartDate"];
                     // Each copied row gets this fixed placeholder first date and blank second and
                     // third dates. Exam times are copied unchanged.
                     cmdTemp.Parameters.Add("@ExamDate1", SqlDbType.VarChar, 10).Value = "2080-12-31";
