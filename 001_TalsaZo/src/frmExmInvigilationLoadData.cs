@@ -59,6 +59,12 @@ namespace TalsaZo
 				return;
 			}
 
+			if (cboExamMonth.Text.Length < 3)
+			{
+				MessageBox.Show("Please select an exam month.", "Remove old data", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+
 			SqlConnection GetConn;
 
 			string strChilliCollege = clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo";
@@ -109,6 +115,7 @@ namespace TalsaZo
 					}
 					catch (Exception ex)
 					{
+						MessageBox.Show(ex.Message, "Remove old data", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					}
 				}
 
@@ -126,6 +133,13 @@ namespace TalsaZo
 		/// </summary>
 		private void btnImportData_Click(System.Object sender, System.EventArgs e)
 		{
+			int iSelectedYear;
+			if (cboExamMonth.Text.Length < 3 || !int.TryParse(cboYear.Text, out iSelectedYear))
+			{
+				MessageBox.Show("Please select a registration year and an exam month.", "Import data", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+
 			// Any existing row for this campus, year and month blocks a second import. The old
 			// data has to be removed with the delete button first.
 			if (ExamMonthDataDoesExist())
