@@ -32,6 +32,9 @@ namespace TalsaZo
 
         private void cboYear_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (string.IsNullOrEmpty(cboYear.Text))
+                return;
+
             // set FromDate:
             dtpFromDate.Value = Convert.ToDateTime(cboYear.Text + "-01-01");
 
@@ -76,8 +79,14 @@ namespace TalsaZo
             var passingValues = new TalsaZo.clsExmInvigilationReports();
 
             passingValues.ExamReportName = cboReportNames.Text;
-            // Needs a year selected; Convert.ToInt32 throws on the empty entry.
-            passingValues.Reg_Year = Convert.ToInt32(cboYear.Text);
+            // Needs a year selected; the empty entry stops here with a message.
+            int iRegYear;
+            if (!int.TryParse(cboYear.Text, out iRegYear))
+            {
+                MessageBox.Show("Please select a year.");
+                return;
+            }
+            passingValues.Reg_Year = iRegYear;
             passingValues.Exm_Month = cboExamMonth.Text;
             passingValues.From_Date = dtpFromDate.Value;
             passingValues.To_Date = dtpToDate.Value;
