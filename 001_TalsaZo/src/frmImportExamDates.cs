@@ -381,28 +381,28 @@ namespace TalsaZo
 
 
 				lngTemp = strDataRecord.Trim().Length;
-				if (lngTemp > 138)
+				if (lngTemp > 148)
 				{
-					PaperTypeNames4 = strDataRecord.Substring(108, 30).Trim();
+					PaperTypeNames4 = strDataRecord.Substring(118, 30).Trim();
 				}
 				else
 				{
-					if (lngTemp > 108)
+					if (lngTemp > 118)
 					{
-						PaperTypeNames4 = strDataRecord.Substring(108, lngTemp - 108).Trim();
+						PaperTypeNames4 = strDataRecord.Substring(118, lngTemp - 118).Trim();
 					}
 				}
 
 				lngTemp = strDataRecord.Trim().Length;
-				if (lngTemp > 168)
+				if (lngTemp > 178)
 				{
-					PaperTypeNames5 = strDataRecord.Substring(138, 30).Trim();
+					PaperTypeNames5 = strDataRecord.Substring(148, 30).Trim();
 				}
 				else
 				{
-					if (lngTemp > 138)
+					if (lngTemp > 148)
 					{
-						PaperTypeNames5 = strDataRecord.Substring(138, lngTemp - 138).Trim();
+						PaperTypeNames5 = strDataRecord.Substring(148, lngTemp - 148).Trim();
 					}
 				}
 
@@ -587,8 +587,9 @@ namespace TalsaZo
 			{
 				cmdSql_InsertNewRecord.ExecuteNonQuery();
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(CourseCode + " " + SubjectCode + ": " + ex.Message, this.Text);
 			}
 			localSql_ServerConnection.Close();
 

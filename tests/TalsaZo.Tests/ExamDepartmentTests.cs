@@ -31,7 +31,7 @@ namespace TalsaZo.Tests
                 "01 a line that is not an 05 record",
                 Line(183, 0, "05N4I13A01", 20, "203011", 26, "00", 36, "02", 56, "02", 70, "n3 certificate", 120, "203001", 126, "999999", 136, "management assistant n4"),
                 Line(160, 0, "05N4I13A01", 18, "1304I134", 26, "04", 76, "1", 77, "01", 84, "40", 92, "38", 134, "computer practice"),
-                Line(80, 0, "05N4I13A01", 18, "1304I134", 26, "06", 28, "WRITTEN PAPER"),
+                Line(160, 0, "05N4I13A01", 18, "1304I134", 26, "06", 28, "WRITTEN PAPER", 58, "PRACTICAL PAPER", 88, "THEORY AND APPLIED PRACTICE", 118, "ORAL"),
                 Line(160, 0, "05N4I13A01", 18, "1304I134", 26, "08", 28, "20301105", 36, "00000000", 44, "00000000", 68, "09:00", 93, "03:00", 118, "01"),
                 Line(160, 0, "05N4I13A01", 18, "1305I135", 26, "04", 76, "0", 77, "01", 84, "50", 92, "45", 134, "entrepreneurship"),
                 Line(160, 0, "05N4I13A01", 18, "1305I135", 26, "08", 28, "20301112", 36, "00000000", 44, "00000000", 68, "13:30", 93, "02:00", 118, "01"),
@@ -50,9 +50,9 @@ namespace TalsaZo.Tests
             });
             Assert.Equal(new[] { ": Please select the file that must be imported", ": Data Extraction from text-File complete" }, Ui.Messages);
             Assert.Equal(2, Convert.ToInt32(Program.Sql("SELECT COUNT(*) FROM ChilliCollegeInfo.dbo.ExamDates WHERE CourseCode = '5N4I13A0'")));
-            Assert.Equal("Nated-Business|Management Assistant N4|4|Computer Practice|Compulsary|40|2030-11-05|09:00|03:00||0|WRITTEN PAPER",
+            Assert.Equal("Nated-Business|Management Assistant N4|4|Computer Practice|Compulsary|40|2030-11-05|09:00|03:00||0|WRITTEN PAPER|ORAL",
                 Program.Sql("SELECT CourseType + '|' + CourseDescription + '|' + CAST(CourseLevel AS varchar(5)) + '|' + SubjectDescription + '|' + CompulsarySubject + '|' + SubjectPassMark "
-                          + "+ '|' + ExamDate1 + '|' + ExamTime1 + '|' + ExamDuration1 + '|' + ExamDate2 + '|' + ExamDuration2 + '|' + PaperNames1 "
+                          + "+ '|' + ExamDate1 + '|' + ExamTime1 + '|' + ExamDuration1 + '|' + ExamDate2 + '|' + ExamDuration2 + '|' + PaperNames1 + '|' + PaperNames4 "
                           + "FROM ChilliCollegeInfo.dbo.ExamDates WHERE SubjectCode = '1304I134' AND ExamMonth = '203011'"));
             Assert.Equal(new DateTime(2030, 1, 1), Program.Sql("SELECT SubjectStartDate FROM ChilliCollegeInfo.dbo.ExamDates WHERE SubjectCode = '1304I134'"));
             Assert.Equal("2030-11-12|Optional", Program.Sql("SELECT ExamDate1 + '|' + CompulsarySubject FROM ChilliCollegeInfo.dbo.ExamDates WHERE SubjectCode = '1305I135'"));
