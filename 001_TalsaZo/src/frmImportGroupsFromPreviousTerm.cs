@@ -385,6 +385,7 @@ public class frmImportGroupsFromPreviousTerm : System.Windows.Forms.Form
 	/// </summary>
 	private void btnTagCreatedGroups_Click(System.Object sender, EventArgs e)
 	{
+		if (dvCourseSubjects == null) return;
 		foreach (DataRowView objRow in dvCourseSubjects)
 		{
 			int len = objRow["ClassGroupName"].ToString().Length;
@@ -407,6 +408,7 @@ public class frmImportGroupsFromPreviousTerm : System.Windows.Forms.Form
 	/// </summary>
 	private void btnTagExamsOnly_Click(System.Object sender, EventArgs e)
 	{
+		if (dvCourseSubjects == null) return;
 		foreach (DataRowView objRow in dvCourseSubjects)
 		{
 			if (objRow["ClassGroupName"].ToString().Substring(0, 4) == "EXMS") {
@@ -422,6 +424,7 @@ public class frmImportGroupsFromPreviousTerm : System.Windows.Forms.Form
 	/// </summary>
 	private void btnTagMasterGroup_Click(System.Object sender, EventArgs e)
 	{
+		if (dvCourseSubjects == null) return;
 		foreach (DataRowView objRow in dvCourseSubjects)
 		{
 			int len = objRow["ClassGroupName"].ToString().Length;
@@ -435,6 +438,7 @@ public class frmImportGroupsFromPreviousTerm : System.Windows.Forms.Form
 
 	private void btnTagAllSubjects_Click(System.Object sender, EventArgs e)
 	{
+		if (dvCourseSubjects == null) return;
 		foreach (DataRowView objRow in dvCourseSubjects)
 		{
 			objRow["TagItem"] = true;
