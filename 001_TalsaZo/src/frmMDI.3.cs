@@ -28,6 +28,7 @@ namespace TalsaZo
                 // gets this message on the next menu choice, even if the time gap is short.
                 MessageBox.Show("Velnovio needs to restart to perform an update", "Program Restart required", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 this.Close();
+                return;
             }
             try
 			{
