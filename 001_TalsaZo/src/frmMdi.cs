@@ -437,8 +437,14 @@ namespace TalsaZo
                 string rootFolder = @"C:\Velnovio\ProgramUpdates\";
 
                 System.Diagnostics.Process.Start("explorer.exe", rootFolder);
-                System.Diagnostics.Process.Start(rootFolder + "VelnovioReports.exe");
-                System.Diagnostics.Process.Start(rootFolder + "VelnovioUpdate.exe");
+                if (File.Exists(rootFolder + "VelnovioReports.exe"))
+                {
+                    System.Diagnostics.Process.Start(rootFolder + "VelnovioReports.exe");
+                }
+                if (File.Exists(rootFolder + "VelnovioUpdate.exe"))
+                {
+                    System.Diagnostics.Process.Start(rootFolder + "VelnovioUpdate.exe");
+                }
                 this.Close();
             }
             else
