@@ -560,7 +560,7 @@ namespace TalsaZo
 					// ExamMonthType is the third character of the exam month code, e.g. "N" from
 					// "03N".
 					strSql = strSql + "    ,@ExamMonthType, COUNT(CollegeStudentNumber) as SubjCount ";
-					strSql = strSql + "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliTemp.dbo." + clsProgramVariables.strUserLoginNaam + "ExamEnrollmentsDetail ";
+					strSql = strSql + "  FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliTemp.dbo." + clsProgramVariables.strUserLoginNaam + "ExamEnrollmentsSubjects ";
 					strSql = strSql + "  GROUP BY ProgrammeNumber ";
 					strSql = strSql + "  ,CollegeStudentNumber ";
 				} else if (iSqlScripts == 2) {

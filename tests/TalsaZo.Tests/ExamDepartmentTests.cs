@@ -161,6 +161,10 @@ namespace TalsaZo.Tests
             AddStudentSubject(101020013090001, 13, Year, "11B", 13091, null);
             AddStudentSubject(101020013090001, 13, Year, "11B", 13092, null);
             AddStudentSubject(101020013090002, 13, Year, "11B", 13091, null);
+            // Four subjects in one course make a B-term student full-time (attendance 1).
+            AddCourseSubject(13093, "Nated-Business", "1309N4AB", "1309I13C", "Communication");
+            AddCourseSubject(13094, "Nated-Business", "1309N4AB", "1309I13D", "Accounting");
+            foreach (int iCourseSubject in new[] { 13092, 13093, 13094 }) AddStudentSubject(101020013090002, 13, Year, "11B", iCourseSubject, null);
             string strFileName = "7890S2" + Year.ToString().Substring(3, 1) + "E.TXT";
             Ui.Messages.Clear();
             Ui.Run(() =>
@@ -187,6 +191,8 @@ namespace TalsaZo.Tests
             Assert.StartsWith("201309N4AB201" + "Mokoena".PadRight(30) + "Thabo".PadRight(30), strThabo);
             Assert.Contains("8001015009087" + "19800101" + "0130900017890" + "M" + "00000" + "2" + "B", strThabo);
             Assert.EndsWith("11309I13A1" + "11309I13B1" + new string('0', 180), strThabo);
+            Assert.Contains("8102025009088" + "19810202", lines.Single(line => line.Contains("Naidoo")));
+            Assert.Contains("M" + "00000" + "1" + "B", lines.Single(line => line.Contains("Naidoo")));
             using (SpreadsheetDocument workbook = SpreadsheetDocument.Open("C:\\Velnovio\\TextFiles\\Enrol-" + Year + "-11B-" + strFileName.Replace(".TXT", "") + ".xlsx", false))
             {
                 Assert.Contains("Naidoo", CellTexts(workbook));
