@@ -345,7 +345,7 @@ namespace TalsaZo
             }
             // Reached on both success and failure, because the catch shows the error without
             // rethrowing.
-            mySqlConnection.Close();
+            myCommand.Connection.Close();
 
         }
 
