@@ -316,7 +316,7 @@ namespace TalsaZo
             
             myCommand.Parameters.Add("@DateOfBirth", SqlDbType.DateTime).Value = txtBirthDate.Text;
             myCommand.Parameters.Add("@Gender", SqlDbType.VarChar, 50).Value = cboGender.Text;
-            myCommand.Parameters.Add("@StaffCell", SqlDbType.VarChar, 10).Value = txtCellPhone.Text;
+            myCommand.Parameters.Add("@StaffCell", SqlDbType.VarChar, 13).Value = txtCellPhone.Text;
             myCommand.Parameters.Add("@StaffEmail", SqlDbType.VarChar, 250).Value = txtEmail.Text;
             myCommand.Parameters.Add("@PersonalEmail", SqlDbType.VarChar, 250).Value = txtPersonalEmail.Text;
             myCommand.Parameters.Add("@UserSpoor", SqlDbType.BigInt).Value = clsProgramVariables.iUserRefIdKode;

@@ -400,7 +400,7 @@ namespace TalsaZo
 			mySqlCommand.Parameters.Add("@DateOfBirth", System.Data.SqlDbType.DateTime).Value = txtBirthDate.Text;
 			mySqlCommand.Parameters.Add("@Gender", System.Data.SqlDbType.VarChar,50).Value= cboGender.Text;	
 
-			mySqlCommand.Parameters.Add("@StaffCell", System.Data.SqlDbType.VarChar,10).Value= txtCellPhone.Text;
+			mySqlCommand.Parameters.Add("@StaffCell", System.Data.SqlDbType.VarChar,13).Value= txtCellPhone.Text;
 
 			mySqlCommand.Parameters.Add("@StaffEmail", System.Data.SqlDbType.VarChar,250).Value= txtEmail.Text;
 			mySqlCommand.Parameters.Add("@PersonalEmail ", System.Data.SqlDbType.VarChar,50).Value = txtPersonalEmail.Text;
