@@ -164,11 +164,21 @@ namespace TalsaZo
 		private void UpdateEmploymentHistory()
 		{
 			string strEmployHistory;
-			// The loaded appointment, resign and capture dates must all parse. An empty box throws
-			// here, before anything is written.
-			DateTime LastEmployDate = Convert.ToDateTime(txtLastAppointmentDate.Text);
-			DateTime LastResignDate = Convert.ToDateTime(txtLastResignDate.Text);
-			DateTime ResignCaptureDate = Convert.ToDateTime(txtResignCaptureDate.Text);
+			// The loaded appointment, resign and capture dates must all parse. An empty box shows
+			// a message and stops here, before anything is written.
+			DateTime LastEmployDate;
+			DateTime LastResignDate;
+			DateTime ResignCaptureDate;
+			try {
+				LastEmployDate = Convert.ToDateTime(txtLastAppointmentDate.Text);
+				LastResignDate = Convert.ToDateTime(txtLastResignDate.Text);
+				ResignCaptureDate = Convert.ToDateTime(txtResignCaptureDate.Text);
+			}
+			catch (Exception EX) {
+				string strError = EX.Message;
+				MessageBox.Show("This employee has no valid last appointment or resign capture date. " + "Please let your administrator enter this date before you will be allowed to continue", "Invalid Date", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
 			DateTime NewAppointDate = Convert.ToDateTime(txtNewEmployDate.Text);
 
 			// The finished stint goes above the existing history with a dashed separator, so the
