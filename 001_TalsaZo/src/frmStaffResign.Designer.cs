@@ -215,7 +215,7 @@ namespace TalsaZo
             DateTime myDate = Convert.ToDateTime(txtResignDate.Text);
             txtResignDate.Text = myDate.ToString("yyyy-MM-dd");
             myResignDate = Convert.ToDateTime(txtResignDate.Text);
-            myEmploymentDate = Convert.ToDateTime(txtEmploymentDate.Text);
+            myEmploymentDate = txtEmploymentDate.Text == "" ? DateTime.MinValue : Convert.ToDateTime(txtEmploymentDate.Text);
             if (myResignDate <= myEmploymentDate)
             {
                 MessageBox.Show("The resign date may not be older than the appointment date","Invalid date",MessageBoxButtons.OK,MessageBoxIcon.Warning);
