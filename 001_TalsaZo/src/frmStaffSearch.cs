@@ -325,8 +325,9 @@ namespace TalsaZo
 
 		private void btnViewStaff_Click(object sender, System.EventArgs e)
 		{
-			// An empty txtPrimkey, when no row is bound, makes new Guid throw FormatException. The
+			// An empty txtPrimkey, when no row is bound, leaves the click with nothing to open. The
 			// shared key is set before the child dialog opens.
+			if (txtPrimkey.Text == "") return;
 			clsProgramVariables.guidDataRecordPrimkey = new Guid(txtPrimkey.Text);
 			frmStaffView myChild = new frmStaffView();
 			myChild.ShowDialog();
@@ -334,6 +335,7 @@ namespace TalsaZo
 
 		private void btnEditStaff_Click(object sender, System.EventArgs e)
 		{
+			if (txtPrimkey.Text == "") return;
 			clsProgramVariables.guidDataRecordPrimkey = new Guid(txtPrimkey.Text);
 			frmStaffEdit myChild = new frmStaffEdit();
 			myChild.ShowDialog();
@@ -341,6 +343,7 @@ namespace TalsaZo
 
 		private void btnReEmployStaff_Click(object sender, System.EventArgs e)
 		{
+			if (txtPrimkey.Text == "") return;
 			clsProgramVariables.guidDataRecordPrimkey = new Guid(txtPrimkey.Text);
 			frmStaffReEmploy myChild = new frmStaffReEmploy();
 			myChild.ShowDialog();
@@ -348,6 +351,7 @@ namespace TalsaZo
 
 		private void btnResignStaff_Click(object sender, System.EventArgs e)
 		{
+			if (txtPrimkey.Text == "") return;
 			clsProgramVariables.guidDataRecordPrimkey = new Guid(txtPrimkey.Text);
 			frmStaffResign myChild = new frmStaffResign();
 			myChild.ShowDialog();
