@@ -28,7 +28,7 @@ namespace TalsaZo
             {
                 clsConvertDecimalToBaseX objconvert = new clsConvertDecimalToBaseX();
                 // The first five characters are read as a base-36 number.
-                objconvert.strBaseXvalue = txtPastelAccount.Text.Substring(0, 5);
+                objconvert.strBaseXvalue = txtPastelAccount.Text.Substring(0, Math.Min(5, txtPastelAccount.Text.Length));
                 objconvert.BaseValue = 36;
                 objconvert.ConvertBaseX_To_Decimal();
                 // 60311952 is ZWP00 in base 36: Z=35, W=32, P=25, so 35*36^4 + 32*36^3 + 25*36^2 =
@@ -208,8 +208,8 @@ namespace TalsaZo
                     // Check pattern of Studetns Initials
                     strExpectedValueForInitials = "";
                     // The expected initials are rebuilt from the first letter of each entered
-                    // name. Each later name overwrites the earlier result, e.g. first "anna",
-                    // second "marie", third "louise" gives "AML".
+                    // name. The second name overwrites the earlier result and the third is
+                    // appended, e.g. first "anna", second "marie", third "louise" gives "AML".
                     if (txtFirstName.Text.Trim() != "")
                     {
                         strExpectedValueForInitials = txtFirstName.Text.Substring(0, 1).ToUpper().Trim();
@@ -220,7 +220,7 @@ namespace TalsaZo
                     }
                     if (txtThirdName.Text.Trim() != "")
                     {
-                        strExpectedValueForInitials = txtFirstName.Text.Substring(0, 1).ToUpper() + txtSecondName.Text.Substring(0, 1).ToUpper() + txtThirdName.Text.Substring(0, 1).ToUpper();
+                        strExpectedValueForInitials = strExpectedValueForInitials + txtThirdName.Text.Substring(0, 1).ToUpper();
                     }
                     // Both sides are upper-cased, so "aml" typed by the capturer matches "AML".
                     if (txtInitials.Text.ToUpper() != strExpectedValueForInitials)
@@ -738,6 +738,8 @@ namespace TalsaZo
                         "For Capturer's Knowledge: " + Environment.NewLine +
                         "Only the first 10 digits of an ID is unique. The last 3 digits may change when for example a woman gets married/divorced and have their surname changed.";
                     }
+                    myReader.Close();
+                    mySqlConnection.Close();
                     if (strMessage != "")
                     {
                         MessageBox.Show(strMessage, "ID No ALready in system", MessageBoxButtons.OK, MessageBoxIcon.Error
