@@ -264,7 +264,7 @@ namespace TalsaZo
 				txtFirstName.Text = "";
 				txtSecondName.Text = "";
 				txtThirdName.Text = "";
-				txtFirstName.Text = "";
+				txtNickName.Text = "";
 				txtDateOfBirth.Text = "";
 				txtTel.Text = "";
 				txtCellphone.Text = "";
@@ -292,11 +292,12 @@ namespace TalsaZo
 				cboPostalTown.Text = "";
 				cboPostalProvince.Text = "";
 				txtPostalPostalCode.Text = "";
-				txtStudResAddress.Text = "";
-				txtStudResSuburb.Text = "";
-				cboStudResTown.Text = "";
-				cboResidentialProvince.Text = "";
-				txtStudResPostalCode.Text = "";
+				txtStudyStreetAddress.Text = "";
+				txtStudySuburb.Text = "";
+				cboStudyTown.Text = "";
+				cboStudyProvince.Text = "";
+				txtStudyPostalCode.Text = "";
+				txtCountryIdNrOnPassport.Text = "";
 				cboEmployer.Text = "";
 				cboNextOfKinTitle.Text = "";
 				txtNextOfKinSurname.Text = "";
