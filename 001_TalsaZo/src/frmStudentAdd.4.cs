@@ -416,24 +416,43 @@ namespace TalsaZo
 
             byte[] data = null;
             string fileExtension = "";
-            SqlDataReader readerStudentDeclaration = cmndSelectStudentDeclaration.ExecuteReader();
-            while (readerStudentDeclaration.Read())
+            SqlDataReader readerStudentDeclaration = null;
+            try
             {
-                try //******** Show Data in picture box ****************
+                readerStudentDeclaration = cmndSelectStudentDeclaration.ExecuteReader();
+                while (readerStudentDeclaration.Read())
                 {
-                    data = (Byte[])readerStudentDeclaration.GetSqlBinary(0); // FIELD 0 ' For Type Image ***********
-                    MemoryStream ms = new MemoryStream(data);
-                    picAddressImage.Image = Image.FromStream(ms);
-                }
-                catch (Exception err)
-                {
-                    string ErrMsg = err.Message;
-                }
+                    try //******** Show Data in picture box ****************
+                    {
+                        data = (Byte[])readerStudentDeclaration.GetSqlBinary(0); // FIELD 0 ' For Type Image ***********
+                        MemoryStream ms = new MemoryStream(data);
+                        Image img = Image.FromStream(ms);
+                        if (strDocumentName == "Qualicication")
+                            picQualificationImage.Image = img;
+                        else if (strDocumentName == "Address")
+                            picAddressImage.Image = img;
+                        else
+                            picIdImage.Image = img;
+                    }
+                    catch (Exception err)
+                    {
+                        string ErrMsg = err.Message;
+                    }
 
-                fileExtension = readerStudentDeclaration.GetString(1); // FIELD 1
-            } //------------ while (readerStudentDeclaration.Read()) ****
-            readerStudentDeclaration.Close();
-            mySqlConnection.Close();
+                    fileExtension = readerStudentDeclaration.GetString(1); // FIELD 1
+                } //------------ while (readerStudentDeclaration.Read()) ****
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Message, "Error: Extracting Student Document", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
+            finally
+            {
+                if (readerStudentDeclaration != null)
+                    readerStudentDeclaration.Close();
+                mySqlConnection.Close();
+            }
 
 
             //******** Save As File ******************
