@@ -160,10 +160,14 @@ namespace TalsaZo
 
 		private void btnShowDataOnScreen_Click(object sender, EventArgs e)
 		{
-			// The box must hold an integer, and a file must already have been picked. Both
-			// conversions here sit outside the try, so bad input surfaces as an unhandled
-			// exception.
-			int iRow = Convert.ToInt32(txtLastRowInSpreadsheet.Text);
+			// The box must hold an integer, and a file must already have been picked. Bad
+			// input shows a message and the preview is not built.
+			int iRow;
+			if (!int.TryParse(txtLastRowInSpreadsheet.Text, out iRow) || strBase64Excel == null)
+			{
+				MessageBox.Show("Enter the last row number and choose a file first.", Text);
+				return;
+			}
 			string text = "";
 			int num = 0;
 			long num2 = 0L;
@@ -223,8 +227,8 @@ namespace TalsaZo
 					dtExcelImport = new DataTable();
 					// Header texts become the DataTable column names. SaveImportedData reads
 					// columns by these exact names, so the sheet headers must spell them the same
-					// way. A repeated header throws DuplicateNameException, and the empty catch
-					// swallows it.
+					// way. A repeated header throws DuplicateNameException, and the catch below
+					// reports it.
 					foreach (OpenXmlElement item3 in enumerable2.ElementAt(0))
 					{
 						Cell cell = (Cell)item3;
@@ -273,8 +277,8 @@ namespace TalsaZo
 							// cells of this row, so this reads the same cell as item5.
 							text3 = GetCellValue(spreadsheetDocument, item4.Descendants<Cell>().ElementAt(num4 - num6)).ToString();
 							// The value is stored by column position, not by header name. A cell
-							// to the right of the header's last column throws here, and the empty
-							// catch ends the preview with no message.
+							// to the right of the header's last column throws here, and the catch
+							// ends the preview with a message.
 							dataRow[num4] = text3;
 							num5 = num4;
 						}
@@ -308,8 +312,9 @@ namespace TalsaZo
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message, Text);
 			}
 		}
 
@@ -705,19 +710,19 @@ namespace TalsaZo
 					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'Eastern Cape'  WHERE ResidentialProvince Like '%Oos-Kaap%' ";
 					break;
 				case 21:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostalPostalCode = 'Free State'  WHERE PostalPostalCode Like '%Vrystaat%' ";
+					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Free State'  WHERE PostBoxProvince Like '%Vrystaat%' ";
 					break;
 				case 22:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostalPostalCode = 'Northern Cape'  WHERE PostalPostalCode Like '%Noord-Kaap%' ";
+					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Northern Cape'  WHERE PostBoxProvince Like '%Noord-Kaap%' ";
 					break;
 				case 23:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostalPostalCode = 'North West'  WHERE PostalPostalCode Like '%Noordwes%' ";
+					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'North West'  WHERE PostBoxProvince Like '%Noordwes%' ";
 					break;
 				case 24:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostalPostalCode = 'Western Cape'  WHERE PostalPostalCode Like '%Wes-Kaap%' ";
+					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Western Cape'  WHERE PostBoxProvince Like '%Wes-Kaap%' ";
 					break;
 				case 25:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostalPostalCode = 'Eastern Cape'  WHERE PostalPostalCode Like '%Oos-Kaap%' ";
+					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Eastern Cape'  WHERE PostBoxProvince Like '%Oos-Kaap%' ";
 					break;
 				}
 				SqlCommand sqlCommand = new SqlCommand();
