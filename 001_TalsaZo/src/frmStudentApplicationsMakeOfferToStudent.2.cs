@@ -627,7 +627,7 @@ namespace TalsaZo
                     "   ,TrackApplicationProgress " +
                     "  FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister " +
                     "WHERE PrimkeyNA = @PrimkeyNA " +
-                    "AND ExamMonth1 = @ExamMonth1 ";
+                    "AND (ExamMonth1 = @ExamMonth1 OR ExamMonth2 = @ExamMonth1) ";
 
                     SqlCommand myCommand = new SqlCommand();
                     myCommand.CommandText = selectSQL;
