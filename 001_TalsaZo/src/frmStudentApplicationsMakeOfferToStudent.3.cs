@@ -92,6 +92,7 @@ namespace TalsaZo
                 {
                     this.mySqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
                     this.mySqlConnection.Open();
+                    SqlConnection tViewConnection = this.mySqlConnection;
 
                     string tmyExamMonth = cboRegYear.Text;
                     string tmyRegMonth = cboExamMonth.Text;
@@ -224,7 +225,7 @@ namespace TalsaZo
                             this.txtCrse02Subjects.Text = tDombaOptSubjs;
                         }
                     }
-                    this.mySqlConnection.Close();
+                    tViewConnection.Close();
                 }
                 catch (Exception Fout)
                 {
@@ -475,8 +476,20 @@ namespace TalsaZo
             this.cboClassGroup.Enabled = true;
             this.txtFilterCourseDescription.Enabled = true;
             // LoadClassGroupSubjects has no try block of its own, so a database or conversion
-            // error there escapes from this handler.
-            LoadClassGroupSubjects();
+            // error there is caught here, its connection is closed and the error is shown.
+            try
+            {
+                LoadClassGroupSubjects();
+            }
+            catch (Exception Fout)
+            {
+                if (this.mySqlConnection != null)
+                {
+                    this.mySqlConnection.Close();
+                }
+                MessageBox.Show(Fout.Message, "Error: Load Class-Group Subjects");
+                return;
+            }
 
             long tRowCount;
             try
@@ -732,6 +745,10 @@ namespace TalsaZo
         private void btnTagAllSubjects_Click(object sender, EventArgs e)
         {
             // Tags every row in the view. No row filter is set, so that is every loaded subject.
+            if (dvClassGroup == null)
+            {
+                return;
+            }
             foreach (DataRowView drvClassGroupSubj in dvClassGroup)
             {
                 drvClassGroupSubj["TagItem"] = true;
