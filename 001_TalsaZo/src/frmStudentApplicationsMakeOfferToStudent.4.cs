@@ -251,10 +251,15 @@ public partial class frmStudentApplicationsMakeOfferToStudent : System.Windows.F
                     // Runs after SaveSelectedOptionOffered, which sends the email, so the mailed
                     // body still holds the cid logo reference; the replacement below rewrites the
                     // shared body field only for the PDF.
-                    SaveMessageToDisk();
+                    if (bOfferSaved)
+                    {
+                        SaveMessageToDisk();
+                    }
         }
         }
     }
+
+    private bool bOfferSaved;
 
     private void SaveMessageToDisk()
     {
@@ -373,19 +378,22 @@ public partial class frmStudentApplicationsMakeOfferToStudent : System.Windows.F
         // command is run.
         mySqlCommand.Parameters.Add("@PrimkeyNA", System.Data.SqlDbType.UniqueIdentifier).Value = new Guid(this.txtSelectedRowPrimkey.Text);
         // The SMS and email go out only after the update succeeds. An exception from the update,
-        // SMS or email is caught and discarded with no message, and the connection is still closed
+        // SMS or email is caught and shown in a message, and the connection is still closed
         // after the catch.
         try
         {
             mySqlCommand.ExecuteNonQuery();
             SendNotificationSMS();
             SendNotificationEmail();
+            bOfferSaved = true;
             MessageBox.Show("If you did not notice any errors, it means the SMS and email were sent successfully.","Task Complete: Data saved", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);  
         }
         catch
         (System.Exception excep)
         {
             string str = excep.Message;
+            bOfferSaved = false;
+            MessageBox.Show("Error: " + str, "Task not complete", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
         mySqlConnection.Close();
     }
