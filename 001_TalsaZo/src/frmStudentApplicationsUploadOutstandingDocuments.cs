@@ -82,7 +82,8 @@ namespace TalsaZo
 
                 SqlDataReader rdr = cmd.ExecuteReader();
                 // If several rows match, the last one read fills the boxes. If none match, the
-                // boxes keep the previous applicant's values.
+                // key box is cleared and the other boxes keep the previous applicant's values.
+                txtSelectedRowPrimkey.Text = "";
                 while (rdr.Read())
                 {
                     txtSelectedRowPrimkey.Text = rdr["PrimkeyNA"].ToString();
@@ -304,11 +305,12 @@ namespace TalsaZo
                         // The stored type is the extension from the chosen file, without its dot,
                         // even when the bytes were resized.
                         cmd.Parameters.Add("@DocType", SqlDbType.VarChar).Value = txtFileType.Text;
-                        cmd.Parameters.Add("@PrimkeyNA", SqlDbType.UniqueIdentifier).Value = new Guid(txtSelectedRowPrimkey.Text);
                         
                         try
                         {
+                            cmd.Parameters.Add("@PrimkeyNA", SqlDbType.UniqueIdentifier).Value = new Guid(txtSelectedRowPrimkey.Text);
                             cmd.ExecuteNonQuery();
+                            txtTrackApplicationProgress.Text = TrackApplicationProgressUpdate;
                             MessageBox.Show("New Ducument Uploaded", "Task Complete", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                         catch (Exception eq)
