@@ -1077,6 +1077,13 @@ namespace TalsaZo
         /// </summary>
         private void RetrieveImage(String strDocumentName)
         {
+            Guid guidPrimkey;
+            if (!Guid.TryParse(txtSelectedRowPrimkey.Text, out guidPrimkey))
+            {
+                MessageBox.Show("You have not selected an application", "Error:", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+
             mySqlConnection = new System.Data.SqlClient.SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
 
             mySqlConnection.Open();
@@ -1123,7 +1130,7 @@ namespace TalsaZo
             mySelectQuery.CommandText = strSQL;
             mySelectQuery.Connection = mySqlConnection;
             mySelectQuery.CommandType = CommandType.Text;
-            mySelectQuery.Parameters.Add("@PrimkeyNA", SqlDbType.UniqueIdentifier).Value = new Guid(txtSelectedRowPrimkey.Text);
+            mySelectQuery.Parameters.Add("@PrimkeyNA", SqlDbType.UniqueIdentifier).Value = guidPrimkey;
 
             byte[] bytImage = null;
             String strImageType = "";
@@ -1137,7 +1144,10 @@ namespace TalsaZo
 
                     MemoryStream ms = new MemoryStream(bytImage);
 
-                    picAddressImage.Image = System.Drawing.Image.FromStream(ms);
+                    if (strDocumentName == "Address")
+                    {
+                        picAddressImage.Image = System.Drawing.Image.FromStream(ms);
+                    }
                 }
                 catch (System.Exception exhhh)
                 {
@@ -1145,7 +1155,7 @@ namespace TalsaZo
                 }
 
                 // This type text becomes the file extension after passing through ToFileNamePart.
-                strImageType = myDataReader.GetString(1);
+                strImageType = myDataReader[1].ToString();
             }
 
             myDataReader.Close();
