@@ -451,6 +451,11 @@ namespace TalsaZo
             txtInitials.DataBindings.Add("Text", dvStudentView, "Initials");
             txtPrimkey.DataBindings.Clear();
             txtPrimkey.DataBindings.Add("Text", dvStudentView, "Primkey");
+            // txtPrimkey now follows the grid row, so the quick-load result no longer matches it.
+            this.txtFoundStudNo.Text = "";
+            this.txtFoundIdNo.Text = "";
+            this.txtFoundSurname.Text = "";
+            this.txtFoundInitials.Text = "";
             // Called after DataSource is set, because the grid only generates its columns on
             // binding.
             FormatDataGrid1();
