@@ -18,6 +18,7 @@ namespace TalsaZo
         long NewStudSubjectNo;
         long NewInvoiceNo;
         bool UpdateStudentCardInfo;
+        bool blSubjectSaveFailed;
 
         int CurrentYear;
         int CurrentMonth;
@@ -1302,6 +1303,8 @@ namespace TalsaZo
             myCommand.Connection = mySqlConnection;
             myCommand.CommandType = System.Data.CommandType.Text;
             odaClassGroup.SelectCommand = myCommand;
+            try
+            {
 
             myCommand.Parameters.Add("@ClassGroupName", System.Data.SqlDbType.VarChar, 200).Value = cboClassGroup.Text;
             myCommand.Parameters.Add("@RegistrationYear", System.Data.SqlDbType.VarChar, 200).Value = Convert.ToInt32(txtRegistrationYear.Text);
@@ -1326,6 +1329,13 @@ namespace TalsaZo
 
             myCommand.Parameters.Add("@CourseCode", System.Data.SqlDbType.VarChar, 200).Value = strCourseCode;
             odaClassGroup.Fill(dtsClassGroup, "ClassGroup");
+            }
+            catch (Exception ex)
+            {
+                mySqlConnection.Close();
+                MessageBox.Show(ex.Message, "Error: Load Class Group Subjects");
+                return;
+            }
             mySqlConnection.Close();
 
             //add tag field to table
@@ -1840,6 +1850,10 @@ namespace TalsaZo
 
         private void btnTagOnlineSelectedSubjects_Click(object sender, EventArgs e)
         {
+            if (dvClassGroup == null)
+            {
+                return;
+            }
             string[] strSubjArray = OnlineCourseSubjects.Split('*');
             Int64 iSubjCount = (strSubjArray.Length - 1);
             string strSubj;
@@ -1866,6 +1880,10 @@ namespace TalsaZo
 
         private void btnTagAllSubjects_Click(object sender, EventArgs e)
         {
+            if (dvClassGroup == null)
+            {
+                return;
+            }
             foreach (DataRowView row in dvClassGroup)
             {
                 row["TagItem"] = true;
@@ -2013,7 +2031,12 @@ namespace TalsaZo
                 }
             }
 
+            blSubjectSaveFailed = false;
             SaveStudentSubjects();
+            if (blSubjectSaveFailed)
+            {
+                return;
+            }
 
             clsStudentProofOfRegistration StudRegProof = new clsStudentProofOfRegistration();
             StudRegProof.EkamenJaar = Convert.ToInt32(txtRegistrationYear.Text);
@@ -2511,6 +2534,8 @@ namespace TalsaZo
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.Message, "Error SaveStudentSubjects: 2");
+                        blSubjectSaveFailed = true;
+                        mySqlConnection.Close();
                         return;
                     }
 
