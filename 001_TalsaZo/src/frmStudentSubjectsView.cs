@@ -624,7 +624,7 @@ namespace TalsaZo
 
                 try
                 {
-                    this.txtRefIdCourseSubj.Clear();
+                    this.txtRefIdCourseSubj.DataBindings.Clear();
                     // Fill names the second StudentSubjects.RefIdCourseSubj in the SELECT list
                     // RefIdCourseSubj1, so this binding gets the first one; both carry the same
                     // value.
