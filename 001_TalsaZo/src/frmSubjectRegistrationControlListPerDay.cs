@@ -229,6 +229,8 @@ namespace TalsaZo
                 }
             }
 
+            mySqlConnection.Close();
+
             return;
         }
 
@@ -356,6 +358,8 @@ namespace TalsaZo
         {
             int i = 0;
 
+            if (tblPreViewData == null) { return; }
+
             foreach (System.Data.DataRow dr in tblPreViewData.Rows)
             {
                 bool bTagStud               = System.Convert.ToBoolean(dr["TagStud"].ToString());
@@ -409,9 +413,9 @@ namespace TalsaZo
 
         private void btnExportToExcel_Click(System.Object sender, System.EventArgs e)
         {
-            // Substring(0, 3) needs at least three characters in the exam month. Example result:
+            // Up to the first three characters of the exam month are used. Example result:
             // 2017-11B-20170503.
-            string strExcelPersNoSuffix = txtRegistrationYear.Text + "-" + cboExamMonth.Text.Substring(0, 3) + "-" + dtpFromDate.Value.ToString("yyyyMMdd");
+            string strExcelPersNoSuffix = txtRegistrationYear.Text + "-" + cboExamMonth.Text.Substring(0, Math.Min(3, cboExamMonth.Text.Length)) + "-" + dtpFromDate.Value.ToString("yyyyMMdd");
             // These replacements turn brackets, slashes and spaces into underscores. Longer runs
             // are handled first, so "a (b)" ends up as "a_b": first "a _b", then "a__b", then
             // "a_b".
