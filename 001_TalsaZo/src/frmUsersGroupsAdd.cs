@@ -152,6 +152,7 @@ namespace TalsaZo
             // CONNECT TO SQLSERVER DATABASE
             mySqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
             mySqlConnection.Open();
+            SqlTransaction myTransaction = mySqlConnection.BeginTransaction();
 
             long lnGroupRefId;
             bool blAccessToMenu;
@@ -171,6 +172,7 @@ namespace TalsaZo
                 SqlCommand myCommand = new SqlCommand();
                 myCommand.CommandText = strSQL;
                 myCommand.Connection = mySqlConnection;
+                myCommand.Transaction = myTransaction;
                 myCommand.CommandType = CommandType.Text;
 
                 lnGroupRefId = Convert.ToInt64(drv["RefIdProgramMenu"].ToString());
@@ -189,9 +191,13 @@ namespace TalsaZo
                 catch (Exception Ex)
                 {
                     MessageBox.Show(Ex.Message, "Error SaveNewUserGroup", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    myTransaction.Rollback();
+                    mySqlConnection.Close();
+                    return;
                 }
             }
 
+            myTransaction.Commit();
             MessageBox.Show("Users Added", "Task Complete");
 
             mySqlConnection.Close();

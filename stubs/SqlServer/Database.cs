@@ -119,6 +119,26 @@ class Session : IDisposable
 
     public void Dispose() => conn.Dispose();
 
+    // A transaction's BEGIN waits for its first statement, so that the databases that statement
+    // names are attached first (SQLite attaches none inside a transaction).
+    static long lastTransactionId;
+    bool beginPending, inTransaction;
+    public long TransactionId { get; private set; }
+
+    public void BeginTransaction()
+    {
+        EndTransaction(false);
+        TransactionId = Interlocked.Increment(ref lastTransactionId);
+        beginPending = true;
+    }
+
+    public void EndTransaction(bool commit)
+    {
+        if (inTransaction) { using var c = conn.CreateCommand(); c.CommandText = commit ? "COMMIT" : "ROLLBACK"; c.ExecuteNonQuery(); }
+        beginPending = inTransaction = false;
+        TransactionId = 0;
+    }
+
     // Attaches the database's SQLite file (creating it) and returns the name to use.
     public string Attach(string db)
     {
@@ -204,6 +224,7 @@ class Session : IDisposable
     {
         var res = new Result();
         if (st.NewDb != null) { res.OldDb = CurrentDb; CurrentDb = Attach(st.NewDb); res.NewDb = CurrentDb; if (!st.ChangeDb) { CurrentDb = res.OldDb; res.NewDb = null; } }
+        if (beginPending) { using var b = conn.CreateCommand(); b.CommandText = "BEGIN"; b.ExecuteNonQuery(); beginPending = false; inTransaction = true; }
         for (int i = 0; i < st.Sql.Count; i++)
         {
             if (Program.Verbose) Console.Error.WriteLine($"[{CurrentDb}] {st.Sql[i]}");

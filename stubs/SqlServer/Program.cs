@@ -1,5 +1,6 @@
 // Stand-in for SQL Server, for this machine's tests and runs: command line, start-up scripts,
-// and the TDS 7.4 protocol (PRELOGIN, LOGIN7, SQL batch, RPC sp_executesql) spoken to Mono's SqlClient.
+// and the TDS 7.4 protocol (PRELOGIN, LOGIN7, SQL batch, RPC sp_executesql, transaction manager
+// requests) spoken to Mono's SqlClient.
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -74,7 +75,7 @@ class TdsConnection
             {
                 var msg = ReadMessage(out byte type, out byte status);
                 if (msg == null) break;
-                if ((status & 0x18) != 0 && session != null) session.CurrentDb = initialDb; // reset connection
+                if ((status & 0x18) != 0 && session != null) { session.CurrentDb = initialDb; session.EndTransaction(false); } // reset connection
                 switch (type)
                 {
                     case 0x12: SendPreLogin(); break;
@@ -87,6 +88,7 @@ class TdsConnection
                         }
                         break;
                     case 0x06: { var w = new TokenWriter(); w.Done(0xFD, 0x20, 0, 0); Send(w); break; }
+                    case 0x0E: Transaction(msg); break;
                     default: Console.Error.WriteLine($"unsupported TDS packet type {type}"); return;
                 }
             }
@@ -212,6 +214,19 @@ class TdsConnection
             string exec = "EXEC " + proc;
             WriteResults(w, session.Execute(exec, new Dictionary<string, Param>(), false), true);
         }
+        Send(w);
+    }
+
+    // SqlConnection.BeginTransaction, and Commit or Rollback on its SqlTransaction.
+    void Transaction(byte[] m)
+    {
+        int request = BitConverter.ToUInt16(m, BitConverter.ToInt32(m, 0)); // after ALL_HEADERS
+        var w = new TokenWriter();
+        long id = session.TransactionId;
+        if (request == 5) { session.BeginTransaction(); w.EnvChangeTransaction(8, session.TransactionId, 0); }
+        else if (request == 7 || request == 8) { session.EndTransaction(request == 7); w.EnvChangeTransaction((byte)(request == 7 ? 9 : 10), 0, id); }
+        else w.Error(50000, $"Transaction manager request {request} is not supported.", 16);
+        w.Done(0xFD, 0, 0, 0);
         Send(w);
     }
 
@@ -358,6 +373,15 @@ class TokenWriter
     {
         w.Write((byte)0xE3); w.Write((ushort)(3 + 2 * nv.Length + 2 * old.Length));
         w.Write(type); BVarchar(nv); BVarchar(old);
+    }
+
+    // Begin (8), commit (9) or rollback (10): the new and old transaction descriptors, 0 for none.
+    public void EnvChangeTransaction(byte type, long nv, long old)
+    {
+        w.Write((byte)0xE3); w.Write((ushort)(3 + (nv != 0 ? 8 : 0) + (old != 0 ? 8 : 0)));
+        w.Write(type);
+        w.Write((byte)(nv != 0 ? 8 : 0)); if (nv != 0) w.Write(nv);
+        w.Write((byte)(old != 0 ? 8 : 0)); if (old != 0) w.Write(old);
     }
 
     public void EnvChangeCollation()
