@@ -216,6 +216,8 @@ namespace TalsaZo
         private void btnPrintReport_Click(object sender, EventArgs e)
         {
             clsPrintCapturedProvisionalFinalMarkSheets objEvalReports = new clsPrintCapturedProvisionalFinalMarkSheets();
+            try
+            {
 
             objEvalReports.CalculatedTotal = Convert.ToInt64(txtCalculatedTotal.Text);
             objEvalReports.CrseCode = txtCrseCode.Text;
@@ -231,6 +233,11 @@ namespace TalsaZo
             objEvalReports.SubjectLevel = Convert.ToInt32(txtSubjectLevel.Text);
 
             objEvalReports.PrintReport();
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show(exc.Message, "Error Printing Marksheet", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
