@@ -12,6 +12,7 @@ namespace CWstudStartProg
         string strProgCurrentVersion;
         string strProgServerVersion;
         string strWebSite_DbConnString;
+        bool blnDownloadFailed;
         public Form1()
         {
             InitializeComponent();
@@ -33,7 +34,8 @@ namespace CWstudStartProg
                 }
                 RetrieveNewProgramFromWebsite();
                 RetrieveNewReportsFromWebsite();
-                UpdateSqlLiteWithServerVersion(); // Updates SQLlite with new version#
+                if (!blnDownloadFailed)
+                    UpdateSqlLiteWithServerVersion(); // Updates SQLlite with new version#
 
                 string exePath = "C:\\Velnovio\\ProgramUpdates\\";
                 System.Diagnostics.Process.Start("explorer.exe", exePath.TrimEnd('\\'));
@@ -199,6 +201,7 @@ namespace CWstudStartProg
                     catch (Exception ee)
                     {
                         MessageBox.Show(ee.Message, "Error: RetrieveVelnovioExeFromSql_2", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        blnDownloadFailed = true;
                     }
                 }
                 myReader.Close();
@@ -207,6 +210,7 @@ namespace CWstudStartProg
             catch (Exception ee)
             {
                 MessageBox.Show(ee.Message, "Error: RetrieveVelnovioExeFromSql_1", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                blnDownloadFailed = true;
             }
         }
         private void RetrieveNewReportsFromWebsite()
@@ -269,6 +273,7 @@ namespace CWstudStartProg
                     catch (Exception ee)
                     {
                         MessageBox.Show(ee.Message, "Error: RetrieveReportsFromSql_2", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        blnDownloadFailed = true;
                     }
                 }
                 myReader.Close();
@@ -277,6 +282,7 @@ namespace CWstudStartProg
             catch (Exception ee)
             {
                 MessageBox.Show(ee.Message, "Error: RetrieveReportsFromSql_1", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                blnDownloadFailed = true;
             }
         }
 
