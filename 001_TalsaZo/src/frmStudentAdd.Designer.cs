@@ -3,7 +3,7 @@ namespace TalsaZo
     partial class frmStudentAdd
     {
         // The control fields, the components container and Dispose(bool) are declared in the other
-        // parts of this class (frmStudentAdd.cs and frmStudentAdd.5.cs).
+        // parts of this class (frmStudentAdd.cs and frmStudentAdd.TestApplicant.cs).
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
