@@ -144,12 +144,12 @@ namespace TalsaZo
 				{
 					// Lower-casing changes only the displayed path; the file is read by the name
 					// the dialog gave, as file names are case-sensitive under Mono.
-					string text = OpenFileDialog1.FileName.ToLower();
-					txtFilePath.Text = text;
-					byte[] array = File.ReadAllBytes(OpenFileDialog1.FileName);
+					string strFilePath = OpenFileDialog1.FileName.ToLower();
+					txtFilePath.Text = strFilePath;
+					byte[] fileBytes = File.ReadAllBytes(OpenFileDialog1.FileName);
 					// The whole workbook is held as base64 text in a field, and every preview
 					// decodes from this copy.
-					strBase64Excel = Convert.ToBase64String(array, 0, array.Length);
+					strBase64Excel = Convert.ToBase64String(fileBytes, 0, fileBytes.Length);
 				}
 			}
 			catch (Exception ex)
@@ -168,14 +168,12 @@ namespace TalsaZo
 				MessageBox.Show("Enter the last row number and choose a file first.", Text);
 				return;
 			}
-			string text = "";
-			int num = 0;
-			long num2 = 0L;
-			string text2 = "";
-			string text3 = "";
-			int num4 = 0;
-			int num5 = 0;
-			int num6 = 0;
+			long iStoredRow = 0L;
+			string strCellReference = "";
+			string strCellValue = "";
+			int iColumn = 0;
+			int iPreviousColumn = 0;
+			int iSkippedColumns = 0;
 			// The preview always reads the bytes captured when the file was browsed. Edits saved
 			// to the file afterwards are not seen until it is browsed again.
 			byte[] buffer = Convert.FromBase64String(strBase64Excel);
@@ -189,23 +187,22 @@ namespace TalsaZo
 				using (SpreadsheetDocument spreadsheetDocument = SpreadsheetDocument.Open(memoryStream, true))
 				{
 					WorkbookPart workbookPart = spreadsheetDocument.WorkbookPart;
-					IEnumerable<Sheet> source = spreadsheetDocument.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>();
+					IEnumerable<Sheet> sheets = spreadsheetDocument.WorkbookPart.Workbook.GetFirstChild<Sheets>().Elements<Sheet>();
 					string relationshipId = "";
-					string text4 = "";
 					// A blank sheet name takes the first sheet. Otherwise the loop stops at the
 					// first sheet with that exact name. If no name matches, relationshipId is left
 					// holding the last sheet's id, so the last sheet is shown.
 					if (cboImportSpreadsheetName.Text == "")
 					{
-						relationshipId = source.First().Id.Value;
+						relationshipId = sheets.First().Id.Value;
 					}
 					else
 					{
-						foreach (Sheet item in source)
+						foreach (Sheet sheet in sheets)
 						{
-							relationshipId = item.Id.Value;
-							string text5 = (string)item.Name;
-							if (text5 == cboImportSpreadsheetName.Text)
+							relationshipId = sheet.Id.Value;
+							string strSheetName = (string)sheet.Name;
+							if (strSheetName == cboImportSpreadsheetName.Text)
 							{
 								break;
 							}
@@ -214,14 +211,14 @@ namespace TalsaZo
 					WorksheetPart worksheetPart = (WorksheetPart)spreadsheetDocument.WorkbookPart.GetPartById(relationshipId);
 					Worksheet worksheet = worksheetPart.Worksheet;
 					SheetData sheetData = worksheet.GetFirstChild<SheetData>();
-					IEnumerable<Row> enumerable2 = sheetData.Descendants<Row>();
-					int num7 = 0;
-					foreach (Row item2 in enumerable2)
+					IEnumerable<Row> rows = sheetData.Descendants<Row>();
+					int iHeaderColumns = 0;
+					foreach (Row firstRow in rows)
 					{
 						// The column count comes from the first stored row, the header. A blank
 						// header cell is not stored, so every column after it would shift left by
 						// one.
-						num7 = item2.Descendants<Cell>().Count();
+						iHeaderColumns = firstRow.Descendants<Cell>().Count();
 						break;
 					}
 					dtExcelImport = new DataTable();
@@ -229,82 +226,80 @@ namespace TalsaZo
 					// columns by these exact names, so the sheet headers must spell them the same
 					// way. A repeated header throws DuplicateNameException, and the catch below
 					// reports it.
-					foreach (OpenXmlElement item3 in enumerable2.ElementAt(0))
+					foreach (OpenXmlElement headerElement in rows.ElementAt(0))
 					{
-						Cell cell = (Cell)item3;
-						num4++;
-						if (num4 <= num7)
+						Cell cell = (Cell)headerElement;
+						iColumn++;
+						if (iColumn <= iHeaderColumns)
 						{
-							text3 = GetCellValue(spreadsheetDocument, cell);
-							dtExcelImport.Columns.Add(text3);
+							strCellValue = GetCellValue(spreadsheetDocument, cell);
+							dtExcelImport.Columns.Add(strCellValue);
 						}
 					}
-					foreach (Row item4 in enumerable2)
+					foreach (Row sheetRow in rows)
 					{
-						num2++;
-						// num5 restarts at -1 for every row. A row whose first stored cell is C
+						iStoredRow++;
+						// iPreviousColumn restarts at -1 for every row. A row whose first stored cell is C
 						// therefore counts A and B as skipped: 2 - (-1) - 1 = 2.
-						num = -1;
-						num5 = -1;
-						num6 = 0;
-						// num2 counts stored Row elements from 1, and row 1 is the header, so only
+						iPreviousColumn = -1;
+						iSkippedColumns = 0;
+						// iStoredRow counts stored Row elements from 1, and row 1 is the header, so only
 						// rows 2..iRow are loaded. Example: 11 in the "last row" box loads ten
-						// data rows. Excel does not store fully empty rows, so num2 follows stored
+						// data rows. Excel does not store fully empty rows, so iStoredRow follows stored
 						// rows, not sheet row numbers.
-						if (item4 == null || num2 <= 1 || num2 > iRow)
+						if (sheetRow == null || iStoredRow <= 1 || iStoredRow > iRow)
 						{
 							continue;
 						}
 						DataRow dataRow = dtExcelImport.NewRow();
-						foreach (Cell item5 in item4.Elements<Cell>())
+						foreach (Cell rowCell in sheetRow.Elements<Cell>())
 						{
-							text2 = item5.CellReference;
+							strCellReference = rowCell.CellReference;
 							// The column number is 1-based, and the decrement makes it 0-based to
 							// match the DataTable column positions.
-							num4 = GetColumnIndex(text2.ToString());
-							num4--;
+							iColumn = GetColumnIndex(strCellReference.ToString());
+							iColumn--;
 							// Excel leaves empty cells out of a row, so the Nth Cell element is
-							// not always column N. num6 counts the columns skipped so far in this
+							// not always column N. iSkippedColumns counts the columns skipped so far in this
 							// row, which turns the column index back into an element position.
-							// Example: a row with cells A2, B2 and D2. At D2, num4 = 3 and num5 =
-							// 1, so one column was skipped and num6 becomes 1. The value is then
+							// Example: a row with cells A2, B2 and D2. At D2, iColumn = 3 and iPreviousColumn =
+							// 1, so one column was skipped and iSkippedColumns becomes 1. The value is then
 							// read from element 3 - 1 = 2.
-							if (num4 - num5 != 1)
+							if (iColumn - iPreviousColumn != 1)
 							{
-								num6 += num4 - num5 - 1;
+								iSkippedColumns += iColumn - iPreviousColumn - 1;
 							}
-							// num4 - num6 is the position of the current cell among the stored
-							// cells of this row, so this reads the same cell as item5.
-							text3 = GetCellValue(spreadsheetDocument, item4.Descendants<Cell>().ElementAt(num4 - num6)).ToString();
+							// iColumn - iSkippedColumns is the position of the current cell among the stored
+							// cells of this row, so this reads the same cell as rowCell.
+							strCellValue = GetCellValue(spreadsheetDocument, sheetRow.Descendants<Cell>().ElementAt(iColumn - iSkippedColumns)).ToString();
 							// The value is stored by column position, not by header name. A cell
 							// to the right of the header's last column throws here, and the catch
 							// ends the preview with a message.
-							dataRow[num4] = text3;
-							num5 = num4;
+							dataRow[iColumn] = strCellValue;
+							iPreviousColumn = iColumn;
 						}
 						dtExcelImport.Rows.Add(dataRow);
 					}
-					num4 = 0;
+					iColumn = 0;
 					{
 						// Empty cells are left as DBNull by NewRow. This pass writes "" into every
 						// header column so the grid and later ToString calls see empty strings.
-						foreach (OpenXmlElement item6 in enumerable2.ElementAt(0))
+						foreach (OpenXmlElement headerElement in rows.ElementAt(0))
 						{
-							Cell cell2 = (Cell)item6;
-							num4++;
-							if (num4 > num7)
+							Cell headerCell = (Cell)headerElement;
+							iColumn++;
+							if (iColumn > iHeaderColumns)
 							{
 								continue;
 							}
-							text3 = GetCellValue(spreadsheetDocument, cell2);
+							strCellValue = GetCellValue(spreadsheetDocument, headerCell);
 							foreach (DataRow row in dtExcelImport.Rows)
 							{
-								string text6 = row[text3].ToString();
 								// DBNull.ToString() returns "", so this test finds cells that were
 								// never filled.
-								if (row[text3].ToString() == null || row[text3].ToString() == string.Empty)
+								if (row[strCellValue].ToString() == null || row[strCellValue].ToString() == string.Empty)
 								{
-									row[text3] = "";
+									row[strCellValue] = "";
 								}
 							}
 						}
@@ -330,17 +325,17 @@ namespace TalsaZo
 				return 0;
 			}
 			string input = Regex.Replace(cellReference.ToUpper(), "[\\d]", string.Empty);
-			int num = -1;
-			int num2 = 1;
-			IEnumerable<char> source = input.ToCharArray().Reverse();
-			foreach (char item in source)
+			int iColumn = -1;
+			int iPlaceValue = 1;
+			IEnumerable<char> letters = input.ToCharArray().Reverse();
+			foreach (char letter in letters)
 			{
-				// item - 64 maps 'A' (65) to 1 and 'Z' to 26. num starts at -1 and 1 is added back
+				// letter - 64 maps 'A' (65) to 1 and 'Z' to 26. iColumn starts at -1 and 1 is added back
 				// on return, so the result is the usual 1-based number.
-				num += num2 * (item - 64);
-				num2 *= 26;
+				iColumn += iPlaceValue * (letter - 64);
+				iPlaceValue *= 26;
 			}
-			return num + 1;
+			return iColumn + 1;
 		}
 
 		/// <summary>
@@ -409,13 +404,13 @@ namespace TalsaZo
 			{
 				SqlConnection sqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
 				sqlConnection.Open();
-				string text = "";
+				string strSql = "";
 				foreach (DataRow row in dtExcelImport.Rows)
 				{
 					iRecordCount++;
-					text = "INSERT INTO  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  (   Surname ,Initials ,FirstName ,SecondName ,ThirdName ,NickName ,CellPhone ,EmailAddress  ,DateOfBirth ,IdNumber ,IDDocImage ,IDImageType ,Title ,Gender ,SACitizenStatus  ,Nasionality ,MaritalStatus ,MaidenSurname ,Disability ,HomeLanguage ,EthnicGroup  ,StreetAddress ,ResidentialSuburb ,ResidentialTown ,ResidentialPostalCode ,ResidentialProvince   ,ProofOfAddressImage ,ProofOfAddressImageType  ,PostalAddress ,PostalSuburb ,PostalTown ,PostalPostalCode ,PostBoxProvince   ,NextOfKinSurname ,NextOfKinInitials ,NextOfKinCellphone ,NextOfKinID ,RelationToNextOfKin ,NextOfKinTitle ,NextOfKinEmail ,NextOfKinAddress   ,ShirtSize, Accomodation, FinancingTuitionFees, Allergies, MedicalAid, ServeInLeadershipRole, SportsParticipation, CulturalActivities, Hobbies, ReasonForApplingAtThisCollege ,SchoolGradePassed, SchoolAttended, YearSchoolAttended, SchoolSubjectsAndMark, SchoolSchoolCertificateImage, SchoolCertificateImageType  ,Qualification ,QualificationSubjects ,QualificationSector, QualNameInstitutionAttended, YearQualObtained ,QualificationImage ,QualImageType  ,AdmissionPointScore, RegistrationYear ,ExamMonth1 ,Course1Subjects ,ExamMonth2 ,Course2Subjects ,Course3Subjects )    VALUES (   @Surname ,@Initials ,@FirstName ,@SecondName ,@ThirdName ,@NickName ,@CellPhone ,@EmailAddress  ,@DateOfBirth ,@IdNumber ,@IDDocImage ,@IDImageType ,@Title ,@Gender ,@SACitizenStatus  ,@Nasionality ,@MaritalStatus ,@MaidenSurname ,@Disability ,@HomeLanguage ,@EthnicGroup  ,@StreetAddress ,@ResidentialSuburb ,@ResidentialTown ,@ResidentialPostalCode ,@ResidentialProvince   ,@ProofOfAddressImage ,@ProofOfAddressImageType  ,@PostalAddress ,@PostalSuburb ,@PostalTown ,@PostalPostalCode ,@PostBoxProvince   ,@NextOfKinSurname ,@NextOfKinInitials ,@NextOfKinCellphone ,@NextOfKinID ,@RelationToNextOfKin ,@NextOfKinTitle ,@NextOfKinEmail ,@NextOfKinAddress  ,@ShirtSize, @Accomodation, @FinancingTuitionFees, @Allergies, @MedicalAid, @ServeInLeadershipRole, @SportsParticipation, @CulturalActivities, @Hobbies, @ReasonForApplingAtThisCollege  ,@SchoolGradePassed, @SchoolAttended, @YearSchoolAttended, @SchoolSubjectsAndMark, @SchoolSchoolCertificateImage, @SchoolCertificateImageType  ,@Qualification ,@QualificationSubjects ,@QualificationSector ,@QualNameInstitutionAttended, @YearQualObtained ,@QualificationImage ,@QualImageType  ,@AdmissionPointScore, @RegistrationYear ,@ExamMonth1 ,@Course1Subjects ,@ExamMonth2 ,@Course2Subjects ,@Course3Subjects ) ";
+					strSql = "INSERT INTO  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  (   Surname ,Initials ,FirstName ,SecondName ,ThirdName ,NickName ,CellPhone ,EmailAddress  ,DateOfBirth ,IdNumber ,IDDocImage ,IDImageType ,Title ,Gender ,SACitizenStatus  ,Nasionality ,MaritalStatus ,MaidenSurname ,Disability ,HomeLanguage ,EthnicGroup  ,StreetAddress ,ResidentialSuburb ,ResidentialTown ,ResidentialPostalCode ,ResidentialProvince   ,ProofOfAddressImage ,ProofOfAddressImageType  ,PostalAddress ,PostalSuburb ,PostalTown ,PostalPostalCode ,PostBoxProvince   ,NextOfKinSurname ,NextOfKinInitials ,NextOfKinCellphone ,NextOfKinID ,RelationToNextOfKin ,NextOfKinTitle ,NextOfKinEmail ,NextOfKinAddress   ,ShirtSize, Accomodation, FinancingTuitionFees, Allergies, MedicalAid, ServeInLeadershipRole, SportsParticipation, CulturalActivities, Hobbies, ReasonForApplingAtThisCollege ,SchoolGradePassed, SchoolAttended, YearSchoolAttended, SchoolSubjectsAndMark, SchoolSchoolCertificateImage, SchoolCertificateImageType  ,Qualification ,QualificationSubjects ,QualificationSector, QualNameInstitutionAttended, YearQualObtained ,QualificationImage ,QualImageType  ,AdmissionPointScore, RegistrationYear ,ExamMonth1 ,Course1Subjects ,ExamMonth2 ,Course2Subjects ,Course3Subjects )    VALUES (   @Surname ,@Initials ,@FirstName ,@SecondName ,@ThirdName ,@NickName ,@CellPhone ,@EmailAddress  ,@DateOfBirth ,@IdNumber ,@IDDocImage ,@IDImageType ,@Title ,@Gender ,@SACitizenStatus  ,@Nasionality ,@MaritalStatus ,@MaidenSurname ,@Disability ,@HomeLanguage ,@EthnicGroup  ,@StreetAddress ,@ResidentialSuburb ,@ResidentialTown ,@ResidentialPostalCode ,@ResidentialProvince   ,@ProofOfAddressImage ,@ProofOfAddressImageType  ,@PostalAddress ,@PostalSuburb ,@PostalTown ,@PostalPostalCode ,@PostBoxProvince   ,@NextOfKinSurname ,@NextOfKinInitials ,@NextOfKinCellphone ,@NextOfKinID ,@RelationToNextOfKin ,@NextOfKinTitle ,@NextOfKinEmail ,@NextOfKinAddress  ,@ShirtSize, @Accomodation, @FinancingTuitionFees, @Allergies, @MedicalAid, @ServeInLeadershipRole, @SportsParticipation, @CulturalActivities, @Hobbies, @ReasonForApplingAtThisCollege  ,@SchoolGradePassed, @SchoolAttended, @YearSchoolAttended, @SchoolSubjectsAndMark, @SchoolSchoolCertificateImage, @SchoolCertificateImageType  ,@Qualification ,@QualificationSubjects ,@QualificationSector ,@QualNameInstitutionAttended, @YearQualObtained ,@QualificationImage ,@QualImageType  ,@AdmissionPointScore, @RegistrationYear ,@ExamMonth1 ,@Course1Subjects ,@ExamMonth2 ,@Course2Subjects ,@Course3Subjects ) ";
 					SqlCommand sqlCommand = new SqlCommand();
-					sqlCommand.CommandText = text;
+					sqlCommand.CommandText = strSql;
 					sqlCommand.Connection = sqlConnection;
 					sqlCommand.CommandType = CommandType.Text;
 					sqlCommand.Parameters.Add("@Surname", SqlDbType.VarChar).Value = row["Surname"].ToString().Trim();
@@ -430,12 +425,12 @@ namespace TalsaZo
 					// integer is taken as an Excel day serial: 21916 gives 1960-01-01, counting
 					// from day 0 on 1899-12-30. Anything that fails becomes the placeholder date
 					// 1900-01-01.
-					string text2 = row["DateOfBirth"].ToString().Trim();
-					if (text2.Length == 10)
+					string strDateOfBirth = row["DateOfBirth"].ToString().Trim();
+					if (strDateOfBirth.Length == 10)
 					{
-						if (DateTime.TryParse(text2, out var _))
+						if (DateTime.TryParse(strDateOfBirth, out var _))
 						{
-							sqlCommand.Parameters.Add("@DateOfBirth", SqlDbType.DateTime).Value = Convert.ToDateTime(text2);
+							sqlCommand.Parameters.Add("@DateOfBirth", SqlDbType.DateTime).Value = Convert.ToDateTime(strDateOfBirth);
 						}
 						else
 						{
@@ -446,12 +441,12 @@ namespace TalsaZo
 					{
 						try
 						{
-							if (int.TryParse(text2, out var _))
+							if (int.TryParse(strDateOfBirth, out var _))
 							{
 								// The date is turned into text and parsed back using the current
 								// culture both times, so the round trip keeps the same date.
-								text2 = DateTime.FromOADate(Convert.ToInt32(text2)).ToString().Trim();
-								sqlCommand.Parameters.Add("@DateOfBirth", SqlDbType.DateTime).Value = Convert.ToDateTime(text2);
+								strDateOfBirth = DateTime.FromOADate(Convert.ToInt32(strDateOfBirth)).ToString().Trim();
+								sqlCommand.Parameters.Add("@DateOfBirth", SqlDbType.DateTime).Value = Convert.ToDateTime(strDateOfBirth);
 							}
 							else
 							{
@@ -540,16 +535,16 @@ namespace TalsaZo
 					sqlCommand.Parameters.Add("@QualificationSubjects", SqlDbType.VarChar, 1500).Value = row["QualificationSubjects"].ToString().Trim();
 					sqlCommand.Parameters.Add("@QualificationSector", SqlDbType.VarChar, 100).Value = row["QualificationSector"].ToString().Trim();
 					sqlCommand.Parameters.Add("@QualNameInstitutionAttended", SqlDbType.VarChar, 150).Value = row["QualNameInstitutionAttended"].ToString().Trim();
-					string text3 = row["YearQualObtained"].ToString().Trim();
+					string strYearQualObtained = row["YearQualObtained"].ToString().Trim();
 					// A year that is not exactly four characters long is stored as 1. A
 					// four-character value that is not a number throws and ends the batch.
-					if (text3.Length != 4)
+					if (strYearQualObtained.Length != 4)
 					{
 						sqlCommand.Parameters.Add("@YearQualObtained", SqlDbType.Int).Value = 1;
 					}
 					else
 					{
-						sqlCommand.Parameters.Add("@YearQualObtained", SqlDbType.Int).Value = Convert.ToInt32(text3);
+						sqlCommand.Parameters.Add("@YearQualObtained", SqlDbType.Int).Value = Convert.ToInt32(strYearQualObtained);
 					}
 					if (row["QualificationImage"].ToString().Length < 10)
 					{
@@ -561,10 +556,10 @@ namespace TalsaZo
 					}
 					sqlCommand.Parameters.Add("@QualImageType", SqlDbType.VarChar, 20).Value = row["QualImageType"].ToString().Trim();
 					// A blank score is stored as 0. Any other value must parse as an integer.
-					string text4 = row["AdmissionPointScore"].ToString().Trim();
-					if (text4 != "")
+					string strAdmissionPointScore = row["AdmissionPointScore"].ToString().Trim();
+					if (strAdmissionPointScore != "")
 					{
-						sqlCommand.Parameters.Add("@AdmissionPointScore", SqlDbType.Int).Value = Convert.ToInt32(text4);
+						sqlCommand.Parameters.Add("@AdmissionPointScore", SqlDbType.Int).Value = Convert.ToInt32(strAdmissionPointScore);
 					}
 					else
 					{
@@ -573,10 +568,10 @@ namespace TalsaZo
 					// A sheet value of four characters wins. Otherwise the Registration Year box
 					// is used, and a blank selection there makes Convert.ToInt32("") throw and
 					// ends the batch.
-					string text5 = row["RegistrationYear"].ToString().Trim();
-					if (text5.Length == 4)
+					string strRegistrationYear = row["RegistrationYear"].ToString().Trim();
+					if (strRegistrationYear.Length == 4)
 					{
-						sqlCommand.Parameters.Add("@RegistrationYear", SqlDbType.Int).Value = Convert.ToInt32(text5);
+						sqlCommand.Parameters.Add("@RegistrationYear", SqlDbType.Int).Value = Convert.ToInt32(strRegistrationYear);
 					}
 					else
 					{
@@ -584,8 +579,8 @@ namespace TalsaZo
 					}
 					// A blank exam month in the sheet falls back to the Exam Month box. ExamMonth2
 					// below uses the same box.
-					string text6 = row["ExamMonth1"].ToString().Trim();
-					if (text6 != "")
+					string strExamMonth1 = row["ExamMonth1"].ToString().Trim();
+					if (strExamMonth1 != "")
 					{
 						sqlCommand.Parameters.Add("@ExamMonth1", SqlDbType.VarChar, 50).Value = row["ExamMonth1"].ToString().Trim();
 					}
@@ -594,8 +589,8 @@ namespace TalsaZo
 						sqlCommand.Parameters.Add("@ExamMonth1", SqlDbType.VarChar, 50).Value = cboExamMonth.Text;
 					}
 					sqlCommand.Parameters.Add("@Course1Subjects", SqlDbType.VarChar, 1000).Value = row["Course1Subjects"].ToString().Trim();
-					string text7 = row["ExamMonth2"].ToString().Trim();
-					if (text7 != "")
+					string strExamMonth2 = row["ExamMonth2"].ToString().Trim();
+					if (strExamMonth2 != "")
 					{
 						sqlCommand.Parameters.Add("@ExamMonth2", SqlDbType.VarChar, 50).Value = row["ExamMonth2"].ToString().Trim();
 					}
@@ -640,93 +635,93 @@ namespace TalsaZo
 		{
 			SqlConnection sqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
 			sqlConnection.Open();
-			string text = "";
+			string strSql = "";
 			// Each number picks one statement from the switch. A new mapping needs both a new case
 			// and a higher upper bound.
-			for (int num = 1; num <= 25; num++)
+			for (int iStatement = 1; iStatement <= 25; iStatement++)
 			{
-				switch (num)
+				switch (iStatement)
 				{
 				case 1:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Title = 'Mr.'  WHERE Title = 'Mnr' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Title = 'Mr.'  WHERE Title = 'Mnr' ";
 					break;
 				case 2:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Title = 'Mrs.'  WHERE Title = 'Mev' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Title = 'Mrs.'  WHERE Title = 'Mev' ";
 					break;
 				case 3:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Title = 'Miss.'  WHERE Title = 'Mej' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Title = 'Miss.'  WHERE Title = 'Mej' ";
 					break;
 				case 4:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Gender = 'Male'  WHERE Gender = 'Man' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Gender = 'Male'  WHERE Gender = 'Man' ";
 					break;
 				case 5:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Gender = 'Female'  WHERE Gender = 'Vrou' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Gender = 'Female'  WHERE Gender = 'Vrou' ";
 					break;
 				case 6:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  SACitizenStatus = 'South African'  WHERE SACitizenStatus = 'SA' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  SACitizenStatus = 'South African'  WHERE SACitizenStatus = 'SA' ";
 					break;
 				case 7:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Nasionality = 'South African'  WHERE Nasionality = 'SA' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Nasionality = 'South African'  WHERE Nasionality = 'SA' ";
 					break;
 				case 8:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  MaritalStatus = 'Single'  WHERE MaritalStatus = 'Ongetroud' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  MaritalStatus = 'Single'  WHERE MaritalStatus = 'Ongetroud' ";
 					break;
 				case 9:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  MaritalStatus = 'Married'  WHERE MaritalStatus = 'Getroud' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  MaritalStatus = 'Married'  WHERE MaritalStatus = 'Getroud' ";
 					break;
 				case 10:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  MaritalStatus = 'Widowed'  WHERE MaritalStatus = 'Weduwee' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  MaritalStatus = 'Widowed'  WHERE MaritalStatus = 'Weduwee' ";
 					break;
 				case 11:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  MaritalStatus = 'Widowed'  WHERE MaritalStatus = 'Wewenaar' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  MaritalStatus = 'Widowed'  WHERE MaritalStatus = 'Wewenaar' ";
 					break;
 				case 12:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  MaritalStatus = 'Divorced'  WHERE MaritalStatus = 'Geskei' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  MaritalStatus = 'Divorced'  WHERE MaritalStatus = 'Geskei' ";
 					break;
 				case 13:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Disability = 'None'  WHERE Disability = 'Nee' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET  Disability = 'None'  WHERE Disability = 'Nee' ";
 					break;
 				case 14:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET EthnicGroup = 'White'  WHERE EthnicGroup = 'Blank' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET EthnicGroup = 'White'  WHERE EthnicGroup = 'Blank' ";
 					break;
 				case 15:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET EthnicGroup = 'White'  WHERE EthnicGroup = 'Wit' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET EthnicGroup = 'White'  WHERE EthnicGroup = 'Wit' ";
 					break;
 				case 16:
 					// The province mappings use LIKE with wildcards, so any value containing the
 					// word is replaced entirely by the English name.
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'Free State'  WHERE ResidentialProvince Like '%Vrystaat%' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'Free State'  WHERE ResidentialProvince Like '%Vrystaat%' ";
 					break;
 				case 17:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'Northern Cape'  WHERE ResidentialProvince Like '%Noord-Kaap%' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'Northern Cape'  WHERE ResidentialProvince Like '%Noord-Kaap%' ";
 					break;
 				case 18:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'North West'  WHERE ResidentialProvince Like '%Noordwes%' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'North West'  WHERE ResidentialProvince Like '%Noordwes%' ";
 					break;
 				case 19:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'Western Cape'  WHERE ResidentialProvince Like '%Wes-Kaap%' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'Western Cape'  WHERE ResidentialProvince Like '%Wes-Kaap%' ";
 					break;
 				case 20:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'Eastern Cape'  WHERE ResidentialProvince Like '%Oos-Kaap%' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ResidentialProvince = 'Eastern Cape'  WHERE ResidentialProvince Like '%Oos-Kaap%' ";
 					break;
 				case 21:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Free State'  WHERE PostBoxProvince Like '%Vrystaat%' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Free State'  WHERE PostBoxProvince Like '%Vrystaat%' ";
 					break;
 				case 22:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Northern Cape'  WHERE PostBoxProvince Like '%Noord-Kaap%' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Northern Cape'  WHERE PostBoxProvince Like '%Noord-Kaap%' ";
 					break;
 				case 23:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'North West'  WHERE PostBoxProvince Like '%Noordwes%' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'North West'  WHERE PostBoxProvince Like '%Noordwes%' ";
 					break;
 				case 24:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Western Cape'  WHERE PostBoxProvince Like '%Wes-Kaap%' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Western Cape'  WHERE PostBoxProvince Like '%Wes-Kaap%' ";
 					break;
 				case 25:
-					text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Eastern Cape'  WHERE PostBoxProvince Like '%Oos-Kaap%' ";
+					strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET PostBoxProvince = 'Eastern Cape'  WHERE PostBoxProvince Like '%Oos-Kaap%' ";
 					break;
 				}
 				SqlCommand sqlCommand = new SqlCommand();
-				sqlCommand.CommandText = text;
+				sqlCommand.CommandText = strSql;
 				sqlCommand.Connection = sqlConnection;
 				sqlCommand.CommandType = CommandType.Text;
 				try
@@ -749,10 +744,10 @@ namespace TalsaZo
 		{
 			SqlConnection sqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
 			sqlConnection.Open();
-			string text = "";
-			text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister SET VerificationStatus  = @VerificationStatus                 ,VerificationUser = @VerificationUser                      WHERE Course3Subjects = @Course3Subjects                ";
+			string strSql = "";
+			strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister SET VerificationStatus  = @VerificationStatus                 ,VerificationUser = @VerificationUser                      WHERE Course3Subjects = @Course3Subjects                ";
 			SqlCommand sqlCommand = new SqlCommand();
-			sqlCommand.CommandText = text;
+			sqlCommand.CommandText = strSql;
 			sqlCommand.Connection = sqlConnection;
 			sqlCommand.CommandType = CommandType.Text;
 			sqlCommand.Parameters.Add("@VerificationStatus", SqlDbType.VarChar, 50).Value = "Pass";
@@ -778,10 +773,10 @@ namespace TalsaZo
 		{
 			SqlConnection sqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
 			sqlConnection.Open();
-			string text = "";
-			text = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ApplicationStatusOption = @ApplicationStatusOption   ,ApplicationStatusEmail = @ApplicationStatusEmail       ,ApplicationStatusUser = @ApplicationStatusUser           WHERE Course3Subjects = @Course3Subjects             ";
+			string strSql = "";
+			strSql = "UPDATE " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  SET ApplicationStatusOption = @ApplicationStatusOption   ,ApplicationStatusEmail = @ApplicationStatusEmail       ,ApplicationStatusUser = @ApplicationStatusUser           WHERE Course3Subjects = @Course3Subjects             ";
 			SqlCommand sqlCommand = new SqlCommand();
-			sqlCommand.CommandText = text;
+			sqlCommand.CommandText = strSql;
 			sqlCommand.Connection = sqlConnection;
 			sqlCommand.CommandType = CommandType.Text;
 			sqlCommand.Parameters.Add("@ApplicationStatusOption", SqlDbType.VarChar, 500).Value = "No Offer Assigned";
@@ -807,12 +802,12 @@ namespace TalsaZo
 		{
 			SqlConnection sqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
 			sqlConnection.Open();
-			string text = "";
+			string strSql = "";
 			// Deletes every row whose Course3Subjects is longer than 23 characters. That covers
 			// rows tagged by any import batch (a GUID is 36 long), not only the latest one.
-			text = "DELETE FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  WHERE LEN(Course3Subjects) > 23 ";
+			strSql = "DELETE FROM  " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.OnlineApplicationToRegister  WHERE LEN(Course3Subjects) > 23 ";
 			SqlCommand sqlCommand = new SqlCommand();
-			sqlCommand.CommandText = text;
+			sqlCommand.CommandText = strSql;
 			sqlCommand.Connection = sqlConnection;
 			sqlCommand.CommandType = CommandType.Text;
 			try
@@ -992,12 +987,12 @@ namespace TalsaZo
 			{
 				SqlConnection sqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
 				sqlConnection.Open();
-				string text = "";
+				string strSql = "";
 				foreach (DataRow row in table1.Rows)
 				{
-					text = "INSERT INTO OnlineApplicationToRegister  (   Surname ,Initials ,FirstName ,SecondName ,ThirdName ,NickName ,CellPhone ,EmailAddress  ,DateOfBirth ,IdNumber ,IDDocImage ,IDImageType ,Title ,Gender ,SACitizenStatus  ,Nasionality ,MaritalStatus ,MaidenSurname ,Disability ,HomeLanguage ,EthnicGroup  ,StreetAddress ,ResidentialSuburb ,ResidentialTown ,ResidentialPostalCode ,ResidentialProvince   ,ProofOfAddressImage ,ProofOfAddressImageType  ,PostalAddress ,PostalSuburb ,PostalTown ,PostalPostalCode ,PostBoxProvince   ,NextOfKinSurname ,NextOfKinInitials ,NextOfKinCellphone ,NextOfKinID ,RelationToNextOfKin ,NextOfKinTitle ,NextOfKinEmail ,NextOfKinAddress   ,ShirtSize, Accomodation, FinancingTuitionFees, Allergies, MedicalAid, ServeInLeadershipRole, SportsParticipation, CulturalActivities, Hobbies, ReasonForApplingAtThisCollege ,SchoolGradePassed, SchoolAttended, YearSchoolAttended, SchoolSubjectsAndMark, SchoolSchoolCertificateImage, SchoolCertificateImageType  ,Qualification ,QualificationSubjects ,QualificationSector, QualNameInstitutionAttended, YearQualObtained ,QualificationImage ,QualImageType  ,AdmissionPointScore, RegistrationYear ,ExamMonth1 ,Course1Subjects ,ExamMonth2 ,Course2Subjects ,Course3Subjects )    VALUES (   @Surname ,@Initials ,@FirstName ,@SecondName ,@ThirdName ,@NickName ,@CellPhone ,@EmailAddress  ,@DateOfBirth ,@IdNumber ,@IDDocImage ,@IDImageType ,@Title ,@Gender ,@SACitizenStatus  ,@Nasionality ,@MaritalStatus ,@MaidenSurname ,@Disability ,@HomeLanguage ,@EthnicGroup  ,@StreetAddress ,@ResidentialSuburb ,@ResidentialTown ,@ResidentialPostalCode ,@ResidentialProvince   ,@ProofOfAddressImage ,@ProofOfAddressImageType  ,@PostalAddress ,@PostalSuburb ,@PostalTown ,@PostalPostalCode ,@PostBoxProvince   ,@NextOfKinSurname ,@NextOfKinInitials ,@NextOfKinCellphone ,@NextOfKinID ,@RelationToNextOfKin ,@NextOfKinTitle ,@NextOfKinEmail ,@NextOfKinAddress  ,@ShirtSize, @Accomodation, @FinancingTuitionFees, @Allergies, @MedicalAid, @ServeInLeadershipRole, @SportsParticipation, @CulturalActivities, @Hobbies, @ReasonForApplingAtThisCollege  ,@SchoolGradePassed, @SchoolAttended, @YearSchoolAttended, @SchoolSubjectsAndMark, @SchoolSchoolCertificateImage, @SchoolCertificateImageType  ,@Qualification ,@QualificationSubjects ,@QualificationSector ,@QualNameInstitutionAttended, @YearQualObtained ,@QualificationImage ,@QualImageType  ,@AdmissionPointScore, @RegistrationYear ,@ExamMonth1 ,@Course1Subjects ,@ExamMonth2 ,@Course2Subjects ,@Course3Subjects ) ";
+					strSql = "INSERT INTO OnlineApplicationToRegister  (   Surname ,Initials ,FirstName ,SecondName ,ThirdName ,NickName ,CellPhone ,EmailAddress  ,DateOfBirth ,IdNumber ,IDDocImage ,IDImageType ,Title ,Gender ,SACitizenStatus  ,Nasionality ,MaritalStatus ,MaidenSurname ,Disability ,HomeLanguage ,EthnicGroup  ,StreetAddress ,ResidentialSuburb ,ResidentialTown ,ResidentialPostalCode ,ResidentialProvince   ,ProofOfAddressImage ,ProofOfAddressImageType  ,PostalAddress ,PostalSuburb ,PostalTown ,PostalPostalCode ,PostBoxProvince   ,NextOfKinSurname ,NextOfKinInitials ,NextOfKinCellphone ,NextOfKinID ,RelationToNextOfKin ,NextOfKinTitle ,NextOfKinEmail ,NextOfKinAddress   ,ShirtSize, Accomodation, FinancingTuitionFees, Allergies, MedicalAid, ServeInLeadershipRole, SportsParticipation, CulturalActivities, Hobbies, ReasonForApplingAtThisCollege ,SchoolGradePassed, SchoolAttended, YearSchoolAttended, SchoolSubjectsAndMark, SchoolSchoolCertificateImage, SchoolCertificateImageType  ,Qualification ,QualificationSubjects ,QualificationSector, QualNameInstitutionAttended, YearQualObtained ,QualificationImage ,QualImageType  ,AdmissionPointScore, RegistrationYear ,ExamMonth1 ,Course1Subjects ,ExamMonth2 ,Course2Subjects ,Course3Subjects )    VALUES (   @Surname ,@Initials ,@FirstName ,@SecondName ,@ThirdName ,@NickName ,@CellPhone ,@EmailAddress  ,@DateOfBirth ,@IdNumber ,@IDDocImage ,@IDImageType ,@Title ,@Gender ,@SACitizenStatus  ,@Nasionality ,@MaritalStatus ,@MaidenSurname ,@Disability ,@HomeLanguage ,@EthnicGroup  ,@StreetAddress ,@ResidentialSuburb ,@ResidentialTown ,@ResidentialPostalCode ,@ResidentialProvince   ,@ProofOfAddressImage ,@ProofOfAddressImageType  ,@PostalAddress ,@PostalSuburb ,@PostalTown ,@PostalPostalCode ,@PostBoxProvince   ,@NextOfKinSurname ,@NextOfKinInitials ,@NextOfKinCellphone ,@NextOfKinID ,@RelationToNextOfKin ,@NextOfKinTitle ,@NextOfKinEmail ,@NextOfKinAddress  ,@ShirtSize, @Accomodation, @FinancingTuitionFees, @Allergies, @MedicalAid, @ServeInLeadershipRole, @SportsParticipation, @CulturalActivities, @Hobbies, @ReasonForApplingAtThisCollege  ,@SchoolGradePassed, @SchoolAttended, @YearSchoolAttended, @SchoolSubjectsAndMark, @SchoolSchoolCertificateImage, @SchoolCertificateImageType  ,@Qualification ,@QualificationSubjects ,@QualificationSector ,@QualNameInstitutionAttended, @YearQualObtained ,@QualificationImage ,@QualImageType  ,@AdmissionPointScore, @RegistrationYear ,@ExamMonth1 ,@Course1Subjects ,@ExamMonth2 ,@Course2Subjects ,@Course3Subjects ) ";
 					SqlCommand sqlCommand = new SqlCommand();
-					sqlCommand.CommandText = text;
+					sqlCommand.CommandText = strSql;
 					sqlCommand.Connection = sqlConnection;
 					sqlCommand.CommandType = CommandType.Text;
 					sqlCommand.Parameters.Add("@PrimkeyNA", SqlDbType.UniqueIdentifier).Value = new Guid(s);
