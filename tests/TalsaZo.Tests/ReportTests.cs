@@ -8,7 +8,7 @@ using Xunit;
 namespace TalsaZo.Tests
 {
     /// <summary>
-    /// The reports and statistics jobs of the main window (issue 12), and the student card form.
+    /// The reports and statistics jobs of the main window, and the student card form.
     /// </summary>
     public class ReportTests
     {
