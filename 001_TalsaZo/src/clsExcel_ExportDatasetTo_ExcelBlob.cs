@@ -371,7 +371,7 @@ namespace TalsaZo
                             foreach (Cell cell in row.Descendants<Cell>())
                             {
                                 if (cell.CellReference != null && cell.CellReference.HasValue)
-                                    i = GetColumnIndex(cell.CellReference.Value);
+                                    i = frmStudentApplicationsImportData.GetColumnIndex(cell.CellReference.Value) - 1;
                                 dtImportFromExcel.Rows[dtImportFromExcel.Rows.Count - 1][i] = GetCellValue(document, cell);
                                 i = i + 1;
                             }
@@ -385,18 +385,6 @@ namespace TalsaZo
                 }
             }
             document.Dispose();
-        }
-
-        private int GetColumnIndex(string cellReference)
-        {
-            int index = 0;
-            foreach (char ch in cellReference)
-            {
-                if (!char.IsLetter(ch))
-                    break;
-                index = index * 26 + (char.ToUpperInvariant(ch) - 'A' + 1);
-            }
-            return index - 1;
         }
 
 

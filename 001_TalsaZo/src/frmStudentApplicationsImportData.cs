@@ -318,7 +318,7 @@ namespace TalsaZo
 		/// are read as base 26 with A = 1. Example: "AB12" gives "AB", so B adds 2, then A adds 26,
 		/// giving 28. Null or empty input returns 0, and lower case is accepted.
 		/// </summary>
-		private static int GetColumnIndex(string cellReference)
+		internal static int GetColumnIndex(string cellReference)
 		{
 			if (string.IsNullOrEmpty(cellReference))
 			{
