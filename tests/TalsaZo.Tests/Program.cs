@@ -61,6 +61,17 @@ namespace TalsaZo.Tests
             owner.GetType().GetMethod(strMethod, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(owner, arguments);
         }
 
+        /// <summary>The text of a PDF file as pdftotext lays it out on the page.</summary>
+        public static string PdfText(string strPdfFile)
+        {
+            using (System.Diagnostics.Process pdfToText = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + strPdfFile + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string strText = pdfToText.StandardOutput.ReadToEnd();
+                pdfToText.WaitForExit();
+                return strText;
+            }
+        }
+
         /// <summary>Runs SQL (test data, checks) against the program's server.</summary>
         public static object Sql(string strSql, params object[] parameters)
         {

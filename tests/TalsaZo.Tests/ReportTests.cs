@@ -153,9 +153,7 @@ namespace TalsaZo.Tests
             AssertWholePdf(pdf);
             // The report's columns, up to its last one (UnitsStandardNote), are on the page.
             System.IO.File.WriteAllBytes("ExamResult_43.pdf", pdf);
-            System.Diagnostics.Process pdfToText = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout ExamResult_43.pdf -") { UseShellExecute = false, RedirectStandardOutput = true });
-            string strText = pdfToText.StandardOutput.ReadToEnd();
-            pdfToText.WaitForExit();
+            string strText = Program.PdfText("ExamResult_43.pdf");
             Assert.Matches(@"StudSurname +Mailed", strText);
             Assert.Matches(@"UnitsStandardNote +Noted43", strText);
             Assert.DoesNotContain(Mails(), m => m.Contains("listed@") || m.Contains("untagged@"));

@@ -48,9 +48,10 @@ namespace TalsaZo.Tests
                 frmMDI mainWindow = Program.LogInAsAdmin();
                 Form form = OpenChild(mainWindow, "mnuDeleteUser_Click");
                 strGroupAfterLoad = clsProgramVariables.strUserGroupNaam;
-                strListed = Ui.Field<DataGridView>(form, "DataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StaffNumber"].Value.ToString()).ToArray();
+                Func<string[]> listedStaffNumbers = () => Ui.Field<DataGridView>(form, "DataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StaffNumber"].Value.ToString()).ToArray();
+                strListed = listedStaffNumbers();
                 Ui.Field<TextBox>(form, "txtSearchStaffNo").Text = "DEL";
-                strSearched = Ui.Field<DataGridView>(form, "DataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StaffNumber"].Value.ToString()).ToArray();
+                strSearched = listedStaffNumbers();
                 Ui.Field<TextBox>(form, "txtSearchStaffNo").Text = "DEL1";
                 Ui.Field<Button>(form, "btnSave").PerformClick();
                 mainWindow.Dispose();

@@ -326,9 +326,7 @@ namespace TalsaZo.Tests
             Assert.Equal("Win32Exception", strUnitStandard);
             Assert.Equal("%PDF", File.ReadAllText(strStatement).Substring(0, 4));
             // The legend below the results is text in the workbook, so it shows on the page.
-            System.Diagnostics.Process pdfToText = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + strStatement + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-            string strStatementText = pdfToText.StandardOutput.ReadToEnd();
-            pdfToText.WaitForExit();
+            string strStatementText = Program.PdfText(strStatement);
             Assert.Contains("Result Indicator Codes", strStatementText);
             Assert.Contains("01 - Pass with Destinction", strStatementText);
             File.Delete(strStatement);
