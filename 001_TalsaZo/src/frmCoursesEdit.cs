@@ -190,8 +190,9 @@ namespace TalsaZo
 
         /// <summary>
         /// Loads the one row matching guidDataRecordPrimkey into the "CourseSubjects" table. It
-        /// then binds each control to a read-only view of it. Every call rebuilds the DataSet and
-        /// replaces each control's binding, so calling it again reloads the record.
+        /// then binds each control to a view of it that takes no adds or deletes. Every call
+        /// rebuilds the DataSet and replaces each control's binding, so calling it again reloads
+        /// the record.
         /// </summary>
         private void ExtractCourseSubjects()
         {
@@ -247,11 +248,12 @@ namespace TalsaZo
             dvCourseSubjects.Table = dtsCourseSubjects.Tables["CourseSubjects"];
 
             dvCourseSubjects.Table = dtsCourseSubjects.Tables["CourseSubjects"];
-            // The view refuses edits, adds and deletes. The save never reads back from this
-            // DataTable: UpdateCurrentRecordData builds every parameter from the controls' Text
-            // and Checked values.
+            // The view refuses adds and deletes. It takes edits, because each bound text box
+            // writes its text back into the row when focus leaves it. The save never reads back
+            // from this DataTable: UpdateCurrentRecordData builds every parameter from the
+            // controls' Text and Checked values.
             dvCourseSubjects.AllowDelete = false;
-            dvCourseSubjects.AllowEdit = false;
+            dvCourseSubjects.AllowEdit = true;
             dvCourseSubjects.AllowNew = false;
 
             // Bind the custom fields
@@ -811,21 +813,21 @@ namespace TalsaZo
             }
 
             bResult = false;
-            oValidateDescription.TextToValidate = this.txtUnitStandardCredits.Text;
+            oValidateDescription.TextToValidate = this.txtFteCredits.Text;
             oValidateDescription.ValidateNumericValue();
             bResult = oValidateDescription.PassNumberValidation;
             if (!bResult)
             {
-                this.txtUnitStandardCredits.Text = "0";
+                this.txtFteCredits.Text = "0";
             }
 
             bResult = false;
-            oValidateDescription.TextToValidate = this.txtUnitStandardCredits.Text;
+            oValidateDescription.TextToValidate = this.txtCrseSubjWeightPerSubjectType.Text;
             oValidateDescription.ValidateNumericValue();
             bResult = oValidateDescription.PassNumberValidation;
             if (!bResult)
             {
-                this.txtUnitStandardCredits.Text = "0";
+                this.txtCrseSubjWeightPerSubjectType.Text = "0";
             }
 
             bResult = false;
@@ -1335,13 +1337,13 @@ namespace TalsaZo
             update_cmd.Parameters.Add("@MayEnrollForApprenticeship", System.Data.SqlDbType.Bit).Value = this.chkMayEnrollForApprenticeship.Checked;
             update_cmd.Parameters.Add("@FteCredits", System.Data.SqlDbType.Float).Value = System.Convert.ToDouble(this.txtFteCredits.Text);
             update_cmd.Parameters.Add("@SubjectType", System.Data.SqlDbType.VarChar, 50).Value = this.txtSubjectType.Text;
-            // These three boxes have already been reset to "0" in the click handler if they failed
-            // the numeric check.
+            // These three boxes, like the FTE credits above, have already been reset to "0" in the
+            // click handler if they failed the numeric check.
             update_cmd.Parameters.Add("@UnitStandardCredits", System.Data.SqlDbType.Float).Value = System.Convert.ToDouble(this.txtUnitStandardCredits.Text);
             update_cmd.Parameters.Add("@UnitStandardHours", System.Data.SqlDbType.Float).Value = System.Convert.ToDouble(this.txtUnitStandardHours.Text);
             update_cmd.Parameters.Add("@UnitStandardDays", System.Data.SqlDbType.Float).Value = System.Convert.ToDouble(this.txtUnitStandardDays.Text);
-            // Reset to "0" in ExtractCourseSubjects if its binding failed, and taken from the
-            // designer's "0" otherwise.
+            // Reset to "0" in ExtractCourseSubjects if its binding failed, and in the click
+            // handler if it failed the numeric check.
             update_cmd.Parameters.Add("@CrseSubjWeightPerSubjectType", System.Data.SqlDbType.Float).Value = System.Convert.ToDouble(this.txtCrseSubjWeightPerSubjectType.Text);
             // The key is parsed from the bound Primkey text, not taken from
             // clsProgramVariables.guidDataRecordPrimkey.

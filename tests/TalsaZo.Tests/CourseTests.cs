@@ -118,6 +118,7 @@ namespace TalsaZo.Tests
         {
             AddSubject(104000000161010, "EDT16", "A16", "Business Communication", 3);
             AddSubject(104000000161110, "EDT16", "B16", "Business Calculations", 3);
+            Program.Sql("UPDATE ChilliCollegeInfo.dbo.CourseInformation SET FteCredits = NULL WHERE SubjectCode = 'B16'");
             Ui.Messages.Clear();
             Ui.Run(() =>
             {
@@ -138,7 +139,10 @@ namespace TalsaZo.Tests
                 Ui.Field<Button>(view, "btnEditSubject").PerformClick();
                 mainWindow.Dispose();
             });
-            Assert.Equal(new[] { "Invalid Weighting: Your test (1-7) weights do not match the yearmark weighting", "Task Completed: Course Subject Data Saved" }, Ui.Messages);
+            // The empty FTE credits are refused and saved as 0.
+            Assert.Equal(new[] { "Fail Number Validation: " + Environment.NewLine + "The string does not only contain numbers",
+                                 "Invalid Weighting: Your test (1-7) weights do not match the yearmark weighting", "Task Completed: Course Subject Data Saved" }, Ui.Messages);
+            Assert.Equal(0.0, Program.Sql("SELECT FteCredits FROM ChilliCollegeInfo.dbo.CourseInformation WHERE SubjectCode = 'B16'"));
             Assert.Equal("10|30|Project|40", Program.Sql("SELECT Assesment1Weight + '|' + Assesment2Weight + '|' + Assesment2Description + '|' + Assesment8Weight FROM ChilliCollegeInfo.dbo.CourseInformation WHERE SubjectCode = 'B16'"));
             Assert.Equal("20", Program.Sql("SELECT Assesment1Weight FROM ChilliCollegeInfo.dbo.CourseInformation WHERE SubjectCode = 'A16'"));
         }
