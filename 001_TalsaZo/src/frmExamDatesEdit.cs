@@ -404,12 +404,12 @@ namespace TalsaZo
 
         void ExtractExamDates()
         {
-            // Builds the ExamMonth key as four-digit year plus the first two characters of the
-            // exam-month code, e.g. "2024" + "11E" gives "202411". The exam-month text needs at
-            // least two characters; the blank entry throws here, before the try below.
-            string strCurrentExamMonth = cboRegYear.Text + cboExamMonth.Text.Substring(0, 2);
             try
             {
+                // Builds the ExamMonth key as four-digit year plus the first two characters of the
+                // exam-month code, e.g. "2024" + "11E" gives "202411". The exam-month text needs at
+                // least two characters; the blank entry throws into the catch below.
+                string strCurrentExamMonth = cboRegYear.Text + cboExamMonth.Text.Substring(0, 2);
                 string strSql2Execute = "";
                 // Use a connection
                 System.Data.SqlClient.SqlConnection dbConnection = new System.Data.SqlClient.SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
@@ -466,13 +466,14 @@ namespace TalsaZo
                 dvCourseSubjects = new DataView();
                 dvCourseSubjects.Table = dtsCourseSubjects.Tables["CourseSubjects"];
                 DataGridView1.DataSource = dvCourseSubjects;
+                DataGridView1.ReadOnly = true;
                 dvCourseSubjects.Table = dtsCourseSubjects.Tables["CourseSubjects"];
 
-                // The view is read-only, so edits never reach the table through the grid or the
-                // bindings; the database changes only through UpdateCurrentRecordData, which reads
-                // the text boxes directly.
+                // The view takes edits only so that each bound text box can write its text back
+                // into the row when focus leaves it; the grid is read-only. The database changes
+                // only through UpdateCurrentRecordData, which reads the text boxes directly.
                 dvCourseSubjects.AllowDelete = false;
-                dvCourseSubjects.AllowEdit = false;
+                dvCourseSubjects.AllowEdit = true;
                 dvCourseSubjects.AllowNew = false;
 
                 //txtCourseCode
@@ -763,7 +764,7 @@ namespace TalsaZo
                 // below and shown as a message.
                 dvCourseSubjects.Table = dtsCourseSubjects.Tables["CourseSubjects"];
                 dvCourseSubjects.AllowDelete = false;
-                dvCourseSubjects.AllowEdit = false;
+                dvCourseSubjects.AllowEdit = true;
                 dvCourseSubjects.AllowNew = false;
                 dvCourseSubjects.RowFilter = dvRowFilter;
                 dvCourseSubjects.RowStateFilter = DataViewRowState.CurrentRows;
@@ -838,18 +839,18 @@ namespace TalsaZo
             dbCommand.Parameters.Add("@ExamTime3", System.Data.SqlDbType.VarChar, 50).Value = txtExamTime3.Text; 
             //ExamDuration3
             dbCommand.Parameters.Add("@ExamDuration3", System.Data.SqlDbType.VarChar, 50).Value = txtExamDuration3.Text;
-            // txtPrimkey must hold a GUID string from the bound row. With no rows loaded the box
-            // is empty and this throws FormatException, before the try below. MaxLength on the box
-            // limits typing only, so the bound 36-character text is not cut.
-            Guid ExamdatesPrimId = new Guid(txtPrimkey.Text);
-            dbCommand.Parameters.Add("@Primkey", System.Data.SqlDbType.UniqueIdentifier).Value = ExamdatesPrimId;
-
             try
             {
+                // txtPrimkey must hold a GUID string from the bound row. With no rows loaded the
+                // box is empty and this throws FormatException into the catch below. MaxLength on
+                // the box limits typing only, so the bound 36-character text is not cut.
+                Guid ExamdatesPrimId = new Guid(txtPrimkey.Text);
+                dbCommand.Parameters.Add("@Primkey", System.Data.SqlDbType.UniqueIdentifier).Value = ExamdatesPrimId;
+
                 // execute
                 dbCommand.ExecuteNonQuery();
-                // The data set is not refilled, so the grid keeps the values from the last load
-                // until a course level is chosen again.
+                // The data set is not refilled. The grid shows the typed values, which the bound
+                // boxes wrote back into the current row, until a course level is chosen again.
                 grbUpdateExamDates.Visible = false;
                 DataGridView1.Visible = true;
                 this.Refresh();

@@ -98,6 +98,9 @@ namespace TalsaZo.Tests
                 frmMDI mainWindow = Program.LogInAsAdmin();
                 Form screen = Open(mainWindow, "mnuEduDepartmentEditExamDates_Click");
                 Program.Invoke(screen, "Timer1_Tick", null, EventArgs.Empty);
+                // Before any subject is loaded, the update has no key and is refused.
+                Ui.Field<Button>(screen, "btnUpdateSelectedSubject").PerformClick();
+                Ui.Field<Button>(screen, "btnEditSubject").PerformClick();
                 Choose(Ui.Field<ComboBox>(screen, "cboRegYear"), Year.ToString());
                 Choose(Ui.Field<ComboBox>(screen, "cboCourseType"), "Nated-Business");
                 Choose(Ui.Field<ComboBox>(screen, "cboExamMonth"), "06B");
@@ -110,9 +113,14 @@ namespace TalsaZo.Tests
                 Ui.Field<TextBox>(screen, "txtExamTime1").Text = "13:30";
                 Ui.Field<TextBox>(screen, "txtExamDuration1").Text = "02:00";
                 Ui.Field<Button>(screen, "btnEditSubject").PerformClick();
+                // A level chosen with the blank exam month loads nothing.
+                Choose(Ui.Field<ComboBox>(screen, "cboExamMonth"), "");
+                Choose(Ui.Field<ComboBox>(screen, "cboCourseLevel"), "5");
                 mainWindow.Dispose();
             });
-            Assert.Empty(Ui.Messages);
+            Assert.Equal(2, Ui.Messages.Count);
+            Assert.StartsWith("Error UpdateCurrentRecordData: ", Ui.Messages[0]);
+            Assert.StartsWith("Error: Extracting ExamDates: ", Ui.Messages[1]);
             Assert.Equal("1307I13A 2099-01-01 09:00 03:00|1307I13B " + Year + "-06-17 13:30 02:00",
                 Column("SELECT SubjectCode + ' ' + ExamDate1 + ' ' + ExamTime1 + ' ' + ExamDuration1 FROM ChilliCollegeInfo.dbo.ExamDates "
                      + "WHERE CourseCode = '1307N5' ORDER BY SubjectCode"));
