@@ -100,7 +100,7 @@ cboEmployerSatus;
 			mySqlConnection.Open();
 
 			string strSql = "";
-			strSql = "SELECT CompanyName,PastelAccountNo,EmployerSatus,Primkey \t                                        ,CollegeReferenceWithCompany ,CompanyTel ,CompanyCell\t                                                ,CompanyFax ,CompanyEmail ,Website ,ContactPerson ,ContactTel ,ContactCell\t                            ,ContactEmail ,ResStreetAddress ,ResSuburb ,ResTown ,ResProvince ,ResPostalCode\t                    ,PostStreetAddress ,PostSuburb ,PostTown ,PostPostalCode ,PostProvince \t                            FROM " + clsProgramVariables.strSqlServerDatabasePrefix + @"ChilliCollegeInfo.dbo.EmployerInformation  
+			strSql = "SELECT CompanyName,PastelAccountNo,EmployerSatus,Primkey \t                                        ,CollegeReferenceWithCompany ,CompanyTel ,CompanyCell\t                                                ,CompanyFax ,CompanyEmail ,Website ,ContactPerson ,ContactTel ,ContactCell\t                            ,ContactEmail ,ResStreetAddress ,ResSuburb ,ResTown ,ResProvince ,ResPostalCode\t                    ,PostStreetAddress ,PostSuburb ,PostTown ,PostPostalCode ,PostProvince ,MultiLinePostalAdress \t                            FROM " + clsProgramVariables.strSqlServerDatabasePrefix + @"ChilliCollegeInfo.dbo.EmployerInformation  
                                     WHERE Primkey = @Primkey                                                                               ";
 
 			SqlCommand objCommand = new SqlCommand();
@@ -149,6 +149,8 @@ cboEmployerSatus;
 				txtPostPostalCode.Text = myReader.GetValue(22).ToString();
 
 				cboPostProvince.Text = myReader.GetValue(23).ToString();
+				// The box is read-only; loading it keeps the stored address when Save writes it back.
+				txtMultiLinePostalAdress.Text = myReader.GetValue(24).ToString();
 
 			}
 			myReader.Close();

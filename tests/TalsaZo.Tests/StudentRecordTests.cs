@@ -185,7 +185,7 @@ namespace TalsaZo.Tests
         public void EmployersAreListedByStatusAndTheChosenOneIsEdited()
         {
             string strName = "Crane Hire " + (iStudentCounter % 100000).ToString("00000");
-            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.EmployerInformation (RefIdStudentEmployerNo,CompanyName,PastelAccountNo,EmployerSatus) VALUES (171000000900010,@p0,'CR0001','Active')", strName);
+            Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.EmployerInformation (RefIdStudentEmployerNo,CompanyName,PastelAccountNo,EmployerSatus,MultiLinePostalAdress) VALUES (171000000900010,@p0,'CR0001','Active','PO Box 17')", strName);
             Program.Sql("INSERT INTO ChilliCollegeInfo.dbo.EmployerInformation (RefIdStudentEmployerNo,CompanyName,PastelAccountNo,EmployerSatus) VALUES (171000000900110,@p0,'CR0002','Active')", strName + " Two");
             string strShownName = null;
             int iFiltered = 0;
@@ -225,7 +225,8 @@ namespace TalsaZo.Tests
             Assert.Equal(2, iFiltered);
             Assert.Equal(strName, strShownName);
             Assert.Equal(new[] { "No Pastel Account: Please enter the Pastel Account No", "Task Completed: Employer Updated" }, Ui.Messages.ToArray());
-            Assert.Equal("CR0009 Inactive 0215550000", Program.Sql("SELECT PastelAccountNo + ' ' + EmployerSatus + ' ' + CompanyTel FROM ChilliCollegeInfo.dbo.EmployerInformation WHERE CompanyName = @p0", strName));
+            // The read-only postal address box keeps the stored address.
+            Assert.Equal("CR0009 Inactive 0215550000 PO Box 17", Program.Sql("SELECT PastelAccountNo + ' ' + EmployerSatus + ' ' + CompanyTel + ' ' + MultiLinePostalAdress FROM ChilliCollegeInfo.dbo.EmployerInformation WHERE CompanyName = @p0", strName));
             Assert.Equal("CR0002 Active", Program.Sql("SELECT PastelAccountNo + ' ' + EmployerSatus FROM ChilliCollegeInfo.dbo.EmployerInformation WHERE CompanyName = @p0", strName + " Two"));
         }
 
