@@ -81,11 +81,13 @@ namespace TalsaZo
                             if (!strUserTable.StartsWith("sysdiagram", StringComparison.Ordinal))
                             {
                                 // The prefix test ignores case because both sides are upper-cased
-                                // before the ordinal compare. Any table whose name begins with the
-                                // login name is dropped. With login "ann", both "ANN_Marks" and
-                                // "annette_tmp" match. An empty login name would match every
-                                // remaining table.
-                                if (strUserTable.ToUpper().StartsWith(clsProgramVariables.strUserLoginNaam.ToUpper(), StringComparison.Ordinal))
+                                // before the ordinal compare. Login names are upper case and each
+                                // temp table name is the login name followed by a capitalised word,
+                                // so the login name must be followed by an upper-case letter and a
+                                // lower-case one. With login "ANN", "ANNStudentCard" is dropped,
+                                // but "ANNETTEStudentCard" of login "ANNETTE" is not.
+                                if (strUserTable.ToUpper().StartsWith(clsProgramVariables.strUserLoginNaam.ToUpper(), StringComparison.Ordinal)
+                                    && strUserTable.Length > intUserLength + 1 && char.IsUpper(strUserTable[intUserLength]) && char.IsLower(strUserTable[intUserLength + 1]))
                                 {
                                     // Drops go through the connection that is not bound to a
                                     // database, so the table is named in full as

@@ -53,6 +53,8 @@ namespace TalsaZo.Tests
                       + "SELECT 'CLERKS', RefIdProgramMenu, 'false' FROM ChilliCollegeInfo.dbo.ProgramMenuOptions WHERE MenuName = 'mnuCourses'");
             Program.Sql("CREATE TABLE ChilliTemp.dbo.CLERK1Statistics (StudentNo bigint)");
             Program.Sql("CREATE TABLE ChilliTemp.dbo.OTHERStatistics (StudentNo bigint)");
+            // A table of login CLERK10, whose name begins with CLERK1.
+            Program.Sql("CREATE TABLE ChilliTemp.dbo.CLERK10Statistics (StudentNo bigint)");
 
             bool blStaffMenu = false, blCoursesMenu = true, blDroppedAtStart = false, blOthersKept = false;
             Ui.Run(() =>
@@ -62,7 +64,7 @@ namespace TalsaZo.Tests
                 blStaffMenu = mainWindow.mnuStaff.Enabled;
                 blCoursesMenu = mainWindow.mnuCourses.Enabled;
                 blDroppedAtStart = !TableExists("CLERK1Statistics");
-                blOthersKept = TableExists("OTHERStatistics");
+                blOthersKept = TableExists("OTHERStatistics") && TableExists("CLERK10Statistics");
                 Program.Sql("CREATE TABLE ChilliTemp.dbo.CLERK1Registers (StudentNo bigint)");
                 mainWindow.Close();
             });
@@ -71,6 +73,7 @@ namespace TalsaZo.Tests
             Assert.True(blDroppedAtStart);
             Assert.True(blOthersKept);
             Assert.False(TableExists("CLERK1Registers"));
+            Assert.True(TableExists("CLERK10Statistics"));
         }
 
         private static bool TableExists(string strTable)
