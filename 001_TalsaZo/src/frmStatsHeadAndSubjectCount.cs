@@ -257,7 +257,7 @@ namespace TalsaZo
 			{
 				// Sorted by campus, course, subject, class group, period and lecturer, then by
 				// student surname, so each class block lists its students alphabetically.
-				strSqlSelectString = "SELECT CampusCode " + ",RegistrationYear " + ",ExamMonth " + ",CourseLevel " + ",CourseCode " + ",CourseDescription " + "              " + ",SubjectCode " + ",SubjectDescription " + ",SubjectLevel " + ",ClassGroup " + ",ClassPeriod " + ",LecturerSurname " + ",LecturerInitials              " + ",Surname " + ",Initials " + ",StudentNo " + ",IdentityNumber " + ",StudTitle " + ",ExmDeptAttendanceType         " + ",Assesment1Description " + ",Assesment1Weight " + ",RawAssesment1 " + ",Assesment1 " + ",Assesment2Description " + ",Assesment2Weight" + ",RawAssesment2 " + ",Assesment2               " + ",Assesment3Description " + ",Assesment4Weight " + ",RawAssesment3 " + ",Assesment3 " + ",Assesment4Description " + ",Assesment1Weight" + ",RawAssesment4 " + ",Assesment4               " + ",YearmarkDescription " + ",YearmarkWeight " + ",Yearmark " + ",FinalMark " + ",PassIndicator                           " + "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliTemp.dbo." + clsProgramVariables.strUserLoginNaam + "StatisticsSubject      " + "ORDER BY CampusCode ,RegistrationYear ,ExamMonth ,CourseLevel ,CourseCode ,CourseDescription             " + ",SubjectCode ,SubjectDescription ,SubjectLevel ,ClassGroup ,ClassPeriod ,LecturerSurname ,LecturerInitials              " + ",Surname ,Initials ";
+				strSqlSelectString = "SELECT CampusCode " + ",RegistrationYear " + ",ExamMonth " + ",CourseLevel " + ",CourseCode " + ",CourseDescription " + "              " + ",SubjectCode " + ",SubjectDescription " + ",SubjectLevel " + ",ClassGroup " + ",ClassPeriod " + ",LecturerSurname " + ",LecturerInitials              " + ",Surname " + ",Initials " + ",StudentNo " + ",IdentityNumber " + ",StudTitle " + ",ExmDeptAttendanceType         " + ",Assesment1Description " + ",Assesment1Weight " + ",RawAssesment1 " + ",Assesment1 " + ",Assesment2Description " + ",Assesment2Weight" + ",RawAssesment2 " + ",Assesment2               " + ",Assesment3Description " + ",Assesment3Weight " + ",RawAssesment3 " + ",Assesment3 " + ",Assesment4Description " + ",Assesment4Weight" + ",RawAssesment4 " + ",Assesment4               " + ",YearmarkDescription " + ",YearmarkWeight " + ",Yearmark " + ",FinalMark " + ",PassIndicator                           " + "FROM " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliTemp.dbo." + clsProgramVariables.strUserLoginNaam + "StatisticsSubject      " + "ORDER BY CampusCode ,RegistrationYear ,ExamMonth ,CourseLevel ,CourseCode ,CourseDescription             " + ",SubjectCode ,SubjectDescription ,SubjectLevel ,ClassGroup ,ClassPeriod ,LecturerSurname ,LecturerInitials              " + ",Surname ,Initials ";
 
 			}
 			else if (cboReportName.Text == "QCTO Subject Format")
@@ -345,9 +345,16 @@ namespace TalsaZo
 
 		private void btnExportToExcel_Click(object sender, System.EventArgs e)
 		{
+			// The file name needs the first three characters of the exam month, so no exam month
+			// or a blank separator entry stops the export here.
+			if (cboExamMonth.Text.Length < 3)
+			{
+				MessageBox.Show("Please select the exam month", "No exam month", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				return;
+			}
 			// Builds the file name from the year, the first three characters of the exam month and
-			// the report name. Substring(0, 3) throws if no exam month or a blank entry is
-			// selected. "Class Lists (With 3 Test Marks)" becomes "Class_Lists_With_3_Test_Marks".
+			// the report name. "Class Lists (With 3 Test Marks)" becomes
+			// "Class_Lists_With_3_Test_Marks".
 			string strFilenameExpression = cboYear.Text + "-" + cboExamMonth.Text.Substring(0, 3) + "-" + cboReportName.Text.Trim();
 			strFilenameExpression = strFilenameExpression.Replace("(", "_");
 			strFilenameExpression = strFilenameExpression.Replace(")", "");

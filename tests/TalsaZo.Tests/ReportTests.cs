@@ -170,7 +170,7 @@ namespace TalsaZo.Tests
             string strWorkbook = "C:\\Velnovio\\TextFiles\\StudStats-" + DateTime.Now.Year + "-04E-Head_Count_Course.xlsx";
             Ui.Messages.Clear();
             Dictionary<string, List<string>> reports = new Dictionary<string, List<string>>();
-            string strClipboard = null;
+            string strClipboard = null, strIcassColumns = null;
             Exception openWorkbook = null;
             long iStandInLog = StandInLogLength();
             Ui.Run(() =>
@@ -189,6 +189,8 @@ namespace TalsaZo.Tests
                     reports[strReport] = ((DataView)grid.DataSource).Table.Rows.Cast<DataRow>()
                         .Select(r => string.Join(",", r.ItemArray.Where(v => !(v is byte[]))).Replace(DateTime.Now.Year + ",04E", "2026,04E")).ToList();
                 }
+                WatchReports(() => cboReportName.SelectedItem = "ICASS Semester MarkSheet (Tests1-4)");
+                strIcassColumns = string.Join(",", ((DataView)grid.DataSource).Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
                 Answers["Certificate Subject Count"] = "one";
                 WatchReports(() => cboReportName.SelectedItem = "Certificates / Course");
                 Answers["Certificate Subject Count"] = "1";
@@ -197,13 +199,17 @@ namespace TalsaZo.Tests
                 catch (Exception ex) { openWorkbook = ex; }
                 Ui.Field<Button>(form, "btnCopyToClipBoard").PerformClick();
                 strClipboard = Clipboard.GetText();
+                // The blank separator is no exam month to name the file by.
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "";
+                Ui.Field<Button>(form, "btnExportToExcel").PerformClick();
                 mainWindow.Dispose();
             });
             Assert.Equal(new[] { "Exam only subjects: Must exam only subjects be included?",
                                  "Task Complete: Statistics Tables have been populated.\r\nYou may now extract your queries".Replace("\r\n", Environment.NewLine),
                                  "Fail Number Validation: one" + Environment.NewLine + "The string does not only contain numbers",
                                  "Invalid Numeric: Please indicate how many subjects (numeric value) are required to obtain a certificate",
-                                 "Task Complete: Dataset saved to Disc" }, Ui.Messages);
+                                 "Task Complete: Dataset saved to Disc", "No exam month: Please select the exam month" }, Ui.Messages);
+            Assert.Contains(",Assesment3Description,Assesment3Weight,RawAssesment3,Assesment3,Assesment4Description,Assesment4Weight,RawAssesment4,", strIcassColumns);
             Assert.All(reports, report => Assert.NotEmpty(report.Value));
             Assert.Contains("2026,04E,1,44,Course 44,2", reports["Head Count / Course"]);
             Assert.Contains("2026,04E,1,44,Course 44,Female,2", reports["Gender Count ONCE"]);
