@@ -70,7 +70,6 @@ namespace TalsaZo
 		private void AddStudentInfo()
 		{
 			mySqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
-			mySqlConnection.Open();
 			string sqlQry = "";
 			sqlQry = "INSERT INTO " + clsProgramVariables.strSqlServerDatabasePrefix + "ChilliCollegeInfo.dbo.StudentInformation " + "   (   CampusCode ,StudentNo ,IdentityNumber ,AlternateIdNo  " + "                            ,PastelAccountNo ,PastelAccountDec ,PastelAccountBase36 " + "                       " + "                       ,StudTitle ,Surname  ,Initials ,FirstName ,SecondName " + " \t                           ,ThirdName ,NickName ,DateOfBirth ,StudTel ,StudCell  " + " \t                           ,StudEmail ,StudFax ,Gender ,EthnicGroup ,HomeLanguage  " + "                       ,CitizenStatus ,Nasionality ,Disability ,MaritalStatus  " + "                       ,MaidenSurname ,CountryIdNrOnPassport, PassportNo ,PassportCountryOfIssue  " + "       ,PassportExpireDate ,StudyPermitNo ,StudyPermitExpireDate " + "                       ,ResStreetAddress ,ResSuburb ,ResTown ,ResProvince     " + "                           ,ResPostalCode ,PostStreetAddress ,PostSuburb ,PostTown " + "                       ,PostProvince ,PostPostalCode ,StudyStreetAddress  " + "                               ,StudySuburb ,StudyTown ,StudyProvince ,StudyPostalCode " + "                       ,RefIdStudentEmployer ,NextOfKinTitle            " + "                               ,NextOfKinSurname ,NextOfKinInitials ,NextOfKinIdNo  " + "                           ,RefIdNextOfKinEmployer ,NextOfKinRelationship   " + "                               ,NextOfKinTel ,NextOfKinCell ,NextOfKinEmail     " + "                               ,NextOfKinAddress ,NextOfKinSuburb ,NextOfKinTown   " + "                           ,NextOfKinProvince ,NextOfKinPostalCode ,FirstRegistrationDate                     " + ",QualificationWithFirstRegistration     " + "                                       ,InstitutionWhereQualificationWasObtained  " + "                                       ,YearInWhichInstitutionWasAttended     " + "                                           ,HighestSchoolQualification ,SchoolWhereQualWasObtained " + "                       ,YearInWhichSchoolQualWasObtained ,UserSpoor ,SpoorDate " + "                           )                                                                               VALUES   " + "                                                                           (    @CampusCode ,@StudentNo ,@IdentityNumber ,@AlternateIdNo " + "                           ,@PastelAccountNo ,@PastelAccountDec ,@PastelAccountBase36 " + " \t                       ,@StudTitle ,@Surname  ,@Initials ,@FirstName ,@SecondName " + " \t                       ,@ThirdName ,@NickName ,@DateOfBirth ,@StudTel ,@StudCell  " + " \t                       ,@StudEmail ,@StudFax ,@Gender ,@EthnicGroup ,@HomeLanguage  " + " \t                   ,@CitizenStatus ,@Nasionality ,@Disability ,@MaritalStatus  " + " \t                   ,@MaidenSurname ,@CountryIdNrOnPassport ,@PassportNo ,@PassportCountryOfIssue      " + ",@PassportExpireDate ,@StudyPermitNo ,@StudyPermitExpireDate " + " \t                   ,@ResStreetAddress ,@ResSuburb ,@ResTown ,@ResProvince     " + " \t                       ,@ResPostalCode ,@PostStreetAddress ,@PostSuburb ,@PostTown " + " \t                   ,@PostProvince ,@PostPostalCode ,@StudyStreetAddress  " + " \t                           ,@StudySuburb ,@StudyTown ,@StudyProvince ,@StudyPostalCode " + " \t                   ,@RefIdStudentEmployer ,@NextOfKinTitle            " + " \t                               ,@NextOfKinSurname ,@NextOfKinInitials ,@NextOfKinIdNo  " + " \t                       ,@RefIdNextOfKinEmployer ,@NextOfKinRelationship   " + " \t                               ,@NextOfKinTel ,@NextOfKinCell ,@NextOfKinEmail     " + " \t                           ,@NextOfKinAddress ,@NextOfKinSuburb ,@NextOfKinTown   " + " \t                           ,@NextOfKinProvince ,@NextOfKinPostalCode ,@FirstRegistrationDate                  " + ",@QualificationWithFirstRegistration     " + " \t                                       ,@InstitutionWhereQualificationWasObtained  " + " \t                                   ,@YearInWhichInstitutionWasAttended     " + " \t                                       ,@HighestSchoolQualification ,@SchoolWhereQualWasObtained " + " \t                       ,@YearInWhichSchoolQualWasObtained ,@UserSpoor  ,@SpoorDate " + "                    )                                                                                  ";
 			SqlCommand myCommandSQL = new SqlCommand();
@@ -231,28 +230,28 @@ namespace TalsaZo
 			myCommandSQL.Parameters.Add("@FirstRegistrationDate", SqlDbType.DateTime).Value = clsProgramVariables.dtExtracted_ServerDate;
 			myCommandSQL.Parameters.Add("@QualificationWithFirstRegistration", SqlDbType.VarChar, 50).Value = cboQualificationWithFirstRegistration.Text;
 			myCommandSQL.Parameters.Add("@InstitutionWhereQualificationWasObtained", SqlDbType.VarChar, 50).Value = cboInstitutionWhereQualificationWasObtained.Text;
-			// A blank year is written back into the text box as "0" so Convert.ToInt32 has a
-			// number to parse. Non-numeric text throws here, outside the try, and nothing is
-			// inserted.
-			if (txtYearInWhichInstitutionWasAttended.Text == "")
-			{
-				txtYearInWhichInstitutionWasAttended.Text = "0";
-			}
-			myCommandSQL.Parameters.Add("@YearInWhichInstitutionWasAttended", SqlDbType.VarChar, 50).Value = Convert.ToInt32(txtYearInWhichInstitutionWasAttended.Text);
-			myCommandSQL.Parameters.Add("@HighestSchoolQualification", SqlDbType.VarChar, 50).Value = cboHighestSchoolQualification.Text;
-			myCommandSQL.Parameters.Add("@SchoolWhereQualWasObtained", SqlDbType.VarChar, 50).Value = txtSchoolWhereQualWasObtained.Text;
-			if (txtYearInWhichSchoolQualWasObtained.Text == "")
-			{
-				txtYearInWhichSchoolQualWasObtained.Text = "0";
-			}
-			myCommandSQL.Parameters.Add("@YearInWhichSchoolQualWasObtained", SqlDbType.VarChar, 50).Value = Convert.ToInt32(txtYearInWhichSchoolQualWasObtained.Text);
-			myCommandSQL.Parameters.Add("@UserSpoor", SqlDbType.BigInt).Value = clsProgramVariables.iUserRefIdKode;
-			myCommandSQL.Parameters.Add("@SpoorDate", SqlDbType.DateTime).Value = clsProgramVariables.dtExtracted_ServerDate;
-			// Only the insert and the clearing are guarded. A failed insert shows the error and
-			// leaves every field filled, including any derived ID, so the user can correct it and
-			// save again.
+			// The years, the connection and the insert are guarded, and so is the clearing. A
+			// failure shows the error and leaves every field filled, including any derived ID, so
+			// the user can correct it and save again.
 			try
 			{
+				// A blank year is written back into the text box as "0" so Convert.ToInt32 has a
+				// number to parse. Non-numeric text throws into the catch, and nothing is inserted.
+				if (txtYearInWhichInstitutionWasAttended.Text == "")
+				{
+					txtYearInWhichInstitutionWasAttended.Text = "0";
+				}
+				myCommandSQL.Parameters.Add("@YearInWhichInstitutionWasAttended", SqlDbType.VarChar, 50).Value = Convert.ToInt32(txtYearInWhichInstitutionWasAttended.Text);
+				myCommandSQL.Parameters.Add("@HighestSchoolQualification", SqlDbType.VarChar, 50).Value = cboHighestSchoolQualification.Text;
+				myCommandSQL.Parameters.Add("@SchoolWhereQualWasObtained", SqlDbType.VarChar, 50).Value = txtSchoolWhereQualWasObtained.Text;
+				if (txtYearInWhichSchoolQualWasObtained.Text == "")
+				{
+					txtYearInWhichSchoolQualWasObtained.Text = "0";
+				}
+				myCommandSQL.Parameters.Add("@YearInWhichSchoolQualWasObtained", SqlDbType.VarChar, 50).Value = Convert.ToInt32(txtYearInWhichSchoolQualWasObtained.Text);
+				myCommandSQL.Parameters.Add("@UserSpoor", SqlDbType.BigInt).Value = clsProgramVariables.iUserRefIdKode;
+				myCommandSQL.Parameters.Add("@SpoorDate", SqlDbType.DateTime).Value = clsProgramVariables.dtExtracted_ServerDate;
+				mySqlConnection.Open();
 				myCommandSQL.ExecuteNonQuery();
 				MessageBox.Show("Student Saved", "Task Completed", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				blResetAfterSave = true;
@@ -324,7 +323,7 @@ namespace TalsaZo
 			{
 				MessageBox.Show(err.Message, "Error AddStudentInfo", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
-			// This close is reached after both success and a caught insert error.
+			// This close is reached after both success and a caught error.
 			mySqlConnection.Close();
 		}
 	}

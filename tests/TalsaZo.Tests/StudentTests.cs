@@ -96,6 +96,10 @@ namespace TalsaZo.Tests
                 Ui.Field<TabControl>(form, "TabControl1").SelectedIndex = 1;
                 Ui.Field<Button>(form, "btnSave").PerformClick();
                 FillNewStudent(form, "8709095123087", "mthembu", "sipho", "", "s");
+                // A year that is no number is refused, and the form keeps the student to save again.
+                Set(form, "txtYearInWhichSchoolQualWasObtained", "19x9");
+                Ui.Field<Button>(form, "btnSave").PerformClick();
+                Set(form, "txtYearInWhichSchoolQualWasObtained", "2005");
                 Ui.Field<Button>(form, "btnSave").PerformClick();
                 // View Student shows the province chosen in New Student.
                 form.Close();
@@ -106,7 +110,8 @@ namespace TalsaZo.Tests
                 mainWindow.Dispose();
             });
             Assert.Equal(new[] { "DOB Mismatch!!: The DOB on the IDNo does not match the DOB supplied", "Invalid Id No: Please enter a valid Identity Number",
-                                 "Inalid Initials: The Student's Initials does not match his first names", "Task Completed: Student Saved", "Task Completed: Student Saved" }, Ui.Messages);
+                                 "Inalid Initials: The Student's Initials does not match his first names", "Task Completed: Student Saved",
+                                 "Error AddStudentInfo: Input string was not in a correct format.", "Task Completed: Student Saved" }, Ui.Messages);
             Assert.Equal("Kwazulu/Natal", strViewedProvince);
             long iFirst = (long)Program.Sql("SELECT StudentNo FROM ChilliCollegeInfo.dbo.StudentInformation WHERE IdentityNumber = '9001015800088'");
             long iSecond = (long)Program.Sql("SELECT StudentNo FROM ChilliCollegeInfo.dbo.StudentInformation WHERE IdentityNumber = '8709095123087'");
