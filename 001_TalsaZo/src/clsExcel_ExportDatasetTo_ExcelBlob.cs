@@ -303,7 +303,8 @@ namespace TalsaZo
         /// <summary>
         /// Loads one sheet into dtImportFromExcel. An empty sheetName means the first sheet. Cells
         /// from row 1 become the column names, and each later row fills columns by cell reference,
-        /// or by position when a cell has no reference.
+        /// or by position when a cell has no reference. A row that fails shows its error, and
+        /// the rows after it still load.
         /// </summary>
         public void Read_Excel_File_To_DataTable(string strFilePath, string sheetName)
         {
@@ -354,7 +355,8 @@ namespace TalsaZo
                             foreach (Cell cell in row.Descendants<Cell>())
                             {
                                 // Adding two heading cells with the same text makes Columns.Add
-                                // throw, and the catch below then drops the rest of that row.
+                                // throw, and the catch below then shows the error and drops the
+                                // rest of that row.
                                 dtImportFromExcel.Columns.Add(GetCellValue(document, cell));
                             }
                         }
@@ -381,7 +383,7 @@ namespace TalsaZo
                 }
                 catch (Exception ex)
                 {
-                    string abc = ex.Message;
+                    MessageBox.Show(ex.Message, "Error: Read_Excel_File_To_DataTable (row " + row.RowIndex + ")", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             document.Dispose();
