@@ -771,7 +771,8 @@ namespace TalsaZo
             else if (strTextPosition.ToUpper() == "RIGHT")
             {
 
-                iTextXpos = 100;
+                // The text ends one margin short of the right edge.
+                iTextXpos = iImageWidth - Convert.ToInt32(paint.MeasureText(strTextOnImage)) - iusableSpace;
                 iTextYpos = Convert.ToInt32(TextFontSize) + iusableSpace;
             }
 
