@@ -111,8 +111,8 @@ namespace TalsaZo
 			cboYear.Items.Clear();
 			cboYear.Items.Add(clsProgramVariables.iFinancial_Year + 1);
 			cboYear.Items.Add(clsProgramVariables.iFinancial_Year);
-			// The blank entries act as separators. Choosing the blank year makes the
-			// RegistrationYear fallback fail for rows without a four-character year.
+			// The blank entries act as separators. With the blank year chosen, the save stops
+			// when a row has no four-character year of its own.
 			cboYear.Items.Add("");
 			cboExamMonth.Items.Add("Semester 1: June Examination");
 			cboExamMonth.Items.Add("Semester 2: December Examination");
@@ -402,6 +402,13 @@ namespace TalsaZo
 			iRecordCount = 1;
 			try
 			{
+				// Rows without a four-character year take the Registration Year box, so that box
+				// must be chosen before any row is saved.
+				if (cboYear.Text == "" && dtExcelImport.Select("LEN(TRIM(ISNULL(RegistrationYear, ''))) <> 4").Length > 0)
+				{
+					MessageBox.Show("Please select the registration year", "No registration year", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				SqlConnection sqlConnection = new SqlConnection(clsProgramVariables.strSql_NoneDatabaseSpecificConnString);
 				sqlConnection.Open();
 				string strSql = "";
@@ -566,8 +573,7 @@ namespace TalsaZo
 						sqlCommand.Parameters.Add("@AdmissionPointScore", SqlDbType.Int).Value = 0;
 					}
 					// A sheet value of four characters wins. Otherwise the Registration Year box
-					// is used, and a blank selection there makes Convert.ToInt32("") throw and
-					// ends the batch.
+					// is used, which is checked above before the first row.
 					string strRegistrationYear = row["RegistrationYear"].ToString().Trim();
 					if (strRegistrationYear.Length == 4)
 					{

@@ -71,7 +71,8 @@ namespace TalsaZo.Tests
             });
             Assert.Equal(2, iShown);
             Assert.Equal(2, Program.Sql("SELECT COUNT(*) FROM ChilliCollegeInfo.dbo.OnlineApplicationToRegister WHERE LEN(Course3Subjects) = 36"));
-            Assert.Contains("Error: Unable to save test Data: 2: Input string was not in a correct format.", Ui.Messages);
+            Assert.Contains("No registration year: Please select the registration year", Ui.Messages);
+            Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("Error"));
             Assert.Equal(new[] { "Task Complete: Rows Imported: 0", "Task Complete: Rows Imported: 2" },
                          Ui.Messages.Where(m => m.StartsWith("Task Complete")));
             Assert.Equal("Mr.|Male|Free State|" + Year + "|06B|30|Pass",
