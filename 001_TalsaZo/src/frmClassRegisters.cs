@@ -124,7 +124,7 @@ namespace TalsaZo {
             cmd.Parameters.Add("@CampusCode", SqlDbType.Int).Value = TalsaZo.clsProgramVariables.iUserKampusKode;
             cmd.Parameters.Add("@RegistrationYear", SqlDbType.Int).Value = Convert.ToInt32(txtRegistrationYear.Text);
             // Only the first three characters of the exam month are used, so "11B" is sent as
-            // "11B". A selection shorter than three characters makes Substring throw.
+            // "11B". The exam-month handler calls this only for a selection of three or more.
             cmd.Parameters.Add("@ExamMonth", SqlDbType.VarChar, 3).Value = cboExamMonth.Text.Substring(0, 3);
 
             cboLecturer.Items.Clear();
@@ -155,6 +155,10 @@ namespace TalsaZo {
         /// lecturer no longer apply. So both lists are rebuilt.
         /// </summary>
         private void cboExamMonth_SelectedIndexChanged(object sender, System.EventArgs e) {
+            // A blank separator entry is no exam month, so the lists are left as they are.
+            if (cboExamMonth.Text.Length < 3) {
+                return;
+            }
             ExtractLecturers();
             LoadDefaultPeriods();
         }

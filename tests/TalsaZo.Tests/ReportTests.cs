@@ -70,6 +70,8 @@ namespace TalsaZo.Tests
                 Program.Invoke(mainWindow, "mnuReportsClassRegisters_Click", null, EventArgs.Empty);
                 Form form = mainWindow.MdiChildren.Single();
                 Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
+                // A blank separator month loads nothing.
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "";
                 Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
                 ComboBox cboLecturer = Ui.Field<ComboBox>(form, "cboLecturer");
                 cboLecturer.SelectedItem = cboLecturer.Items.Cast<string>().Single(s => s.EndsWith("141000000000041"));
