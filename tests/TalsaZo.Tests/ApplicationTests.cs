@@ -333,7 +333,7 @@ namespace TalsaZo.Tests
                 BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
                 object dialog = dialogForm.GetType().GetField("owner", flags).GetValue(dialogForm);
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(dialog)).Text = strPath;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(dialog)).PerformClick();
+                if (!Ui.PressDialogButton((FileDialog)dialog, "openSaveButton")) return;
                 // A click before the dialog is ready does nothing: the next tick answers again.
                 if (dialogForm.DialogResult != DialogResult.None || !dialogForm.Visible) timer.Stop();
             };

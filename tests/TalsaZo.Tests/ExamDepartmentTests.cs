@@ -425,13 +425,15 @@ namespace TalsaZo.Tests
         {
             WhenShown<Form>(form =>
             {
-                if (strPath == null)
+                if (strPath != null)
                 {
-                    DialogField<Button>(dialog, "cancelButton").PerformClick();
-                    return;
+                    DialogField<ComboBox>(dialog, "fileNameComboBox").Text = strPath;
                 }
-                DialogField<ComboBox>(dialog, "fileNameComboBox").Text = strPath;
-                DialogField<Button>(dialog, "openSaveButton").PerformClick();
+                // While the dialog's thumbnail thread holds its lock, the next tick tries again.
+                if (!Ui.PressDialogButton(dialog, strPath == null ? "cancelButton" : "openSaveButton"))
+                {
+                    PickFile(dialog, strPath);
+                }
             }, form => form.GetType().Name == "DialogForm" && form.Visible);
         }
 

@@ -75,6 +75,24 @@ namespace TalsaZo.Tests
             return array;
         }
 
+        /// <summary>
+        /// Presses the named button of a file dialog. Mono's dialog builds image thumbnails on a
+        /// thread that holds a lock while it waits for this UI thread, and closing the dialog takes
+        /// the same lock; so the button is pressed only while this thread holds that lock itself.
+        /// Returns false when the thumbnail thread has it: the caller tries again on a later tick.
+        /// </summary>
+        public static bool PressDialogButton(FileDialog dialog, string strButton)
+        {
+            BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            object fileView = typeof(FileDialog).GetField("mwfFileView", flags).GetValue(dialog);
+            object creator = fileView.GetType().GetField("thumbCreator", flags).GetValue(fileView);
+            object lockObject = creator == null ? new object() : creator.GetType().GetField("lockobject", flags).GetValue(creator);
+            if (!Monitor.TryEnter(lockObject)) return false;
+            try { ((Button)typeof(FileDialog).GetField(strButton, flags).GetValue(dialog)).PerformClick(); }
+            finally { Monitor.Exit(lockObject); }
+            return true;
+        }
+
         /// <summary>The named field of a form or class (controls are private fields).</summary>
         public static T Field<T>(object owner, string name)
         {
