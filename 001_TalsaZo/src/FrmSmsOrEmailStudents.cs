@@ -165,8 +165,9 @@ namespace TalsaZo
 
         private void cboLecturer_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Clearing the lecturer restores the full period list instead of querying.
-            if (cboLecturer.Text == "")
+            // Clearing the lecturer, or a blank exam month, restores the full period list instead
+            // of querying.
+            if (cboLecturer.Text == "" || cboExamMonth.Text.Length < 3)
             {
                 LoadDefaultPeriods();
                 return;

@@ -427,10 +427,10 @@ namespace TalsaZo
 		{
 			//Gets the lecturer code
 
-			if (cboLecturer.Text == "")
+			if (cboLecturer.Text == "" || cboExamMonth.Text.Length < 3)
 			{
-				// A blank lecturer brings back the fixed period list. Otherwise, only the periods
-				// that lecturer has in the chosen year and exam month are offered.
+				// A blank lecturer or exam month brings back the fixed period list. Otherwise, only
+				// the periods that lecturer has in the chosen year and exam month are offered.
 				LoadDefaultPeriods();
 			}
 			else

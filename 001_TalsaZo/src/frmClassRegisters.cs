@@ -165,9 +165,9 @@ namespace TalsaZo {
 
         private void cboLecturer_SelectedIndexChanged(object sender, System.EventArgs e) {
 
-            // With no lecturer chosen, every period is offered instead of only that lecturer's
-            // periods.
-            if (cboLecturer.Text == "") {
+            // With no lecturer or no exam month chosen, every period is offered instead of only
+            // that lecturer's periods.
+            if (cboLecturer.Text == "" || cboExamMonth.Text.Length < 3) {
                 LoadDefaultPeriods();
                 return;
             }

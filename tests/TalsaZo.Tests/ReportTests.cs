@@ -70,11 +70,14 @@ namespace TalsaZo.Tests
                 Program.Invoke(mainWindow, "mnuReportsClassRegisters_Click", null, EventArgs.Empty);
                 Form form = mainWindow.MdiChildren.Single();
                 Program.Invoke(form, "Timer1_Tick", null, EventArgs.Empty);
-                // A blank separator month loads nothing.
-                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "";
                 Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
                 ComboBox cboLecturer = Ui.Field<ComboBox>(form, "cboLecturer");
-                cboLecturer.SelectedItem = cboLecturer.Items.Cast<string>().Single(s => s.EndsWith("141000000000041"));
+                string strLecturer = cboLecturer.Items.Cast<string>().Single(s => s.EndsWith("141000000000041"));
+                // The blank separator month keeps the lecturers, and a lecturer chosen then offers every period.
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "";
+                cboLecturer.SelectedItem = strLecturer;
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
+                cboLecturer.SelectedItem = strLecturer;
                 Ui.Field<DateTimePicker>(form, "dtpStartDate").Value = new DateTime(2026, 2, 2);
                 ComboBox cboRegisterType = Ui.Field<ComboBox>(form, "cboRegisterType");
                 tenWeek = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
@@ -108,12 +111,20 @@ namespace TalsaZo.Tests
             {
                 frmMDI mainWindow = Program.LogInAsAdmin();
                 Form form = OpenClassList(mainWindow, "mnuReportsClassListWithMarks_Click", 42);
+                // The blank separator month keeps the lecturers, and a lecturer chosen then offers every period.
+                ComboBox cboLecturer = Ui.Field<ComboBox>(form, "cboLecturer");
+                object lecturer = cboLecturer.SelectedItem;
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "";
+                cboLecturer.SelectedIndex = -1;
+                cboLecturer.SelectedItem = lecturer;
+                Ui.Field<ComboBox>(form, "cboExamMonth").SelectedItem = "11B";
+                cboLecturer.SelectedItem = lecturer;
                 reports = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
                 Ui.Field<ComboBox>(form, "cboReportName").SelectedItem = "Marks Class List - 2 Tests";
                 reports = WatchReports(() => Ui.Field<Button>(form, "btnStart").PerformClick());
                 mainWindow.Dispose();
             });
-            Assert.Equal(new[] { "No report selected: Please select a report name" }, Ui.Messages);
+            Assert.Equal(new[] { ": Please select an Exam Month", "No report selected: Please select a report name" }, Ui.Messages);
             ShownReport report = reports.Single();
             Assert.Equal(@"C:\Velnovio\LocalReports\rptClassListMarks_02Tests.rdlc", report.Path);
             Assert.Equal(new[] { "Able 40 30", "Baker  " },

@@ -319,6 +319,11 @@ namespace TalsaZo.Tests
                 Program.Invoke(messages, "Timer1_Tick", null, EventArgs.Empty);
                 Ui.Field<ComboBox>(messages, "cboYear").SelectedItem = iYear;
                 Ui.Field<ComboBox>(messages, "cboExamMonth").SelectedItem = "07U";
+                // The blank separator month keeps the lecturers, and a lecturer chosen then offers every period.
+                Ui.Field<ComboBox>(messages, "cboExamMonth").SelectedItem = "";
+                ComboBox cboLecturer = Ui.Field<ComboBox>(messages, "cboLecturer");
+                cboLecturer.SelectedIndex = cboLecturer.Items.Count - 1;
+                Ui.Field<ComboBox>(messages, "cboExamMonth").SelectedItem = "07U";
                 Ui.Field<Button>(messages, "btnStart").PerformClick();
                 DataGridView grid = Ui.Field<DataGridView>(messages, "DataGridView1");
                 iListed = grid.Rows.Count;
@@ -349,6 +354,7 @@ namespace TalsaZo.Tests
             });
             Assert.Equal(3, iListed);
             Assert.Equal(new[] {
+                ": Please select an Exam Month",
                 "Task Complete: SMSs sent: 2" + Environment.NewLine + "If you did not see any errors then the process was successfully completed.",
                 "No Email Subject: Email subject must have more than 10 characters.",
                 "Task Complete: Emails sent: 2" + Environment.NewLine + "If you did not see any errors then the process was successfully completed.",
